@@ -1,0 +1,8 @@
+using System;
+
+namespace evrilix.cRM.COM
+{
+    public partial class cRMApplication : IDisposable
+    {
+    }
+}

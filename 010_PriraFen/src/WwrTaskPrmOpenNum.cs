@@ -1,0 +1,34 @@
+namespace PriraFen
+{
+    using System;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dual interface with fldRwMode as default member for unnamed dispatch access.
+    /// </summary>
+    [DefaultMember("fldRwMode"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("3101B580-0581-B583-AEB4-0000E80C11B9"), ComImport]
+    public interface WwrTaskPrmOpenNum : obsaNex.ITask
+    {
+        /// <summary>
+        /// Params at 1000 and Run at 2000 follow the shared layout.
+        /// </summary>
+        [DispId(1000)]
+        obsaNex.Table Params { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(1000)] get; }
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2000)]
+        void Run();
+
+        /// <summary>
+        /// DispId 0 pairs with DefaultMember; the mode string passes as BSTR.
+        /// </summary>
+        [DispId(0)]
+        string fldRwMode { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        /// <summary>
+        /// Sync flag sits at DispId 1 here, unlike the Per tasks where it is 2.
+        /// </summary>
+        [DispId(1)]
+        bool fldIsSync { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+}

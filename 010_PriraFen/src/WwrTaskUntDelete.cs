@@ -1,0 +1,24 @@
+namespace PriraFen {
+  using System;
+  using System.Runtime.InteropServices;
+
+  using obsaNex;
+
+  /// <summary>
+  /// Dual interface for deleting; nothing beyond Params and Run.
+  /// </summary>
+  [ComImport]
+  [Guid("3101b580-0101-b5ad-aeb4-0000e80c11b9")]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+  public interface WwrTaskUntDelete: ITask { // 3101B580-0101-B5AD-AEB4-0000E80C11B9
+
+    /// <summary>
+    /// Params keeps the shared DispId 1000.
+    /// </summary>
+    [DispId(1000)]
+    new Table Params { [DispId(1000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+    [DispId(2000)]
+    new void Run();
+  }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+
+namespace TorroVel.Data.ParadoxDB
+{
+	class ParadoxDataBlock
+	{
+		protected ParadoxDBHeader m_Header;
+
+		// File data
+		private ushort nextBlock;
+		private ushort prevBlock;
+		private short addDataSize;
+		public long startPosition;
+
+		public ParadoxDataBlock(ParadoxDBHeader header)
+		{
+			m_Header = header;
+		}
+
+		/// <summary>
+		/// Each block starts with a 6-byte header of next, previous and size fields.
+		/// </summary>
+		public void Read(BinaryReader file)
+		{
+			startPosition = file.BaseStream.Position;
+
+			nextBlock = file.ReadUInt16();
+			prevBlock = file.ReadUInt16();
+			addDataSize = file.ReadInt16();
+		}
+
+		public int GetRecourdsCount()
+		{
+			// E.g. addDataSize 60 with recordSize 30 gives 3 records; 0 still means one.
+			return addDataSize / m_Header.recordSize + 1;
+		}
+
+		public Boolean IsLastBlock
+		{
+			get
+			{
+				return this.nextBlock == 0;
+			}
+		}
+
+		public void Next(BinaryReader file)
+		{
+			// Blocks have a fixed size, e.g. maxTableSize 4 steps 4096 bytes.
+			long nextPosition = startPosition + m_Header.maxTableSize * 1024;
+			file.BaseStream.Position = nextPosition;
+			this.Read(file);
+		}
+	}
+}

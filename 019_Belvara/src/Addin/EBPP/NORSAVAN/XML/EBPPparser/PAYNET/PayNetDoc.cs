@@ -1,0 +1,313 @@
+using Belvara.Tools;
+
+namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
+{
+    /// <summary>
+    /// Summary description for PayNetDoc.
+    /// </summary>
+    internal class PayNetDoc : Belvara.Components.IEBPPDocu
+    {
+        public PayNetDoc()
+        {
+        }
+
+        #region IEBPPDocu Member
+
+        private string strSenderPid="";
+        private string strReceiverPid="";
+        private string strInvoiceType="";
+        private string strFunctionFlag="";
+        private string strMessageReferenz="";
+        /// <summary>
+        /// Despite the "str" prefix this holds a DateTime; it stays DateTime.MinValue when no
+        /// reference date was read.
+        /// </summary>
+        private System.DateTime strMessageReferenzDte;
+        private string strInvoiceReferenzNo="";
+        private System.DateTime strInvoiceReferenzDte;
+        private string strInvoiceRrejectionReferenzNo="";
+        private System.DateTime strInvoiceRrejectionReferenzDte;
+        private string strInvoiceRrejectionCode="";
+        private string strInvoiceRejectionText="";
+        private string strUrl="";
+        private string strICRef = "";
+
+        private string strSenderName="";
+        private string strReceiverName="";
+        private string strSenderStreet="";
+        private string strReceiverStreet="";
+        private string strSenderCity="";
+        private string strReceiverCity="";
+        private string strSenderZip="";
+        private string strReceiverZip="";
+		
+        public string SenderPid
+        {
+            get
+            {
+                return this.strSenderPid;
+            }
+            set
+            {
+                this.strSenderPid = value;
+            }
+        }
+
+        public string ReceiverPid
+        {
+            get
+            {
+                return this.strReceiverPid;
+            }
+            set
+            {
+                this.strReceiverPid = value;
+            }
+        }
+
+        public string InvoiceType
+        {
+            get
+            {
+                return this.strInvoiceType;
+            }
+            set
+            {
+                this.strInvoiceType = value;
+            }
+        }
+
+        /// <summary>
+        /// The misspelled name is used by both parsers; renaming it means changing every caller.
+        /// </summary>
+        public string FunctiopnFlag
+        {
+            get
+            {
+                return this.strFunctionFlag;
+            }
+            set
+            {
+                this.strFunctionFlag = value;
+            }
+        }
+
+        public string MessageReferenzNo
+        {
+            get
+            {
+                return this.strMessageReferenz;
+            }
+            set
+            {
+                this.strMessageReferenz = value;
+            }
+        }
+
+        public System.DateTime MessageReferenzDte
+        {
+            get
+            {
+                return this.strMessageReferenzDte;
+            }
+            set
+            {
+                this.strMessageReferenzDte = value;
+            }
+        }
+
+        public string InvoiceReferenzNo
+        {
+            get
+            {
+                return this.strInvoiceReferenzNo;
+            }
+            set
+            {
+                this.strInvoiceReferenzNo = value;
+            }
+        }
+
+        public System.DateTime InvoiceReferenzDte
+        {
+            get
+            {
+                return this.strInvoiceReferenzDte;
+            }
+            set
+            {
+                this.strInvoiceReferenzDte = value;
+            }
+        }
+
+        public string InvoiceRrejectionReferenzNo
+        {
+            get
+            {
+                return this.strInvoiceRrejectionReferenzNo;
+            }
+            set
+            {
+                this.strInvoiceRrejectionReferenzNo = value;
+            }
+        }
+
+        public System.DateTime InvoiceRrejectionReferenzDte
+        {
+            get
+            {
+                return this.strInvoiceRrejectionReferenzDte;
+            }
+            set
+            {
+                this.strInvoiceRrejectionReferenzDte = value;
+            }
+        }
+
+        public string InvoiceRejectionCode
+        {
+            get
+            {
+                return this.strInvoiceRrejectionCode;
+            }
+            set
+            {
+                this.strInvoiceRrejectionCode = value;
+            }
+        }
+
+        public string InvoiceRejectionText
+        {
+            get
+            {
+                return this.strInvoiceRejectionText;
+            }
+            set
+            {
+                this.strInvoiceRejectionText = value;
+            }
+        }
+
+        public string Url
+        {
+            get
+            {
+                return this.strUrl;
+            }
+            set
+            {
+                this.strUrl = value;
+            }
+        }
+
+        public string ICRef
+        {
+            get
+            {
+                return this.strICRef;
+            }
+            set
+            {
+                this.strICRef = value;
+            }
+        }
+
+        public string SenderName
+        {
+            get
+            {
+                return this.strSenderName;
+            }
+            set
+            {
+                this.strSenderName = value;
+            }
+        }
+
+        public string ReceiverName
+        {
+            get
+            {
+                return this.strReceiverName;
+            }
+            set
+            {
+                this.strReceiverName = value;
+            }
+        }
+
+        public string SenderStreet
+        {
+            get
+            {
+                return this.strSenderStreet;
+            }
+            set
+            {
+                this.strSenderStreet = value;
+            }
+        }
+
+        public string ReceiverStreet
+        {
+            get
+            {
+                return this.strReceiverStreet;
+            }
+            set
+            {
+                this.strReceiverStreet = value;
+            }
+        }
+
+        public string SenderCity
+        {
+            get
+            {
+                return this.strSenderCity;
+            }
+            set
+            {
+                this.strSenderCity = value;
+            }
+        }
+
+        public string ReceiverCity
+        {
+            get
+            {
+                return this.strReceiverCity;
+            }
+            set
+            {
+                this.strReceiverCity = value;
+            }
+        }
+
+        public string SenderZip
+        {
+            get
+            {
+                return this.strSenderZip;
+            }
+            set
+            {
+                this.strSenderZip = value;
+            }
+        }
+
+        public string ReceiverZip
+        {
+            get
+            {
+                return this.strReceiverZip;
+            }
+            set
+            {
+                this.strReceiverZip = value;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,1074 @@
+using Infragistics.Win.UltraWinGrid;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+
+namespace ElnoLix.DataBrowser
+{
+    [ComVisible(false)]
+    public class SqlCmdGenerator
+    {
+        private DbType m_DbType;
+        private string m_SQLStatement;
+        private WaWiData m_WaWiData;
+
+        public SqlCmdGenerator(ref WaWiData waWiData)
+        {
+            this.m_DbType = DbType.unknown;
+            this.m_WaWiData = waWiData;
+        }
+
+        public bool CheckBrowserFieldlist(ref BrowserKonfig brwConfig)
+        {
+            bool found = false;
+            int location = 0;
+            List<string> fieldName = new List<string>();
+            List<string> fieldAlias = new List<string>();
+            string orgFieldName = "";
+            string str2 = "";
+            string primeKey = "";
+            string str4 = "";
+            string str5 = "";
+            string str6 = "";
+            try
+            {
+                this.m_DbType = brwConfig.ActiveDbType;
+                if (this.m_DbType != DbType.unknown)
+                {
+                    if ((brwConfig.KonfigView.GRID.COLUMNS != null) && (brwConfig.KonfigView.GRID.COLUMNS.Length != 0))
+                    {
+                        primeKey = brwConfig.KonfigView.GRID.PRIMEKEY;
+                        found = false;
+                        str4 = brwConfig.KonfigView.GRID.DATASET.FIELDLIST;
+                        str4 = str4.Trim();
+                        location = str4.IndexOf("TOP ", StringComparison.OrdinalIgnoreCase);
+                        if (location == 0)
+                        {
+                            str4 = str4.Substring(location + 4);
+                            str4 = str4.TrimStart(Array.Empty<char>());
+                            location = str4.IndexOf(" ");
+                            if ((location <= 5) && (location != -1))
+                            {
+                                str4 = str4.Substring(location + 1);
+                            }
+                        }
+                        foreach (string str7 in str4.Split(new char[] { ',' }))
+                        {
+                            if (((str7.Trim() != "") && (str7.Trim() != "*")) && (str7.IndexOf(".*") == -1))
+                            {
+                                fieldName.Add(str7.Trim());
+                                fieldAlias.Add("");
+                            }
+                        }
+                        if (fieldName.Count > 0)
+                        {
+                            for (location = 0; location < fieldName.Count; location++)
+                            {
+                                if (fieldName[location].IndexOf(" as ", StringComparison.OrdinalIgnoreCase) != -1)
+                                {
+                                    str4 = fieldName[location].Substring(fieldName[location].IndexOf(" as ", StringComparison.OrdinalIgnoreCase) + 4);
+                                    fieldAlias[location] = str4.Trim().ToLower();
+                                }
+                                else if (fieldName[location].IndexOf(" ") != -1)
+                                {
+                                    str4 = fieldName[location].Substring(fieldName[location].IndexOf(" ") + 1);
+                                    while (str4.IndexOf(" ") != -1)
+                                    {
+                                        str4 = str4.Substring(str4.IndexOf(" ") + 1);
+                                    }
+                                    fieldAlias[location] = str4.Trim().ToLower();
+                                }
+                                else
+                                {
+                                    fieldAlias[location] = fieldName[location].Trim().ToLower();
+                                }
+                            }
+                        }
+                        for (location = 0; location < brwConfig.KonfigView.GRID.COLUMNS.Length; location++)
+                        {
+                            if ((brwConfig.KonfigView.GRID.COLUMNS[location].VISIBLE == "true") && (brwConfig.KonfigView.GRID.COLUMNS[location].ENABLE == "true"))
+                            {
+                                found = false;
+                                int index = fieldAlias.IndexOf(brwConfig.KonfigView.GRID.COLUMNS[location].DBFIELDNAME.ToLower());
+                                if (index != -1)
+                                {
+                                    orgFieldName = fieldName[index];
+                                }
+                                else
+                                {
+                                    orgFieldName = brwConfig.KonfigView.GRID.COLUMNS[location].DBFIELDNAME;
+                                    if ((fieldName.Count > 0) && (orgFieldName.IndexOf(".") == -1))
+                                    {
+                                        index = 0;
+                                        while (index < fieldName.Count)
+                                        {
+                                            if (Tools.ReverseString(fieldName[index]).IndexOf(Tools.ReverseString("." + orgFieldName), StringComparison.OrdinalIgnoreCase) == 0)
+                                            {
+                                                orgFieldName = fieldName[index];
+                                                break;
+                                            }
+                                            index++;
+                                        }
+                                    }
+                                }
+                                if (Tools.ReverseString(orgFieldName).IndexOf(Tools.ReverseString(primeKey), StringComparison.OrdinalIgnoreCase) == 0)
+                                {
+                                    if (orgFieldName.IndexOf(primeKey, StringComparison.OrdinalIgnoreCase) == 0 || orgFieldName.IndexOf("." + primeKey, StringComparison.OrdinalIgnoreCase) > 0)
+                                    {
+                                        found = true;
+                                    }
+                                }
+                                if (found)
+                                {
+                                    str2 = orgFieldName + str6 + str2;
+                                }
+                                else
+                                {
+                                    str2 = str2 + str6 + orgFieldName;
+                                }
+                                str6 = ", ";
+                            }
+                        }
+                    }
+                    else
+                    {
+                        str2 = brwConfig.FieldList;
+                    }
+                    if (!str2.Equals("*"))
+                    {
+                        primeKey = brwConfig.KonfigView.GRID.PRIMEKEY;
+                        location = -1;
+                        if (primeKey.IndexOf(".") == -1)
+                        {
+                            location = brwConfig.FieldList.IndexOf("." + primeKey, StringComparison.OrdinalIgnoreCase);
+                        }
+                        if (location != -1)
+                        {
+                            primeKey = brwConfig.FieldList.Substring(0, location + primeKey.Length + 1);
+                            location = Tools.ReverseString(primeKey).IndexOf(',');
+                            if (location != -1)
+                            {
+                                primeKey = primeKey.Substring(primeKey.Length - location);
+                            }
+                            primeKey = primeKey.Trim();
+                        }
+                        if (str2.Trim().Length > 0)
+                        {
+                            found = false;
+                            if (str2.IndexOf(primeKey, StringComparison.OrdinalIgnoreCase) == 0)
+                            {
+                                if (str2.Length > primeKey.Length)
+                                {
+                                    if (str2[primeKey.Length].Equals(',') || str2[primeKey.Length].Equals(' '))
+                                    {
+                                        found = true;
+                                    }
+                                }
+                                else
+                                {
+                                    found = true;
+                                }
+                            }
+                            if (!found)
+                            {
+                                str2 = primeKey + ", " + str2;
+                            }
+                        }
+                        else
+                        {
+                            str2 = primeKey;
+                        }
+                    }
+                    brwConfig.KonfigView.GRID.DATASET.FIELDLIST = str2;
+                    return true;
+                }
+                return false;
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+                return false;
+            }
+        }
+
+        public bool GenerateSQLCode(ref BrowserKonfig brwConfig)
+        {
+            return this.GenerateSQLCode(true, ref brwConfig);
+        }
+
+        public bool GenerateSQLCode(bool isPaging, ref BrowserKonfig brwConfig)
+        {
+            StringBuilder builder = new StringBuilder();
+            this.m_SQLStatement = "";
+            string str = "";
+            try
+            {
+                this.m_DbType = brwConfig.ActiveDbType;
+                CONFIGGRIDDATASET dataSet = brwConfig.KonfigView.GRID.DATASET;
+                if (!string.IsNullOrEmpty(brwConfig.TableName))
+                {
+                    if (!string.Equals(brwConfig.TableName, dataSet.TABLENAME, StringComparison.OrdinalIgnoreCase))
+                    {
+                        dataSet.TABLENAME = brwConfig.TableName;
+                    }
+                    if (!string.IsNullOrEmpty(dataSet.TABLENAME))
+                    {
+                        if (string.IsNullOrEmpty(dataSet.FIELDLIST))
+                        {
+                            dataSet.FIELDLIST = "*";
+                        }
+                        str = this.ReplaceBadNames(dataSet.FIELDLIST);
+                        int num = int.Parse(brwConfig.KonfigView.WINDOW.RECLIMIT);
+                        if (((isPaging && (brwConfig.KonfigView.WINDOW.RECLIMITENABLED == "true")) && (num > 0)))
+                        {
+                            if (str.IndexOf("DISTINCT ", StringComparison.OrdinalIgnoreCase) == 0)
+                            {
+                                str = str.Replace("DISTINCT ", "DISTINCT TOP " + num.ToString() + " ");
+                            }
+                            else
+                            {
+                                str = "TOP " + num.ToString() + " " + str;
+                            }
+                        }
+                        this.m_SQLStatement = "SELECT :FIELDLIST FROM :TABLENAME";
+                        this.m_SQLStatement = this.InterpreteSQLParams(":FIELDLIST", str, TParamValueType.DirectText);
+                        this.m_SQLStatement = this.InterpreteSQLParams(":TABLENAME", dataSet.TABLENAME, TParamValueType.DirectText);
+                        builder.Append(this.m_SQLStatement);
+                    }
+
+                    dataSet.FILTERFIELD = brwConfig.FilterField;
+                    dataSet.FILTERVALUE = brwConfig.FilterValue;
+                    if (!string.IsNullOrEmpty(dataSet.FILTERFIELD))
+                    {
+                        str = this.ReplaceBadNames(dataSet.FILTERFIELD);
+                        this.m_SQLStatement = " WHERE (:FILTERFIELD = :FILTERVALUE)";
+                        this.m_SQLStatement = this.InterpreteSQLParams(":FILTERFIELD", str, TParamValueType.DirectText);
+                        this.m_SQLStatement = this.InterpreteSQLParams(":FILTERVALUE", dataSet.FILTERVALUE, TParamValueType.DBField, str, dataSet.TABLENAME);
+                        builder.Append(this.m_SQLStatement);
+                    }
+
+                    dataSet.WHERESTATEMENT = brwConfig.WhereStatement;
+                    if (!string.IsNullOrEmpty(dataSet.WHERESTATEMENT))
+                    {
+                        str = this.ReplaceBadNames(dataSet.WHERESTATEMENT);
+                        if (!string.IsNullOrEmpty(dataSet.FILTERFIELD) && (str.IndexOf("WHERE ", StringComparison.OrdinalIgnoreCase) != -1))
+                        {
+                            str = " AND " + str.Substring("WHERE ".Length);
+                        }
+                        str = this.ReplaceDatumFormat(str);
+                        str = this.ReplaceTextDelimiter(str, "\"", "'");
+                        builder.Append(" " + str);
+                    }
+
+                    if (!string.IsNullOrEmpty(dataSet.SORTFIELD))
+                    {
+                        if ((dataSet.SORTFIELD.IndexOf(".") == -1) && (brwConfig.TableName.IndexOf(".") != -1))
+                        {
+                            for (int kk = 0; kk < dataSet.FIELDS.Length; kk++)
+                            {
+                                if (dataSet.FIELDS[kk].DBFIELDNAME.IndexOf("." + dataSet.SORTFIELD, StringComparison.OrdinalIgnoreCase) != -1)
+                                {
+                                    dataSet.SORTFIELD = dataSet.FIELDS[kk].DBFIELDNAME;
+                                    break;
+                                }
+                            }
+                        }
+                        str = this.ReplaceBadNames(dataSet.SORTFIELD);
+                        this.m_SQLStatement = " ORDER BY :SORTFIELD :SORTDIRECTION";
+                        this.m_SQLStatement = this.InterpreteSQLParams(":SORTFIELD", str, TParamValueType.DirectText);
+                        this.m_SQLStatement = this.InterpreteSQLParams(":SORTDIRECTION", dataSet.SORTDIRECTION, TParamValueType.DirectText);
+                        builder.Append(this.m_SQLStatement);
+                    }
+                }
+                else if (!string.IsNullOrEmpty(dataSet.COMPLETESTATEMENT))
+                {
+                    if (!string.Equals(brwConfig.CompleteStatement, dataSet.COMPLETESTATEMENT, StringComparison.OrdinalIgnoreCase))
+                    {
+                        dataSet.COMPLETESTATEMENT = brwConfig.CompleteStatement;
+                    }
+                    this.CheckCompleteStatementFieldlist(ref dataSet);
+                    builder.Append(this.ReplaceBadSQLCode(dataSet.COMPLETESTATEMENT));
+                }
+                else
+                {
+                    return false;
+                }
+                dataSet.COMPLETESTATEMENT = builder.ToString();
+                brwConfig.KonfigView.GRID.DATASET = dataSet;
+                return true;
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+                return false;
+            }
+        }
+
+        public void GetDisplayFormat(ref BrowserKonfig brwConfig)
+        {
+            try
+            {
+                if ((brwConfig.dbColumnFormatList == null) || (brwConfig.dbColumnFormatList.Count == 0))
+                {
+                    int num = -1;
+                    if (brwConfig.dbColumn != null)
+                    {
+                        num = brwConfig.dbColumn.Length;
+                    }
+                    if (num > 0)
+                    {
+                        string format = "SELECT Tabelle+\".\"+Feld as tblfld, Definition FROM FldDef WHERE (DefTyp = \"Format\") ORDER BY tblfld";
+                        if (((this.m_WaWiData.Open(format) == 0) && (this.m_WaWiData.RecordCount > 0)))
+                        {
+                            brwConfig.dbColumnFormatList = new List<DBColumnFormat>();
+                            do
+                            {
+                                DBColumnFormat item;
+                                item = new DBColumnFormat
+                                {
+                                    DBtablefield = this.m_WaWiData.ColValue(0).ToString(),
+                                    FormatDefinition = this.m_WaWiData.ColValue(1).ToString()
+                                };
+                                if (!string.IsNullOrEmpty(item.FormatDefinition))
+                                {
+                                    brwConfig.dbColumnFormatList.Add(item);
+                                }
+                            }
+                            while (this.m_WaWiData.GoNext() == 0);
+                        }
+                        this.m_WaWiData.Close();
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                brwConfig.dbColumnFormatList = null;
+                this.m_WaWiData.Close();
+            }
+        }
+
+        private void CheckCompleteStatementFieldlist(ref CONFIGGRIDDATASET DataSet)
+        {
+            int location = 0;
+            int num2 = 0;
+            bool found = false;
+            List<string> list = new List<string>();
+            List<string> list2 = new List<string>();
+            string str = "";
+            string item = "";
+            string str3 = "";
+            string str4 = "";
+            try
+            {
+                if (!string.IsNullOrEmpty(DataSet.FIELDLIST))
+                {
+                    str4 = DataSet.FIELDLIST.Trim();
+                    foreach (string str5 in str4.Split(new char[] { ',' }))
+                    {
+                        if (((str5.Trim() != "") && (str5.Trim() != "*")) && (str5.IndexOf(".*") == -1))
+                        {
+                            list.Add(str5.Trim());
+                        }
+                    }
+                    if (list.Count <= 0)
+                    {
+                        return;
+                    }
+                    location = DataSet.COMPLETESTATEMENT.IndexOf(" FROM ", StringComparison.OrdinalIgnoreCase);
+                    if (location != -1)
+                    {
+                        item = DataSet.COMPLETESTATEMENT.Substring(0, location);
+                        str3 = DataSet.COMPLETESTATEMENT.Substring(location);
+                        location = item.IndexOf("SELECT ", StringComparison.OrdinalIgnoreCase);
+                        if (location != -1)
+                        {
+                            str = item.Substring(0, location + 7);
+                            item = item.Substring(location + 7);
+                        }
+                    }
+                    else
+                    {
+                        return;
+                    }
+                    if ((item.Trim() == "") && (item.Trim() == "*") && (item.IndexOf(".*") != -1))
+                    {
+                        return;
+                    }
+                    str4 = item.Trim();
+                    foreach (string str6 in str4.Split(new char[] { ',' }))
+                    {
+                        list2.Add(str6.Trim());
+                    }
+                    if (list2.Count <= 0)
+                    {
+                        return;
+                    }
+                    str4 = "";
+                    for (location = 0; location < list.Count; location++)
+                    {
+                        found = false;
+                        for (num2 = 0; num2 < list2.Count; num2++)
+                        {
+                            if ((list[location].IndexOf(list2[num2].ToString(), StringComparison.OrdinalIgnoreCase) == 0) &&
+                                (list[location].Length == list2[num2].ToString().Length))
+                            {
+                                found = true;
+                                break;
+                            }
+                        }
+                        if (!found)
+                        {
+                            str4 = str4 + ", " + list[location].ToString();
+                        }
+                    }
+                    if (!string.IsNullOrEmpty(str4))
+                    {
+                        DataSet.COMPLETESTATEMENT = str + item + str4 + str3;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        public bool GenerateAllColumnSQLCode(ref string strSQL, BrowserKonfig brwConfig)
+        {
+            try
+            {
+                this.m_DbType = brwConfig.ActiveDbType;
+                string str = "";
+                CONFIGGRIDDATASET dataSet = brwConfig.KonfigView.GRID.DATASET;
+                if (string.IsNullOrEmpty(brwConfig.TableName))
+                {
+                    if (!string.IsNullOrEmpty(dataSet.COMPLETESTATEMENT))
+                    {
+                        int index = dataSet.COMPLETESTATEMENT.IndexOf(" FROM ", StringComparison.OrdinalIgnoreCase);
+                        if (index != -1)
+                        {
+                            str = dataSet.COMPLETESTATEMENT.Substring(index + 6);
+                        }
+                        index = str.IndexOf(" WHERE ", StringComparison.OrdinalIgnoreCase);
+                        if (index != -1)
+                        {
+                            str = str.Substring(0, index);
+                        }
+                    }
+                }
+                else
+                {
+                    str = brwConfig.TableName.ToString();
+                }
+                if (!string.IsNullOrEmpty(str))
+                {
+                    strSQL = "select * from " + str + " WHERE (1=0)";
+                    return true;
+                }
+                return false;
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+                return false;
+            }
+        }
+
+        public int GetTotalRecords(BrowserKonfig brwConfig)
+        {
+            int num = 0;
+            StringBuilder builder = new StringBuilder();
+            string str = "";
+            try
+            {
+                this.m_DbType = brwConfig.ActiveDbType;
+                CONFIGGRIDDATASET dataSet = brwConfig.KonfigView.GRID.DATASET;
+                if (string.IsNullOrEmpty(brwConfig.TableName))
+                {
+                    if (string.IsNullOrEmpty(dataSet.COMPLETESTATEMENT))
+                    {
+                        dataSet.COMPLETESTATEMENT = brwConfig.CompleteStatement;
+                    }
+                    if (!string.IsNullOrEmpty(dataSet.COMPLETESTATEMENT))
+                    {
+                        int index = dataSet.COMPLETESTATEMENT.IndexOf(" FROM ", StringComparison.OrdinalIgnoreCase);
+                        if (index != -1)
+                        {
+                            str = dataSet.COMPLETESTATEMENT.Substring(index + 6);
+                        }
+                    }
+                }
+                if (string.IsNullOrEmpty(brwConfig.TableName) && string.IsNullOrEmpty(str))
+                {
+                    return num;
+                }
+                bool flag = false;
+                if (!string.IsNullOrEmpty(str))
+                {
+                    if (str.IndexOf(" WHERE ", StringComparison.OrdinalIgnoreCase) != -1)
+                    {
+                        flag = true;
+                    }
+                    brwConfig.TableName = str;
+                }
+
+                if (!string.Equals(brwConfig.TableName, dataSet.TABLENAME, StringComparison.OrdinalIgnoreCase))
+                {
+                    dataSet.TABLENAME = brwConfig.TableName;
+                }
+                this.m_SQLStatement = "SELECT count(*) FROM :TABLENAME";
+                this.m_SQLStatement = this.InterpreteSQLParams(":TABLENAME", dataSet.TABLENAME, TParamValueType.DirectText);
+                builder.Append(this.m_SQLStatement);
+  
+                dataSet.FILTERFIELD = brwConfig.FilterField;
+                dataSet.FILTERVALUE = brwConfig.FilterValue;
+                if (!string.IsNullOrEmpty(dataSet.FILTERFIELD))
+                {
+                    str = this.ReplaceBadNames(dataSet.FILTERFIELD);
+                    if (flag)
+                    {
+                        this.m_SQLStatement = " AND (:FILTERFIELD = :FILTERVALUE)";
+                    }
+                    else
+                    {
+                        this.m_SQLStatement = " WHERE (:FILTERFIELD = :FILTERVALUE)";
+                    }
+                    this.m_SQLStatement = this.InterpreteSQLParams(":FILTERFIELD", str, TParamValueType.DirectText);
+                    this.m_SQLStatement = this.InterpreteSQLParams(":FILTERVALUE", dataSet.FILTERVALUE, TParamValueType.DBField, str, dataSet.TABLENAME);
+                    builder.Append(this.m_SQLStatement);
+                }
+
+                dataSet.WHERESTATEMENT = brwConfig.WhereStatement;
+                if (!string.IsNullOrEmpty(dataSet.WHERESTATEMENT))
+                {
+                    str = this.ReplaceBadNames(dataSet.WHERESTATEMENT);
+                    if (!string.IsNullOrEmpty(dataSet.FILTERFIELD) && (str.IndexOf("WHERE ", StringComparison.OrdinalIgnoreCase) != -1))
+                    {
+                        str = " AND " + str.Substring("WHERE ".Length);
+                    }
+                    str = this.ReplaceDatumFormat(str);
+                    str = this.ReplaceTextDelimiter(str, "\"", "'");
+                    builder.Append(" " + str);
+                }
+
+                str = builder.ToString();
+
+                try
+                {
+                    if ((this.m_WaWiData.Open(str) != 1) && (this.m_WaWiData.ColCount > 0))
+                    {
+                        num = int.Parse(this.m_WaWiData.ColValue(0).ToString());
+                    }
+                }
+                finally
+                {
+                    this.m_WaWiData.Close();
+                }
+
+                return num;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
+
+        private string ReplaceBadSQLCode(string strSource)
+        {
+            if (!string.IsNullOrEmpty(strSource))
+            {
+                try
+                {
+                    string str = this.ReplaceBadNames(strSource);
+                    str = this.ReplaceDatumFormat(str);
+                    str = this.ReplaceTextDelimiter(str, "\"", "'");
+                    return str;
+                }
+                catch
+                {
+                    return strSource;
+                }
+            }
+            return strSource;
+        }
+
+        private string ReplaceBadNames(string strSource)
+        {
+            int index;
+            bool flag = false;
+            if (this.m_DbType == DbType.SQLExpress)
+            {
+                string str = strSource.ToLower();
+                string oldValue = "timestamp";
+                index = str.IndexOf(oldValue);
+                if (index != -1)
+                {
+                    string newValue = "[" + oldValue + "]";
+                    if (str.IndexOf(newValue) == -1)
+                    {
+                        str = str.Replace(oldValue, newValue);
+                        flag = true;
+                    }
+                }
+                oldValue = "curdate()";
+                index = str.IndexOf(oldValue);
+                if (index != -1)
+                {
+                    oldValue = str.Substring(index, 9);
+                    string str4 = "CAST(CONVERT(CHAR(8),CURRENT_TIMESTAMP,112) AS DATETIME)";
+                    str = str.Replace(oldValue, str4);
+                    flag = true;
+                }
+
+                oldValue = "ifnull";
+                index = str.IndexOf(oldValue);
+                if (index != -1)
+                {
+                    oldValue = str.Substring(index, 6);
+                    string str5 = "ISNULL";
+                    str = str.Replace(oldValue, str5);
+                    flag = true;
+                }
+                if (flag)
+                {
+                    return str;
+                }
+            }
+            return strSource;
+        }
+
+        private string ReplaceBadQuotas(string source)
+        {
+            string str = source;
+            if (source.IndexOf("'") != -1)
+            {
+                str = source.Replace("'", "''");
+            }
+            if (str.IndexOf("\"") != -1)
+            {
+                str = str.Replace("\"", "\"\"");
+            }
+            return str;
+        }
+
+        private string ReplaceDatumFormat(string source)
+        {
+            int index, index2, length;
+            int num4 = "£Datum(".Length;
+            for (index2 = source.IndexOf("£Datum("); index2 != -1; index2 = source.IndexOf("£Datum("))
+            {
+                int num2 = index2 + num4;
+                string str = source.Substring(num2, 10);
+                int num3 = 0;
+                if ((this.m_DbType == DbType.SQLExpress) && (source.Substring(num2 + 10, 1) != ")"))
+                {
+                    index = source.IndexOf(")", num2);
+                    if (index != -1)
+                    {
+                        num3 = index - 11;
+                        if (num3 < 0)
+                        {
+                            num3 = 0;
+                        }
+                    }
+                }
+                source = source.Substring(index2, (num4 + 11) + num3);
+                if (!string.IsNullOrEmpty(str))
+                {
+                    string str2 = str.Substring(0, 2);
+                    string str5 = str.Substring(4, 2);
+                    string str6 = str.Substring(7, 4);
+                    if (this.m_DbType == DbType.Pervasive)
+                    {
+                        str = "\"" + str6 + "-" + str5 + "-" + str2 + "\"";
+                    }
+                    if (this.m_DbType == DbType.SQLExpress)
+                    {
+                        str = "CONVERT(date,\"" + str2 + "." + str5 + "." + str6 + "\",104)";
+                    }
+                }
+                else
+                {
+                    str = "NULL";
+                }
+                source = source.Insert(index2, str);
+            }
+
+            return source;
+        }
+
+        private string ReplaceTextDelimiter(string source, string strOld, string strNew)
+        {
+            int num, num3, num4, num5, num6;
+            bool nix = false;
+            bool flag2, flag3;
+            string str = "";
+            string str2;
+            if ((source.IndexOf("VALUES", StringComparison.OrdinalIgnoreCase) != -1) && (source.IndexOf("ALTER TABLE", StringComparison.OrdinalIgnoreCase) == -1))
+            {
+                num4 = 0;
+                num5 = source.IndexOf("VALUES", StringComparison.OrdinalIgnoreCase);
+                num3 = source.Length - Tools.ReverseString(source).IndexOf(")");
+                while (num4 <= num5)
+                {
+                    str += source[num4].ToString();
+                    num4++;
+                }
+                num = 0;
+                num6 = source.Length - 1;
+                flag2 = true;
+                flag3 = false;
+                str2 = "";
+                while (num4 <= num6)
+                {
+                    if (num == 0)
+                    {
+                        if (source[num4].Equals("("))
+                        {
+                            num = 1;
+
+                        }
+                    }
+
+                    if (num == 1)
+                    {
+                        flag2 = true;
+                        if (source[num4].Equals(strOld))
+                        {
+                            flag3 = true;
+                            num = 2;
+                            str2 = "¦";
+                        }
+                        if (source[num4].Equals(" "))
+                        {
+                            flag2 = false;
+                        }
+                    }
+                    if (num == 2)
+                    {
+                        flag2 = true;
+                        if (flag3)
+                        {
+                            if (source[num4].Equals(","))
+                            {
+                                str2 = "|";
+                            }
+                            if (source[num4].Equals(strOld))
+                            {
+                                num = 3;
+                            }
+                        }
+                        else
+                        {
+                            if (source[num4].Equals(","))
+                            {
+                                num = 4;
+                            }
+                            if (source[num4].Equals(")"))
+                            {
+                                num = 5;
+                            }
+                        }
+                    }
+                    if (num == 3)
+                    {
+                        flag2 = true;
+                        if (source[num4].Equals(","))
+                        {
+                            if (source[num4 - 1].Equals(strOld))
+                            {
+                                num = 4;
+                                str = str.Substring(0, str.Length - 1) + "¦";
+                            }
+                        }
+                        if (source[num4].Equals(" "))
+                        {
+                            if (source[num4 + 1].Equals(","))
+                            {
+                                flag2 = false;
+                                num = 4;
+                                str = str.Substring(0, str.Length - 1) + "¦";
+                            }
+                        }
+                        if (source[num4].Equals(")"))
+                        {
+                            if (source[num4 - 1].Equals(strOld))
+                            {
+                                num = 5;
+                                str = str.Substring(0, str.Length - 1) + "¦";
+                            }
+                        }
+                        if ((source[num4] == ' ') && (source[num4 + 1] == ')') && (num3 == (num4 + 1)))
+                        {
+                            flag2 = false;
+                            num = 5;
+                        }
+                    }
+                    if (num == 4)
+                    {
+                        num = 1;
+                    }
+                    if (num == 5)
+                    {
+                        flag2 = true;
+                    }
+                    if (flag2)
+                    {
+                        if (str2 != "")
+                        {
+                            str += str2;
+                        }
+                        else
+                        {
+                            str += source[num4].ToString();
+                        }
+                    }
+                    str2 = "";
+                    num4++;
+                }
+                str = str.Replace('|', ',');
+                str2 = strNew + strNew;
+                str = str.Replace(strNew, str2);
+                str = str.Replace("¦", strNew);
+                str = str.Replace('§', '"');
+                str = str.Replace('Ð', ',');
+                str2 = "''";
+                str = str.Replace("¿", str2);
+                nix = true;
+            }
+            if (nix)
+            {
+                return str;
+            }
+            str = source;
+            if (str.IndexOf(strOld, StringComparison.OrdinalIgnoreCase) != -1)
+            {
+                str = str.Replace(strOld, strNew);
+            }
+            if (str.IndexOf("&gt;") != -1)
+            {
+                str = str.Replace("&gt;", ">");
+            }
+            if (str.IndexOf("&lt;") != -1)
+            {
+                str = str.Replace("&lt;", "<");
+            }
+            if (str.IndexOf('§') != -1)
+            {
+                str = str.Replace('§', '"');
+            }
+            if (str.IndexOf('Ð') != -1)
+            {
+                str = str.Replace('Ð', ',');
+            }
+            if (str.IndexOf('¿') != -1)
+            {
+                str2 = "''";
+                str = str.Replace("¿", str2);
+            }
+            return str;
+        }
+
+        private string InterpreteSQLParams(string param_name, string param_value, TParamValueType value_type)
+        {
+            return this.InterpreteSQLParams(param_name, param_value, value_type, "", "");
+        }
+
+        private string InterpreteSQLParams(string param_name, string param_value, TParamValueType value_type, string db_field_name, string db_name)
+        {
+            string strSQL = this.m_SQLStatement;
+            switch (value_type)
+            {
+                case TParamValueType.DirectText:
+                    this.InterpreteParams(param_name, param_value, ref strSQL);
+                    return strSQL;
+
+                case TParamValueType.MarkedText:
+                    this.InterpreteParams(param_name, "\"" + param_value + "\"'", ref strSQL);
+                    return strSQL;
+
+                case TParamValueType.DBField:
+                    {
+                        Type dBFieldType = this.getDBFieldType(db_field_name.Trim(), db_name.Trim());
+                        if ((dBFieldType == typeof(string)) || (dBFieldType == null))
+                        {
+                            param_value = this.ReplaceBadQuotas(param_value);
+                            this.InterpreteParams(param_name, "\"" + param_value + "\"", ref strSQL);
+                            return strSQL;
+                        }
+                        if (((dBFieldType == typeof(int)) || (dBFieldType == typeof(short))) || ((dBFieldType == typeof(decimal)) || (dBFieldType == typeof(byte))))
+                        {
+                            int num;
+                            try
+                            {
+                                num = Convert.ToInt32(param_value);
+                            }
+                            catch (Exception)
+                            {
+                                num = 0;
+                            }
+                            this.InterpreteParams(param_name, num.ToString(), ref strSQL);
+                            return strSQL;
+                        }
+                        if (dBFieldType == typeof(long))
+                        {
+                            long num2;
+                            try
+                            {
+                                num2 = Convert.ToInt64(param_value);
+                            }
+                            catch (Exception)
+                            {
+                                num2 = 0L;
+                            }
+                            this.InterpreteParams(param_name, num2.ToString(), ref strSQL);
+                            return strSQL;
+                        }
+                        if (dBFieldType == typeof(double))
+                        {
+                            double num3;
+                            try
+                            {
+                                num3 = Convert.ToDouble(param_value);
+                            }
+                            catch (Exception)
+                            {
+                                num3 = 0.0;
+                            }
+                            this.InterpreteParams(param_name, num3.ToString(), ref strSQL);
+                            return strSQL;
+                        }
+                        if (dBFieldType == typeof(float))
+                        {
+                            float num4;
+                            try
+                            {
+                                num4 = Convert.ToSingle(param_value);
+                            }
+                            catch (Exception)
+                            {
+                                num4 = 0f;
+                            }
+                            this.InterpreteParams(param_name, num4.ToString(), ref strSQL);
+                            return strSQL;
+                        }
+                        if (dBFieldType == typeof(DateTime))
+                        {
+                            DateTime time;
+                            try
+                            {
+                                time = Convert.ToDateTime(param_value);
+                            }
+                            catch (Exception)
+                            {
+                                time = DateTime.Now;
+                            }
+                            this.InterpreteParams(param_name, time.ToString(), ref strSQL);
+                            return strSQL;
+                        }
+                        if (dBFieldType == typeof(bool))
+                        {
+                            bool flag;
+                            try
+                            {
+                                if (param_value == "1")
+                                {
+                                    flag = true;
+                                }
+                                else
+                                {
+                                    flag = Convert.ToBoolean(param_value);
+                                }
+                            }
+                            catch (Exception)
+                            {
+                                flag = false;
+                            }
+                            if (flag)
+                            {
+                                this.InterpreteParams(param_name, "1", ref strSQL);
+                            }
+                            else
+                            {
+                                this.InterpreteParams(param_name, "0", ref strSQL);
+                            }
+                        }
+                        break;
+                    }
+            }
+            return strSQL;
+        }
+
+        private void InterpreteParams(string param_name, string param_value, ref string strSQL)
+        {
+            int index = strSQL.IndexOf(param_name);
+            if (index != -1)
+            {
+                string str = strSQL.Substring(0, index) + param_value;
+                strSQL = str + strSQL.Substring(index + param_name.Length);
+            }
+        }
+
+        private Type getDBFieldType(string fieldname, string tablename)
+        {
+            int num;
+            Type type = null;
+            if (!string.IsNullOrEmpty(fieldname) && !string.IsNullOrEmpty(tablename))
+            {
+                try
+                {
+                    string str;
+                    if (tablename.IndexOf(" JOIN ", StringComparison.OrdinalIgnoreCase) == -1)
+                    {
+                        str = "SELECT " + fieldname + ", " + tablename + ".* FROM " + tablename + " WHERE (1=0) ";
+                    }
+                    else
+                    {
+                        str = "SELECT " + fieldname + " FROM " + tablename + " WHERE (1=0) ";
+                    }
+                    num = this.m_WaWiData.Open(str);
+                    if (num == 1)
+                    {
+                        str = "SELECT " + fieldname + " FROM " + tablename + " WHERE (1=0) ";
+                        num = this.m_WaWiData.Open(str);
+                    }
+                    if ((num != 1) && (this.m_WaWiData.ColCount > 0))
+                    {
+                        string str2 = "";
+                        for (num = 0; num < this.m_WaWiData.ColCount; num++)
+                        {
+                            str2 = this.m_WaWiData.ColName(num);
+                            if (Tools.ReverseString(fieldname).IndexOf(Tools.ReverseString(str2), StringComparison.OrdinalIgnoreCase) == 0)
+                            {
+                                if (fieldname.IndexOf(str2, StringComparison.OrdinalIgnoreCase) == 0 || fieldname.IndexOf("." + str2, StringComparison.OrdinalIgnoreCase) > 0)
+                                {
+                                    type = this.m_WaWiData.ColDataType(num);
+                                    this.m_WaWiData.Close();
+                                    break;
+                                }
+                            }
+                        }
+                    }
+                }
+                catch
+                {
+                    type = null;
+                }
+                finally
+                {
+                    this.m_WaWiData.Close();
+                }
+            }
+            return type;
+        }
+
+        private enum TParamValueType
+        {
+            DirectText,
+            MarkedText,
+            DBField
+        }
+    }
+}

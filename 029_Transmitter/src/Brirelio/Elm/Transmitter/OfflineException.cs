@@ -1,0 +1,11 @@
+using System;
+
+namespace Brirelio.Elm.Transmitter
+{
+    class OfflineException : Exception
+    {
+        public OfflineException(string s) : base(s)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+[GeneratedCode("svcutil", "4.0.30319.18020")]
+[Serializable]
+[XmlType(Namespace="http://www.brirelio.ch/schema/sd/20130514/SalaryDeclaration", IncludeInSchema=false)]
+public enum ItemsChoiceType2 {
+    
+    EmployeeContribution,
+    
+    EmployerContribution,
+    
+    Missing,
+    
+    NoContributionsAvailable,
+    
+    ThirdPartyContribution,
+    
+    Unknown,
+    
+    ValidAsOf,
+}

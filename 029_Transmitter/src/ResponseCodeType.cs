@@ -1,0 +1,13 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+[GeneratedCode("svcutil", "4.0.30319.18020")]
+[Serializable]
+[XmlType(Namespace="http://www.brirelio.ch/schema/sd/20130514/SalaryDeclarationContainer")]
+public enum ResponseCodeType {
+    
+    accepted,
+    
+    acceptedWithWarning,
+}

@@ -1,0 +1,41 @@
+namespace cytarel.elm.data
+{
+	using System.Xml.Serialization;
+	using cytarel.elm.data.common;
+
+	/// <remarks />
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UVGLAASuccessDialogType))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UVGLAASuccessType))]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(UVGLAAProcessingType))]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName = "UVG-LAA-MinimalResultStateType", Namespace = "http://www.brirelio.ch/schema/sd/20200220/SalaryDeclarationContainer")]
+	public class UVGLAAMinimalResultStateType : ResultStateBaseType, IHasInstitution
+	{
+		#region IHasInstitution-Eigenschaften
+
+		[XmlIgnore]
+		public string SummaryText => Institution?.InsuranceCompanyName.EmptyIfNull();
+
+		#endregion IHasInstitution-Eigenschaften
+
+		#region Eigenschaft
+		private BaseCustomerIdentificationMultiConsumerType institutionField;
+
+		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+		public BaseCustomerIdentificationMultiConsumerType Institution {
+			get {
+				return institutionField;
+			}
+			set {
+				institutionField = value;
+				RaisePropertyChanged("Institution");
+			}
+		}
+		#endregion Eigenschaft
+	}
+	//class
+}
+//ns

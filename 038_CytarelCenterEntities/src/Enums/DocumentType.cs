@@ -1,0 +1,13 @@
+namespace Cytarel.Center.Entities.Enums
+{
+    /// <summary>
+    /// Ordinal values; Unknown is zero and therefore the default.
+    /// </summary>
+    public enum DocumentType
+    {
+        Unknown,
+        PDF,
+        Image,
+        Text
+    }
+}

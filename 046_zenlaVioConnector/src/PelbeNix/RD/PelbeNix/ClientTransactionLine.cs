@@ -1,0 +1,144 @@
+using System;
+using System.Xml;
+using PriraFen;
+using zenlaVio.Connector.PelbeNix.RD.PelbeNix;
+using zenlaVio.SDK.Localization;
+using zenlaVio.SDK.RD.Data;
+using zenlaVio.SDK.RD.Data.Interface;
+using zenlaVio.SDK.RD.Validating;
+using zenlaVio.SDK.RD.Validating.Interface;
+
+namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
+{
+  /// <summary>
+  /// Sample resource for client transaction lines; insert, select and update all write the same two
+  /// fixed line records.
+  /// </summary>
+  public class ClientTransactionLine : XMLContractResource
+  {
+    #region Methods ...
+    /// <summary>
+    ///   Method to fill the insert data
+    /// </summary>
+    internal override void FillInsertData(XmlWriter pXmlWriter)
+    {
+      // Insert uses the same sample shape as select, so both stay in step.
+      FillSelectData(pXmlWriter);
+    }
+
+    /// <summary>
+    ///  Method to fill the select data
+    /// </summary>
+    internal override void FillSelectData(XmlWriter pXmlWriter)
+    {
+      // Each line is written as its own element named after this resource, so two sibling elements
+      // result.
+      pXmlWriter.WriteStartElement(this.Name);
+      pXmlWriter.WriteStartElement("LineId");
+      // Values are converted from strings so the writer emits typed XML content rather than plain
+      // text.
+      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("HeaderId");
+      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("CounterAccount");
+      pXmlWriter.WriteValue(System.Convert.ToString("3000"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("VatCode");
+      pXmlWriter.WriteValue(System.Convert.ToString("Free"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("IsTurnover");
+      pXmlWriter.WriteValue(System.Convert.ToBoolean("false"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("Text");
+      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountInclVatBc");
+      // The amount string contains an apostrophe group separator, so parsing depends on the
+      // current culture accepting it; a culture that does not will throw a FormatException here.
+      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountInclVatMc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountExclVatBc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountExclVatMc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountVatBc");
+      // VAT amount and rate are zero, consistent with the "Free" VAT code, so including and
+      // excluding VAT amounts are equal.
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountVatMc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("VatRate");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("KstCode");
+      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteEndElement();
+      // Second line shares HeaderId 1 with the first, tying both to the same transaction header.
+      pXmlWriter.WriteStartElement(this.Name); // Children
+      pXmlWriter.WriteStartElement("LineId");
+      pXmlWriter.WriteValue(System.Convert.ToInt32("2"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("HeaderId");
+      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("CounterAccount");
+      pXmlWriter.WriteValue(System.Convert.ToString("3000"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("VatCode");
+      pXmlWriter.WriteValue(System.Convert.ToString("Free"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("IsTurnover");
+      pXmlWriter.WriteValue(System.Convert.ToBoolean("false"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("Text");
+      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountInclVatBc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountInclVatMc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountExclVatBc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountExclVatMc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountVatBc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("AmmountVatMc");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("VatRate");
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteStartElement("KstCode");
+      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteEndElement();
+      pXmlWriter.WriteEndElement();
+    }
+
+    /// <summary>
+    ///  Method to fill the update data
+    /// </summary>
+    internal override void FillUpdateData(XmlWriter pXmlWriter)
+    {
+      // Update writes the same sample as select.
+      FillSelectData(pXmlWriter);
+    }
+    #endregion
+
+  }
+}

@@ -1,0 +1,16 @@
+using System.Linq.Expressions;
+
+using zenlaVio.SDK.RD.Data;
+using zenlaVio.SDK.RD.Validating;
+
+using Interop.PriraFen;
+
+using zenlaVio.Connector.PelbeNix.RD;
+
+namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix {
+  /// <summary>
+  /// Uses the shared contract-resource behaviour with no overrides.
+  /// </summary>
+  public class VAT  :XMLContractResource {
+  }
+}
