@@ -1,5 +1,8 @@
 namespace Infragistics.Documents.Core {
     internal abstract class WorkItem<TResult> : WorkItem {
+        protected WorkItem() {
+        }
+
         protected WorkItem(WorkItemContinuationType type, WorkItem previous, bool onlyRunOnNotFaulted = true)
             : base(type, previous, onlyRunOnNotFaulted) {
         }
