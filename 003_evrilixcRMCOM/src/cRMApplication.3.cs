@@ -5,12 +5,6 @@ namespace evrilix.cRM.COM
 {
     public partial class cRMApplication : IDisposable
     {
-        /// <summary>
-        /// Late-bound automation object. Every property below reads it by member name through
-        /// InvokeMember, so a wrong or absent name fails only at run time.
-        /// </summary>
-        private dynamic application;
-
         public string SerialNumber
         {
             get

@@ -1,0 +1,13 @@
+namespace evrilix.cRM.COM
+{
+	/// <summary>
+	/// How <see cref="cRMApplication"/> reaches the application.
+	/// </summary>
+	public enum EApplicationStartType
+	{
+		/// <summary>Attaches to the running instance.</summary>
+		CreateInstanceWhenNotRunning,
+		/// <summary>Starts a new instance.</summary>
+		CreateAlwaysNewInstance
+	}
+}
