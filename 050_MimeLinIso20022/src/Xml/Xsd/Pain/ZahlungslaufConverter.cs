@@ -191,8 +191,8 @@ namespace MimeLin.Iso20022.Xml.Xsd.Pain
 
             zahlungsempfaenger.BetragWaehrung = zahlungslaufTransaktion.Waehrung;
             // A known currency is carried as the enum and the text is left empty. The free text is
-            // used only when the currency is Undefined.
-            if (zahlungsempfaenger.BetragWaehrung == Waehrung.Undefined)
+            // used only when the currency is AndereWaehrung.
+            if (zahlungsempfaenger.BetragWaehrung == Waehrung.AndereWaehrung)
             {
                 zahlungsempfaenger.BetragWaehrungText = zahlungslaufTransaktion.WaehrungText;
             }

@@ -1,0 +1,10 @@
+namespace MimeLin.Iso20022.Data
+{
+	public enum Anzeigesteuerung
+	{
+		NOA,
+		SIA,
+		CND,
+		CWD
+	}
+}

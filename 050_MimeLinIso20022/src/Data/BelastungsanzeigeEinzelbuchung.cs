@@ -1,0 +1,9 @@
+namespace MimeLin.Iso20022.Data
+{
+	public enum BelastungsanzeigeEinzelbuchung
+	{
+		KeineAngaben,
+		KeineAnzeige,
+		Einzelanzeige
+	}
+}

@@ -1,0 +1,10 @@
+namespace MimeLin.Iso20022.Data
+{
+	public enum BelastungsanzeigeSammelbuchung
+	{
+		KeineAngaben,
+		KeineAnzeige,
+		SammelanzeigeOhneDetails,
+		SammelanzeigeMitDetails
+	}
+}

@@ -1,0 +1,8 @@
+namespace MimeLin.Iso20022.Data
+{
+	public enum Purpose
+	{
+		SALA,
+		PENS
+	}
+}
