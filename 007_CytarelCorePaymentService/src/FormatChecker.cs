@@ -126,6 +126,38 @@ namespace Cytarel.Core.Payment.Service
         }
 
 
+        /// <summary>
+        /// True for a PDF whose XMP metadata names a PDF/A part (pdfaid:part), as Factur-X requires.
+        /// The stream is read from its start and left at its start.
+        /// </summary>
+        public bool CheckIfPDFA(Stream documentStream)
+        {
+            try
+            {
+                using (var memoryStream = new MemoryStream())
+                {
+                    documentStream.Position = 0;
+                    documentStream.CopyTo(memoryStream);
+                    using (var document = UglyToad.PdfPig.PdfDocument.Open(memoryStream.ToArray()))
+                    {
+                        return document.TryGetXmpMetadata(out var metadata)
+                               && metadata.GetXDocument().Descendants()
+                                   .Any(e => e.Name.LocalName == "part" && e.Name.NamespaceName == "http://www.aiim.org/pdfa/ns/id/"
+                                             || e.Attributes().Any(a => a.Name.LocalName == "part" && a.Name.NamespaceName == "http://www.aiim.org/pdfa/ns/id/"));
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+                return false;
+            }
+            finally
+            {
+                documentStream.Position = 0;
+            }
+        }
+
         public PoolDataPayment CheckFacturX(Stream documentStream)
         {
 

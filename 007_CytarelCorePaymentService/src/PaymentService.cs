@@ -113,7 +113,7 @@ namespace Cytarel.Core.Payment.Service
                     ServiceType = item.ServiceType,
                     TypedObjectFieldAsBytes = item.TypedObjectFieldAsBytes,
                     UpdatedOn = item.UpdatedOn,
-                    ViewData = mapper.Map<IEnumerable<ViewDataPayment>, IEnumerable<DTOs.ViewDataPayment>>(item.ViewData),
+                    ViewData = mapper.Map<IEnumerable<ViewDataPayment>, List<DTOs.ViewDataPayment>>(item.ViewData),
                 };
 
                 result.Add(newPoolData);

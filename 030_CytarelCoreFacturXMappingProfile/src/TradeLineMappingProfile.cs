@@ -27,6 +27,10 @@ namespace Cytarel.Core.FacturX.Mapping.Profiles
         .IgnoreAllUnmapped()
         .ReverseMap();
 
+      // The reverse map reads each amount array as its first value, and an absent array as 0.
+      CreateMap<AmountType[], decimal>()
+        .ConvertUsing((src, dest) => src?.FirstOrDefault()?.Value ?? 0);
+
       // A line price is a bare decimal in the model but an array of amounts in the XML; only the
       // first ChargeAmount is read back, and a missing price or amount reads as 0.
       CreateMap<decimal, TradePriceType>()

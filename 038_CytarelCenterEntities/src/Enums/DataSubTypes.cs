@@ -34,5 +34,22 @@ namespace Cytarel.Center.Entities.Enums
         PNG = 7,
 
         PDF = 8,
+
+        // Names the payment service writes, and the names it reads the same records back by.
+        QRPicture = QR,
+
+        Link = QRText,
+
+        QRPDF = 9,
+
+        Esr = QRPDF,
+
+        FacturXNoESR = FacturX,
+
+        FacturXESR = 10,
+
+        PdfRechnung = FacturXESR,
+
+        Text = 11,
 	}
 }

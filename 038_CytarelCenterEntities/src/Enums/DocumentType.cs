@@ -8,6 +8,11 @@ namespace Cytarel.Center.Entities.Enums
         Unknown,
         PDF,
         Image,
-        Text
+        Text,
+
+        /// <summary>
+        /// Name the payment service uses for Image.
+        /// </summary>
+        Picture = Image
     }
 }

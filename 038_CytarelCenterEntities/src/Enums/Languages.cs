@@ -11,6 +11,20 @@ namespace Cytarel.Center.Entities.Enums
         Deutsch_Schweiz = 2055,
         Englisch = 2057,
         Italienisch = 2064,
-        Franzoesisch = 4108
+        Franzoesisch = 4108,
+        Raetoromanisch = 1047,
+
+        // Short and culture names for the same LCIDs, used by the payment and expense services.
+        NONE = None,
+        DE = Deutsch_Schweiz,
+        EN = Englisch,
+        IT = Italienisch,
+        FR = Franzoesisch,
+        RM = Raetoromanisch,
+        de_DE = Deutsch_Deutschland,
+        de_CH = Deutsch_Schweiz,
+        en_GB = Englisch,
+        it_CH = Italienisch,
+        fr_CH = Franzoesisch
     }
 }

@@ -12,6 +12,7 @@ namespace Cytarel.Center.Entities.Enums
 		Pending,
 		Submitted,
 		Rejected,
-		Approved
+		Approved,
+		ToCheck
 	}
 }

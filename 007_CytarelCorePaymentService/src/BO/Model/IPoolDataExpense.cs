@@ -1,0 +1,11 @@
+using Cytarel.Center.Entities;
+
+namespace Cytarel.Core.Payment.BO.Model
+{
+    /// <summary>
+    /// A pooled expense document.
+    /// </summary>
+    public interface IPoolDataExpense : IPoolDataBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cytarel.Core.Qr.Models.V1.Model
+{
+    public class Debtor : Address
+    {
+    }
+}
