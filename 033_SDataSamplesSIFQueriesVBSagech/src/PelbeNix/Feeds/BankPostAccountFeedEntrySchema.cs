@@ -1,10 +1,10 @@
 namespace SData.Samples.SIF.Queries.VB.Sage.ch.PelbeNix.Feeds {
-    using Sage.Common.Metadata;
-    using Sage.Common.Syndication;
+    using global::Sage.Common.Metadata;
+    using global::Sage.Common.Syndication;
+    using Sage = global::Sage;
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using Sage.Integration.Server.Model;
     
     
     /// <summary>

@@ -1,9 +1,8 @@
 namespace SData.Samples.SIF.Queries.VB.Sage.ch.PelbeNix.Feeds
 {
-   using Sage.Common.Metadata;
-   using Sage.Common.Metadata.Model;
-   using Sage.Common.Querying;
-   using Sage.Common.Syndication;
+   using global::Sage.Common.Metadata;
+   using global::Sage.Common.Metadata.Model;
+   using global::Sage.Common.Syndication;
    using System;
    using System.ComponentModel;
    using System.Xml.Serialization;

@@ -1,5 +1,4 @@
 using Sage.Integration.Client;
-using Sage.Integration.Server.Model;
 using Sage.Common.Syndication;
 using System.ComponentModel;
 using System.Xml.Serialization;

@@ -1,7 +1,6 @@
 namespace SData.Samples.SIF.Queries.VB.Sage.ch.PelbeNix.Feeds {
     using global::System;
     using global::System.Collections.Generic;
-    using global::Sage.Common.Serialization;
     using global::Sage.Common.Metadata;
     using global::Sage.Common.Syndication;
     using global::System.Xml.Serialization;

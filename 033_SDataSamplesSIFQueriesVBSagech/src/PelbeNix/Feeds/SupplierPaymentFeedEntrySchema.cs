@@ -3,8 +3,8 @@ namespace SData.Samples.SIF.Queries.VB.Sage.ch.PelbeNix.Feeds
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using Sage.Common.Metadata;
-    using Sage.Common.Syndication;
+    using global::Sage.Common.Metadata;
+    using global::Sage.Common.Syndication;
 
     /// <summary>
     /// Schema for one supplier payment entry in the PelbeNix feed. The XmlType name and namespace

@@ -3,9 +3,9 @@ namespace SData.Samples.SIF.Queries.VB.Sage.ch.PelbeNix.Feeds
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using Sage.Common.Metadata;
-    using Sage.Common.Metadata.Model;
-    using Sage.Common.Syndication;
+    using global::Sage.Common.Metadata;
+    using global::Sage.Common.Metadata.Model;
+    using global::Sage.Common.Syndication;
 
     /// <summary>
     /// Schema for one supplier transaction entry with its lines. The XmlType name and namespace

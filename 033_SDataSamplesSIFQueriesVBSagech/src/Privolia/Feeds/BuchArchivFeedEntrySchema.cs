@@ -1,4 +1,4 @@
-namespace SData.Samples.SIF.Queries.VB.Sage.ch.Privolia.Feeds {
+namespace Sage.ch.Privolia.Feeds {
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;

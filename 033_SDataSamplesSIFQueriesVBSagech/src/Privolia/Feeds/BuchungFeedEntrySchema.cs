@@ -1,4 +1,4 @@
-namespace SData.Samples.SIF.Queries.VB.Sage.ch.Privolia.Feeds {
+namespace Sage.ch.Privolia.Feeds {
     /// <summary>
     /// Feed entry for one ledger booking. Each property is exposed as an SData element in the
     /// Privolia schema namespace, and the attribute on it tells the service whether it may be sorted,

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using Sage.Common.Syndication;
 using Sage.Common.Metadata;
 
-namespace SData.Samples.SIF.Queries.VB.Sage.ch.Privolia.Feeds
+namespace Sage.ch.Privolia.Feeds
 {
    /// <summary>
    /// Serialized under the type name Mandant_KREDI in the Privolia namespace, not under the class

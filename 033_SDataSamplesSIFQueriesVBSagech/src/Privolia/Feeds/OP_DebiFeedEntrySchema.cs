@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using Sage.Common.Syndication;
 using Sage.Common.Metadata;
 
-namespace SData.Samples.SIF.Queries.VB.Sage.ch.Privolia.Feeds {
+namespace Sage.ch.Privolia.Feeds {
     /// <summary>
     /// Browsable(false) only hides this type from designer property grids; it has no effect on XML
     /// serialization or on the feed itself.

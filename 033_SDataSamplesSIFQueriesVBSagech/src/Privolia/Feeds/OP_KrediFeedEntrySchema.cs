@@ -4,7 +4,7 @@
 // Describes the entities and properties of the 'OP_Kredi' SData resource collection.
 // 
 
-namespace SData.Samples.SIF.Queries.VB.Sage.ch.Privolia.Feeds
+namespace Sage.ch.Privolia.Feeds
 {
     using global::Sage.Common.Metadata;
     using global::Sage.Common.Syndication;

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-namespace SData.Samples.SIF.Queries.VB.Sage.ch.Privolia.Feeds
+namespace Sage.ch.Privolia.Feeds
 {
    /// <summary>Represents a strongly typed instance of PK_Debi</summary>
    [System.Xml.Serialization.XmlType("PK_Debi", Namespace="http://schemas.sage.com/ch/Privolia")]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SData.Samples.SIF.Queries.VB.Sage.ch.Privolia.Feeds {
+namespace Sage.ch.Privolia.Feeds {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using global::Sage.Common.Metadata;

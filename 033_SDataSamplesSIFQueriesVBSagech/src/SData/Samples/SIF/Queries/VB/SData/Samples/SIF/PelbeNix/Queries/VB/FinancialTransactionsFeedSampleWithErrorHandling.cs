@@ -4,7 +4,6 @@ using SData.Samples.SIF.Queries.VB.Sage.ch.PelbeNix.Feeds;
 using Sage.Integration.Client;
 using Sage.Integration.Messaging.Model;
 
-using Sage.Integration.Client.Adapters;
 using Sage.Common.Syndication;
 using Sage.Integration.Messaging.Model;
 using SData.Samples.SIF.Common;
@@ -215,9 +214,9 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB
             feed.Entries.Add(financialTransactionFeedEntry);
  
 
-            // The feed goes both to the constructor and to RequestFeed, together with the Create
+            // The feed goes both to the constructor and to RequestFeed, together with the POST
             // verb.
-            var requestAddFeed = new SDataRequest(sdataUriFinancialTransaction.Uri, feed, RequestVerb.Create);
+            var requestAddFeed = new SDataRequest(sdataUriFinancialTransaction.Uri, feed, RequestVerb.POST);
             requestAddFeed.RequestFeed(feed);
             // With two unbalanced transactions in the batch, the failure branch is the expected
             // path.

@@ -189,7 +189,7 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
             oLine.DebiCredi = 2;
             oLine.LineText = "Line 3";
             oEntry.FinancialTransactionLines.Entries.Add(oLine);
-            SDataRequest oRequest = new SDataRequest(uri.Uri, oEntry, RequestVerb.Post);
+            SDataRequest oRequest = new SDataRequest(uri.Uri, oEntry, RequestVerb.POST);
             // The same entry object is sent and then filled from the response, so Key and Uri are
             // read from it afterwards.
             oRequest.RequestFeedEntry<FinancialTransactionFeedEntry>(oEntry);
@@ -215,7 +215,7 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
             uri.AppendPath(new string[] {
                         "FiancialTransactions"});
             FinancialTransactionFeedEntry oEntry = new FinancialTransactionFeedEntry();
-            SDataRequest oRequest = new SDataRequest(pUri, RequestVerb.Get);
+            SDataRequest oRequest = new SDataRequest(pUri, RequestVerb.GET);
             oRequest.RequestFeedEntry<FinancialTransactionFeedEntry>(oEntry);
             if (oRequest.IsStatusValidForVerb) {
                 Console.WriteLine(string.Format("FiancialTransaction {0} successfully get.", pUri));
@@ -243,7 +243,7 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
             oEntry.FinancialTransactionLines.Entries.Add(oLine);
             // The PUT sends the whole edited entry to the URI the insert returned, so the server
             // gets the full new line set.
-            oRequest = new SDataRequest(pUri, oEntry, RequestVerb.Put);
+            oRequest = new SDataRequest(pUri, oEntry, RequestVerb.PUT);
             oRequest.Send();
             if (oRequest.IsStatusValidForVerb) {
                 Console.WriteLine(string.Format("FinancialTransaction {0} successfully updated.", pUri));
@@ -261,7 +261,7 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
             SDataUri uri = new SDataUri(Helper.GetPelbeNixUrl());
             uri.AppendPath(new string[] {
                         "FiancialTransactions"});
-            SDataRequest oRequest = new SDataRequest(pUri, RequestVerb.Delete);
+            SDataRequest oRequest = new SDataRequest(pUri, RequestVerb.DELETE);
             oRequest.Send();
             if (oRequest.IsStatusValidForVerb) {
                 Console.WriteLine(string.Format("FinancialTransaction {0} successfully deleted.", pUri));

@@ -18,7 +18,7 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
         public static void GetDataSets() {
             System.Console.WriteLine("Get datasets...");
 
-            SDataUri registryUri = new SDataUri("http://sdata.server.example:5493/sdata/");
+            SDataUri registryUri = new SDataUri(Helper.Local("http://sdata.server.example:5493/sdata/"));
             // The registry sits under $system/registry/endpoints relative to the server base
             // address, not under the data set URL used for clients.
             registryUri.AppendPath("$system").AppendPath("registry").AppendPath("endpoints");
@@ -49,6 +49,10 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
         /// </summary>
         [STAThreadAttribute()]
         public static void Main(string[] args) {
+            // The further samples start by name: transactions, errors or registry.
+            if (args.Length > 0 && args[0] == "transactions") { FinancialTransactionsSample.Run(); return; }
+            if (args.Length > 0 && args[0] == "errors") { FinancialTransactionsFeedSampleWithErrorHandling.Run(); return; }
+            if (args.Length > 0 && args[0] == "registry") { Registry.GetDataSets(); return; }
             // execute various queries
             
             // Select
