@@ -1,6 +1,6 @@
 namespace TorroVel.Data.ParadoxDB
 {
-	public class ParadoxConnection
+	public partial class ParadoxConnection
 	{
 
 		/// <summary>
@@ -10,6 +10,5 @@ namespace TorroVel.Data.ParadoxDB
 		{
 		}
 
-		public string m_DataFolder;
 	}
 }

@@ -5,7 +5,7 @@ namespace TorroVel.Data.ParadoxDB
     /// <summary>
     /// Holds only the data folder path passed in; it opens nothing itself.
     /// </summary>
-    public class ParadoxConnection
+    public partial class ParadoxConnection
     {
         public String m_DataFolder;
 

@@ -54,7 +54,7 @@ namespace TorroVel.Data.ParadoxDB
 			string EncName = this.m_DBHeader.m_EncodingName.ToUpper();
 
 			if( EncName == "ANSIINTL" ) // windows 1252
-				;
+				m_Encoding = Encoding.GetEncoding(1252);
 			else if( EncName == "INTL850" ) // IBM850?
 				m_Encoding = Encoding.GetEncoding(850);
 			else // default
@@ -1032,7 +1032,8 @@ namespace TorroVel.Data.ParadoxDB
 			if(val==0 && signum < 0)
 				return null;
 
-			return val * signum;
+			// negative values are stored as two's complement with the top bit cleared
+			return signum > 0 ? val : (int)(val.Value - (1L << (8 * numBytes - 1)));
 		}
 	}
 
