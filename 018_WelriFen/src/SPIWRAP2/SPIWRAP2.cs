@@ -11,7 +11,7 @@ namespace SPIWRAP2
 	[ComImport]
 	[Guid("98B84862-AF89-4009-9C9F-388F5118B184")]
 	[TypeIdentifier]
-	public interface ISPISecurity
+	public partial interface ISPISecurity
 	{
 		/// <summary>
 		/// Without PreserveSig, a failing HRESULT is raised as an exception rather than returned.

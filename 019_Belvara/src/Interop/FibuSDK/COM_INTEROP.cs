@@ -10,12 +10,15 @@ namespace Interop.FibuSDK
     /// is dispatched by its DispId, so each DispId must match the engine's type library exactly.
     /// Changing the Guid or a DispId breaks calls at run time, not at compile time.
     /// </summary>
+#if DECLARED_IN_028 // the interface's attributes are on 028's PkSet (FibuSDK.cs)
     [ComImport]
     [Guid("2B20CF81-136C-11CF-A516-0000E8A00140")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeIdentifier]
-    public interface PkSet
+#endif
+    public partial interface PkSet
     {
+#if DECLARED_IN_028 // also in 028's PkSet (FibuSDK.cs), built from there
         [DispId(9)]
         string Bezeichnung
         {
@@ -29,6 +32,7 @@ namespace Interop.FibuSDK
             set;
         }
 
+#endif
         [DispId(12)]
         string GKontoNr
         {
@@ -42,6 +46,7 @@ namespace Interop.FibuSDK
             set;
         }
 
+#if DECLARED_IN_028 // also in 028's PkSet (FibuSDK.cs), built from there
         [DispId(14)]
         string KontaktPerson
         {
@@ -78,6 +83,7 @@ namespace Interop.FibuSDK
             [DispId(19)]
             set;
         }
+#endif
 
         [DispId(34)]
         string PkIndex
@@ -145,6 +151,7 @@ namespace Interop.FibuSDK
             set;
         }
 
+#if DECLARED_IN_028 // also in 028's PkSet (FibuSDK.cs), built from there
         [DispId(52)]
         string EbppId
         {
@@ -192,6 +199,7 @@ namespace Interop.FibuSDK
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(47)]
         short Schreiben();
+#endif
     }
 
     [ComImport]

@@ -52,7 +52,7 @@ namespace Interop.FibuSDK
    /// 16, so a new member needs the component's own id, not the next free number.
    /// </summary>
    [ComImport, Guid("4E879FE1-A269-11CE-AB56-00608CDFDCF8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeIdentifier]
-   public interface Beleg
+   public partial interface Beleg
    {
       [DispId(16)]
       bool Vorerfassen { [DispId(16)] get; [DispId(16)] set; }
@@ -97,7 +97,7 @@ namespace Interop.FibuSDK
       [PreserveSig]
       [return: MarshalAs(UnmanagedType.IDispatch)]
       [DispId(12)]
-      object Buchung(short Index);
+      dynamic Buchung(short Index);
       [PreserveSig]
       [DispId(13)]
       short Lesen(int BelegNr, [MarshalAs(UnmanagedType.IDispatch)] object Mandant);
@@ -111,7 +111,7 @@ namespace Interop.FibuSDK
    /// must match the component.
    /// </summary>
    [ComImport, Guid("276EF2E0-E21B-11CE-AB56-00608CDFDCF8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeIdentifier]
-   public interface Buchung
+   public partial interface Buchung
    {
       [DispId(1)]
       int BelegNr { [DispId(1)] get; [DispId(1)] set; }

@@ -63,7 +63,7 @@ namespace Interop.FibuSDK {
     [GuidAttribute("5F82E0E0-A4E2-11CE-AB56-00608CDFDCF8")]
     [ComImport()]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    public interface Konto {
+    public partial interface Konto {
         
         [DispIdAttribute(1)]
         string Bezeichnung {
@@ -150,7 +150,7 @@ namespace Interop.FibuSDK {
     [GuidAttribute("4E879FE0-A269-11CE-AB56-00608CDFDCF8")]
     [ComImport()]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    public interface Mandant {
+    public partial interface Mandant {
         
         [DispIdAttribute(3)]
         string Name {
@@ -186,7 +186,7 @@ namespace Interop.FibuSDK {
         [PreserveSig()]
         [DispIdAttribute(9)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        object NeuBeleg();
+        dynamic NeuBeleg();
         
         [PreserveSig()]
         [DispIdAttribute(10)]
@@ -195,12 +195,12 @@ namespace Interop.FibuSDK {
         [PreserveSig()]
         [DispIdAttribute(12)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        object NeuKonto();
+        dynamic NeuKonto();
         
         [PreserveSig()]
         [DispIdAttribute(26)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        object NeuBuchung();
+        dynamic NeuBuchung();
         
         [PreserveSig()]
         [DispIdAttribute(34)]
@@ -209,6 +209,6 @@ namespace Interop.FibuSDK {
         [PreserveSig()]
         [DispIdAttribute(35)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        object NeuObjekt(short Type);
+        dynamic NeuObjekt(short Type);
     }
 }

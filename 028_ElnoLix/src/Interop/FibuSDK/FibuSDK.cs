@@ -4,6 +4,7 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
+#if FIBUSDK_INTEROP // interop/Interop.FibuSDK builds this part; ElnoLix builds the part after #else
 namespace Interop.FibuSDK
 {
 	/// <summary>
@@ -16,7 +17,7 @@ namespace Interop.FibuSDK
 	[TypeIdentifier]
 	[Guid("2B20CF81-136C-11CF-A516-0000E8A00140")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	public interface PkSet
+	public partial interface PkSet
 	{
 		[DispId(1)]
 		string AdressID
@@ -314,8 +315,10 @@ namespace Interop.FibuSDK
 		short Loeschen();
 	}
 }
+#elif SPIWRAP2_INTEROP // interop/SPIWRAP2 builds this part
 namespace SPIWRAP2
 {
+#if DECLARED_IN_018 // also in 018's SPIWRAP2.cs, built from there
 	/// <summary>
 	/// The scope GUID and the type name let the runtime treat this enum as equivalent to the
 	/// licensing wrapper's own type. Both strings and all numeric values must stay as they are.
@@ -326,6 +329,7 @@ namespace SPIWRAP2
 		FileSharing,
 		Service
 	}
+#endif
 
 	[TypeIdentifier("ACAA0076-6CD2-4F1F-A0C1-C6BFAD9E81E6", "SPIWRAP2.SPILicense")]
 	public enum SPILicense
@@ -344,6 +348,7 @@ namespace SPIWRAP2
 		ClassRoom = 6
 	}
 
+#if DECLARED_IN_018 // also in 018's SPIWRAP2.cs, built from there
 	[TypeIdentifier("ACAA0076-6CD2-4F1F-A0C1-C6BFAD9E81E6", "SPIWRAP2.SPISplashMode")]
 	public enum SPISplashMode
 	{
@@ -353,19 +358,24 @@ namespace SPIWRAP2
 		Sage = 1000,
 		Timed = 2000
 	}
+#endif
 
 	/// <summary>
 	/// The DispIds 1, 4 and 6 are not contiguous. They must match the wrapper's type library, not
 	/// the order of declaration.
 	/// </summary>
+#if DECLARED_IN_018 // the interface's attributes are on 018's copy
 	[ComImport]
 	[Guid("98B84862-AF89-4009-9C9F-388F5118B184")]
 	[TypeIdentifier]
-	public interface ISPISecurity
+#endif
+	public partial interface ISPISecurity
 	{
+#if DECLARED_IN_018 // also in 018's SPIWRAP2.cs, built from there
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool SPISplash([In][MarshalAs(UnmanagedType.BStr)] string versionString, [In] SPILicenceMode licenceMode, [In] SPISplashMode SplashMode);
+#endif
 
 		/// <summary>
 		/// The licence type and the product number are passed by reference in both directions, so
@@ -380,6 +390,7 @@ namespace SPIWRAP2
 		void ForceLicRelease();
 	}
 }
+#else
 namespace ElnoLix
 {
 	/// <summary>
@@ -902,3 +913,4 @@ namespace ElnoLix.DataBrowser
 		SQLExpress
 	}
 }
+#endif

@@ -553,11 +553,13 @@ namespace Interop.FibuSDK
 		string NextFreeNr([In][MarshalAs(UnmanagedType.BStr)] string AdressID);
 	}
 
+#if DECLARED_IN_021 // the interface's attributes are on 021's Mandant (ImportedTypes.cs)
 	[ComImport]
 	[Guid("4E879FE0-A269-11CE-AB56-00608CDFDCF8")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[TypeIdentifier]
-	public interface Mandant
+#endif
+	public partial interface Mandant
 	{
 		/// <summary>
 		/// This property is read-only here. The password is given through Login instead.
@@ -580,6 +582,7 @@ namespace Interop.FibuSDK
 			get;
 		}
 
+#if DECLARED_IN_021 // also in 021's Mandant (ImportedTypes.cs), built from there
 		/// <summary>
 		/// Pfad and Passwort are marshalled as VARIANT (UnmanagedType.Struct), so the caller may
 		/// pass any value that converts to a VARIANT, not only a string. Typ goes as I2.
@@ -589,6 +592,7 @@ namespace Interop.FibuSDK
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		short Login([In][MarshalAs(UnmanagedType.I2)] short Typ, [In][MarshalAs(UnmanagedType.Struct)] object Pfad, [In][MarshalAs(UnmanagedType.Struct)] object Passwort);
 
+#endif
 		/// <summary>
 		/// Logout returns a status code like Login. Pair every successful Login with it.
 		/// </summary>
@@ -625,14 +629,15 @@ namespace Interop.FibuSDK
 		[PreserveSig]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
-		object NeuPK();
+		dynamic NeuPK();
 
 		[DispId(28)]
 		[PreserveSig]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
-		object NeuAdresse();
+		dynamic NeuAdresse();
 
+#if DECLARED_IN_021 // also in 021's Mandant (ImportedTypes.cs), built from there
 		/// <summary>
 		/// Type is an SDK object-kind code passed as I2. The returned object's interface depends on
 		/// it, so cast it with care.
@@ -642,5 +647,6 @@ namespace Interop.FibuSDK
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		object NeuObjekt([In][MarshalAs(UnmanagedType.I2)] short Type);
+#endif
 	}
 }
