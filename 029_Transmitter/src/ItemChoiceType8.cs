@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
+namespace Brirelio.Elm.Transmitter {
 
 [GeneratedCode("svcutil", "4.0.30319.18020")]
 [Serializable]
@@ -16,4 +17,5 @@ public enum ItemChoiceType8 {
     Processing,
     
     Success,
+}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
+namespace Brirelio.Elm.Transmitter {
 
 [GeneratedCode("svcutil", "4.0.30319.18020")]
 [Serializable]
@@ -20,4 +21,5 @@ public enum ItemsChoiceType2 {
     Unknown,
     
     ValidAsOf,
+}
 }

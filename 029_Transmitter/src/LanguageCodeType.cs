@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
+namespace Brirelio.Elm.Transmitter {
 
 [GeneratedCode("svcutil", "4.0.30319.18020")]
 [Serializable]
@@ -14,4 +15,5 @@ public enum LanguageCodeType {
     it,
     
     en,
+}
 }

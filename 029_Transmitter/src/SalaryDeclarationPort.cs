@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
 using System.Threading.Tasks;
+namespace Brirelio.Elm.Transmitter {
 
 
 [GeneratedCode("System.ServiceModel", "4.0.0.0")]
@@ -133,4 +134,5 @@ public interface SalaryDeclarationPort {
     
     [OperationContract(Action="", ReplyAction="*")]
     Task<CheckInteroperabilityResponse> CheckInteroperabilityAsync(CheckInteroperabilityRequest request);
+}
 }

@@ -358,6 +358,10 @@ namespace cytarel.elm.data.proxy {
     using System.Text;
     using System.Xml.Schema;
     using cytarel.elm.data.proxy.messageinterceptor;
+    using Brirelio.Elm.Transmitter.MessageInterceptor;
+    using ElmSaveResponseInterceptor = Brirelio.Elm.Transmitter.ElmSaveResponseInterceptor;
+    using OfflineException = Brirelio.Elm.Transmitter.OfflineException;
+    using ProtectionLevelBehavior = Brirelio.Elm.Transmitter.ProtectionLevelBehavior;
 
     /// <summary>
     /// Dieser Typ stellt den Aufruf beim SSD Verteiler bereit

@@ -1,6 +1,7 @@
 namespace Brirelio.Elm.Viewgen.Sd20130514
 {
     using System.Xml.Serialization;
+    using Brirelio.Elm.Transmitter;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]

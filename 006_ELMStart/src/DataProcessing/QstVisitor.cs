@@ -2,6 +2,7 @@ using ELMStart.DataProcessing.Base;
 using ELMStart.DataProcessing.Totals.Base;
 using ELMStart.Helper;
 using ELMStart.Model;
+using cytarel.elm.data;
 using System;
 using System.Collections.Generic;
 using static ELMStart.Helper.Tools;
@@ -217,8 +218,8 @@ namespace ELMStart.DataProcessing
         {
             switch (Calculator.GetCivilStatus())
             {
-                case CivilStatusType.Item2:
-                case CivilStatusType.Item6:
+                case CivilStatusType.married:
+                case CivilStatusType.registeredPartnership:
                     return new MarriagePartnerType
                     {
                         SocialInsuranceIdentification = Calculator.GetSocialInsuranceIdentificationPartner(),
@@ -372,11 +373,11 @@ namespace ELMStart.DataProcessing
 
             declarationCategoryDetailWithdrawalType.Reason = declarationCategoryReasonWithdrawalType.Value;
 
-            // An End withdrawal is dated with the exit date the calculator finds between the first
+            // A company withdrawal is dated with the exit date the calculator finds between the first
             // and last day of the month. Any other reason is dated the day before qstMonth. If
             // qstMonth is the 1st, for example 2024-03-01, that gives the last day of the previous
             // month, 2024-02-29.
-            if (declarationCategoryDetailWithdrawalType.Reason == DeclarationCategoryReasonWithdrawalType.End)
+            if (declarationCategoryDetailWithdrawalType.Reason == DeclarationCategoryReasonWithdrawalType.withdrawalCompany)
             {
                 declarationCategoryDetailWithdrawalType.ValidAsOf = Calculator.GetExitDate(ConvertToFirstDayOfMonth(qstMonth), ConvertToLastDayOfMonth(qstMonth));
             }

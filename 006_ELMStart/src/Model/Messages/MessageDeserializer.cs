@@ -1,5 +1,7 @@
 using ELMStart.Helper.JalriNia;
 using ELMStart.Model.Messages.Institutions;
+using Brirelio.DSMessages;
+using cytarel.elm.data;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

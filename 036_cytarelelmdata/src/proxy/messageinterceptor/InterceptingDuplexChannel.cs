@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using Brirelio.Elm.Transmitter.MessageInterceptor;
 
 namespace cytarel.elm.data.proxy.messageinterceptor
 {

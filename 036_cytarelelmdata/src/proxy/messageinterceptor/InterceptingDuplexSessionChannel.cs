@@ -1,4 +1,5 @@
 using System.ServiceModel.Channels;
+using Brirelio.Elm.Transmitter.MessageInterceptor;
 
 namespace cytarel.elm.data.proxy.messageinterceptor
 {

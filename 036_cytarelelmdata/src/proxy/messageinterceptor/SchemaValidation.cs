@@ -7,7 +7,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.ServiceModel.Channels;
 using System.Text;
-using cytarel.elm.data.proxy.validator;
+using Brirelio.Elm.Transmitter;
 
 namespace cytarel.elm.data.proxy.messageinterceptor
 {

@@ -11,6 +11,8 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Security;
 using System.Text;
 using System.Xml;
+using Brirelio.Elm.Transmitter;
+using Brirelio.Elm.Transmitter.MessageInterceptor;
 
 namespace cytarel.elm.data.proxy.messageinterceptor
 {
@@ -186,7 +188,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
             nsmgr.AddNamespace("soapenc", "http://schemas.xmlsoap.org/soap/encoding/");
             nsmgr.AddNamespace("e", "http://www.w3.org/2001/04/xmlenc#");
             nsmgr.AddNamespace("sdst",
-                               "http://www.brirelio.ch/schema/sd/20130514/SalaryDeclarationServiceTypes");
+                               "http://www.brirelio.ch/schema/sd/20200220/SalaryDeclarationServiceTypes");
             var keyNode =
                 doc.SelectSingleNode(
                     "/soapenv:Envelope/soapenv:Header/wsse:Security/e:EncryptedKey",

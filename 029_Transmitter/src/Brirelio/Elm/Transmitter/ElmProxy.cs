@@ -10,6 +10,7 @@ using System.ServiceModel.Description;
 using System.ServiceModel.Security;
 using System.ServiceModel.Security.Tokens;
 using Brirelio.Elm.Transmitter.MessageInterceptor;
+using cytarel.elm.data.proxy.messageinterceptor;
 
 namespace Brirelio.Elm.Transmitter
 {

@@ -14,6 +14,7 @@ using System.Diagnostics;
 using System.Text;
 
 using Brirelio.Elm.Transmitter.MessageInterceptor;
+using Brirelio.Elm.Transmitter.Proxy.Sd20130514.SalaryDeclarationContainer;
 
 namespace Brirelio.Elm.Transmitter
 {
