@@ -48,7 +48,7 @@ namespace WinLohnBrowser
             dt.Columns.Add(col);
             m_CGrid.Controls.Clear();
             m_ComboBox1 = new ListBox();
-            m_ComboBox1.Items.AddRange(new object[] { "Cancel ", "Next double", "Dupllicates Records", "Delete Record" });
+            m_ComboBox1.Items.AddRange(new object[] { "Cancel ", "Next double", "Dupllicates Records", "Delete Record", "Mark Record", "Mark all double", "Delete marked Records", "Clear all marks" });
             m_ComboBox1.IntegralHeight = false;
             m_ComboBox1.Name = "ComboBox1";
             m_ComboBox1.Size = new System.Drawing.Size(100, 60);
@@ -385,6 +385,9 @@ namespace WinLohnBrowser
                 case 1:
                     this.NextDouble(m_CGrid.CurrentCell.ColumnIndex, m_CGrid.CurrentCell.RowIndex);
                     break;
+                case 2:
+                    this.DupllicatesRecords(m_CGrid.CurrentCell.ColumnIndex, m_CGrid.CurrentCell.RowIndex);
+                    break;
                 case 3:
                     this.DeleteRec(m_CGrid.CurrentCell.RowIndex);
                     break;
@@ -565,6 +568,11 @@ namespace WinLohnBrowser
                     sb.AppendFormat("{0:X2} ", arr[i]);
             }
             return sb.ToString();
+        }
+
+        public void SetData(FileDesc fd)
+        {
+            SetData(fd, false, "");
         }
 
         /// <summary>

@@ -1,0 +1,242 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WinLohnBrowser.Tests
+{
+    /// <summary>
+    /// Each test runs on a fresh test company written through the record library stand-in.
+    /// </summary>
+    public class WinLohnBrowserTests : IDisposable
+    {
+        readonly string m_Root = Path.Combine(Path.GetTempPath(), "wlb" + Guid.NewGuid().ToString("N"));
+
+        public WinLohnBrowserTests()
+        {
+            Program.m_MandantDir = TestCompany.Create(m_Root);
+            Program.m_CommonDir = Path.Combine(m_Root, "Common");
+            Program.m_Language = "D";
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(m_Root, true);
+        }
+
+        static FileDesc Desc(string file)
+        {
+            return FileDesc.PERSONALSTAMM.First(f => f.m_FileName == file);
+        }
+
+        static DataForm Open(string file)
+        {
+            DataForm frm = new DataForm();
+            // Mono's grid adds a pending blank row for the new-row line when it binds; without the
+            // new-row line it shows the file's rows alone
+            frm.m_CGrid.AllowUserToAddRows = false;
+            frm.m_fd = Desc(file);
+            frm.SetData(frm.m_fd);
+            frm.Show();
+            return frm;
+        }
+
+        static string[] Column(DataTable dt, string col)
+        {
+            return dt.Rows.Cast<DataRow>().Select(r => r[col].ToString()).ToArray();
+        }
+
+        /// <summary>
+        /// The program reads the message file beside its start program; the test host starts
+        /// elsewhere, so the name leads from there to the one beside the tests.
+        /// </summary>
+        static DBclass NewDB()
+        {
+            string up = string.Concat(Application.StartupPath.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries).Select(d => "/.."));
+            return new DBclass { MessagesFileName = up + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ISO20022.msg") };
+        }
+
+        static DBclass InitDB()
+        {
+            DBclass db = NewDB();
+            db.Init();
+            return db;
+        }
+
+        [Fact]
+        public void FileIsShownAsTable()
+        {
+            using (DataForm frm = Open("pl_00000.dat"))
+            {
+                Assert.Same(frm.m_dt, frm.m_CGrid.DataSource);
+                Assert.Equal(new[] { "Meier", "Keller", "Huber" }, Column(frm.m_dt, "name"));
+                Assert.Equal(new[] { "0", "1", "2" }, Column(frm.m_dt, "Record"));
+            }
+        }
+
+        [Fact]
+        public void VariableTailGetsItsOwnColumn()
+        {
+            using (DataForm frm = Open("pl_00006.dat"))
+                Assert.Equal(new[] { "Buchhalter", "Buchhalter", "Teamleiter" }, Column(frm.m_dt, "_Variable Data_"));
+        }
+
+        [Fact]
+        public void EncryptedRecordIsShownInClear()
+        {
+            using (DataForm frm = Open("pl_00014.dat"))
+                Assert.Equal("5500", frm.m_dt.Rows[0]["dWert[0]"].ToString());
+        }
+
+        [Fact]
+        public void FileIsExportedAsXml()
+        {
+            string xmlDir = Path.Combine(m_Root, "xml");
+            new DataForm().SetData(Desc("pl_00000.dat"), true, xmlDir);
+            // the program joins the folder and the file name with '\'
+            Assert.Contains("<name>Keller</name>", File.ReadAllText(xmlDir + "\\pl_00000.dat.xml"));
+            Assert.Contains("\"vorname\"", File.ReadAllText(xmlDir + "\\pl_00000.dat.xsd"));
+        }
+
+        [Fact]
+        public void DuplicatesAreFound()
+        {
+            using (DataForm frm = Open("pl_00006.dat"))
+            {
+                frm.m_CGrid.CurrentCell = frm.m_CGrid[frm.m_dt.Columns["_Variable Data_"].Ordinal, 2];
+                frm.m_ComboBox1.SelectedIndex = 2;  // Dupllicates Records
+                Assert.Equal(Color.Red, frm.m_CGrid.Rows[0].Cells[0].Style.BackColor);
+                Assert.Equal(Color.Red, frm.m_CGrid.Rows[1].Cells[0].Style.BackColor);
+                Assert.NotEqual(Color.Red, frm.m_CGrid.Rows[2].Cells[0].Style.BackColor);
+            }
+        }
+
+        [Fact]
+        public void DoublesAreMarkedAndDeleted()
+        {
+            using (DataForm frm = Open("pl_00006.dat"))
+            {
+                frm.m_CGrid.CurrentCell = frm.m_CGrid[frm.m_dt.Columns["_Variable Data_"].Ordinal, 0];
+                frm.m_ComboBox1.SelectedIndex = 5;  // Mark all double
+                Assert.Equal(new[] { "1", "0", "0" }, Column(frm.m_dt, "delete_flag"));
+                frm.m_ComboBox1.SelectedIndex = 6;  // Delete marked Records
+                Assert.Equal(new[] { "2", "3" }, Column(frm.m_dt, "key"));
+            }
+            using (DataForm frm = Open("pl_00006.dat"))
+                Assert.Equal(new[] { "Buchhalter", "Teamleiter" }, Column(frm.m_dt, "_Variable Data_"));
+        }
+
+        [Fact]
+        public void RecordIsDeletedWithItsIndexFile()
+        {
+            string idx = Path.Combine(Program.m_MandantDir, "pl_00000.idx");
+            File.WriteAllText(idx, "");
+            using (DataForm frm = Open("pl_00000.dat"))
+            {
+                frm.m_CGrid.CurrentCell = frm.m_CGrid[1, 1];
+                frm.m_ComboBox1.SelectedIndex = 3;  // Delete Record
+                Assert.Equal(new[] { "Meier", "Huber" }, Column(frm.m_dt, "name"));
+            }
+            Assert.False(File.Exists(idx));
+        }
+
+        [Fact]
+        public void LinkedListIsShownPerEmployee()
+        {
+            DataForm ll = new DataForm();
+            ll.SetData(FileDesc.LINKEDLIST[0]);
+            DataForm frm = new DataForm();
+            frm.SetPersLLData(LinkListDesc.MA_HAUPT[0], ll.m_dt);
+            DataTable dt = (DataTable)frm.m_CGrid.DataSource;
+            Assert.Equal(new[] { "100:Buchhalter", "100:Teamleiter", "101:Teamleiter", "102:" },
+                dt.Rows.Cast<DataRow>().Select(r => r["Pers_Nr"] + ":" + r["_Variable Data_"]));
+        }
+
+        [Fact]
+        public void SqlScriptHoldsSchemaDataAndLinks()
+        {
+            string s;
+            using (MemoryStream ms = new MemoryStream())
+            using (StreamWriter sql = new StreamWriter(ms))
+            {
+                new MainForm().ExportSQL(sql);
+                sql.Flush();
+                s = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+            }
+            Assert.Contains("create table \"PersHaupt\" (\n    \"delete_flag\" TINYINT,\n    \"key\" integer,", s.Replace("\r", ""));
+            Assert.Equal(4, s.Split(new[] { "INSERT INTO \"PersHaupt\" VALUES(" }, StringSplitOptions.None).Length);
+            Assert.Contains("INSERT INTO \"PersFun\" VALUES('0','2','0','Buchhalter');", s);
+            Assert.Contains("INSERT INTO \"LinkedList\" VALUES ('0', '2', '3', '0','1', '2', '1');", s);
+            Assert.Contains("end of TABLE PersHaupt;", s);
+        }
+
+        [Fact]
+        public void LoginIsChecked()
+        {
+            DataForm frm = new DataForm();
+            Assert.True(frm.checkPassword("admin", "geheim"));
+            Assert.False(frm.checkPassword("admin", "falsch"));
+            Assert.False(frm.checkPassword("gast", "geheim"));
+        }
+
+        [Fact]
+        public void CommonDirComesFromOptions()
+        {
+            Program.m_CommonDir = "";
+            Assert.Equal(Path.Combine(m_Root, "Common"), new DataForm().GetCommon());
+        }
+
+        [Fact]
+        public void CompanyAccountAndBankAreLookedUp()
+        {
+            DBclass db = InitDB();
+            Assert.Equal("1-Bank: CH9300762011623852957", db.GetFirmaKonto(1, out int clearing));
+            Assert.True(db.GetBankdaten(clearing, out string bank, out string clearingNr, out _, out _));
+            Assert.Equal("Musterbank", bank);
+            Assert.Equal("00762", clearingNr);
+            db.Clean();
+        }
+
+        [Fact]
+        public void ClientRecordIsReadAndWritten()
+        {
+            DBclass db = InitDB();
+            Assert.Equal(2026, db.m_ActualJear);
+            Assert.Equal(10, db.m_VerbuchteMonate);
+            db.m_Mandant.abrechnungs_datum = 20261224;
+            db.ReWriteMandant();
+            db.Clean();
+            DBclass db2 = new DBclass();
+            db2.InitMandant();
+            Assert.Equal(24, db2.m_AbrechTag);
+        }
+
+        [Fact]
+        public void OptionIsAddedThenRewritten()
+        {
+            DBclass db = InitDB();
+            CTStruct.OPTIONENRECSTRU opt = new CTStruct.OPTIONENRECSTRU { key = 7, active = 1, res = "a" };
+            Assert.True(db.PutOpt(opt));
+            opt.res = "b";
+            Assert.True(db.PutOpt(opt));
+            CTStruct.OPTIONENRECSTRU read = new CTStruct.OPTIONENRECSTRU();
+            Assert.True(db.GetOpt(7, ref read));
+            Assert.Equal("b", read.res);
+            Assert.False(db.GetOpt(8, ref read));
+            db.Clean();
+        }
+
+        [Fact]
+        public void MessageTextsFollowTheLanguage()
+        {
+            Program.m_Language = "F";
+            DBclass db = NewDB();
+            db.loadMessageFile();
+            Assert.Equal("Banque", db.GetTextMsg(21102, "Bank"));
+            Assert.Equal("fehlt", db.GetTextMsg(99999, "fehlt"));
+        }
+    }
+}
