@@ -6,6 +6,8 @@ namespace MahnToolEx.Report
     public enum SortMode
     {
         PkNr,
-        PkName
+        PkName,
+        Alpha = PkName,
+        none
     }
 }
