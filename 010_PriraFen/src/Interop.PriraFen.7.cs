@@ -161,7 +161,7 @@ namespace PriraFen
 	[Guid("1001B580-0000-8045-AEB4-0000E80C11B9")]
 	[ComSourceInterfaces("obsaNex.IAppEvent, Interop.obsaNex, Version=2.0.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class PriraFenAppClass : obsaNex.IApplication, PriraFenApp, IAppEvent_Event
+	public class PriraFenAppClass : obsaNex.IApplication, PriraFenApp, obsaNex.IAppEvent_Event
 	{
 		/// <summary>
 		/// Name is exposed as a getter taking an argument, which C# cannot express as a property,
@@ -253,6 +253,8 @@ namespace PriraFen
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern obsaNex.Table EnumSocietes([In] bool bNet);
+
+		public virtual extern event obsaNex.IAppEvent_NotifyEventHandler Notify;
 	}
 
 	/// <summary>

@@ -1,6 +1,6 @@
 namespace PriraFen
 {
-    using Interop.obsaNex;
+    using obsaNex;
 
     /// <summary>
     /// SGG index ids for table Dac (debitor/creditor).

@@ -1,7 +1,7 @@
 namespace PriraFen
 {
     using System;
-    using Interop.obsaNex;
+    using obsaNex;
 
     /// <summary>
     /// SGG field ids for table Ddl (document lines).

@@ -1,6 +1,6 @@
 namespace PriraFen
 {
-    using Interop.obsaNex;
+    using obsaNex;
 
     /// <summary>
     /// SGG field ids for table Vat (value added tax).

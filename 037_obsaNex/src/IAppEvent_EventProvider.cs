@@ -21,6 +21,11 @@ namespace obsaNex
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event IAppEvent_NotifyEventHandler IAppEvent_Event.Notify
+        {
+            add { add_Notify(value); }
+            remove { remove_Notify(value); }
+        }
         public void add_Notify(IAppEvent_NotifyEventHandler NewSink)
         {
             // Locking the provider keeps the list and connection point consistent across
@@ -73,9 +78,24 @@ namespace obsaNex
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWofCPCsrc;
         }
+        // Unadvises every sink left and releases the connection point (the work of the
+        // provider's finalizer in the imported assembly).
+        private void Release()
+        {
+            lock(this)
+            {
+                if (null == m_ConnectionPoint)
+                    return;
+                foreach (obsaNex.IAppEvent_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
         public void Dispose()
         {
-            Finalize();
+            Release();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -21,6 +21,11 @@ namespace obsaNex
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
+        event IDocEvent_TableChangeEventHandler IDocEvent_Event.TableChange
+        {
+            add { add_TableChange(value); }
+            remove { remove_TableChange(value); }
+        }
         public void add_TableChange(IDocEvent_TableChangeEventHandler NewSink)
         {
             lock(this)
@@ -73,9 +78,24 @@ namespace obsaNex
             // The cast fails here if the object lacks IConnectionPointContainer.
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWofCPCsrc;
         }
+        // Unadvises every sink left and releases the connection point (the work of the
+        // provider's finalizer in the imported assembly).
+        private void Release()
+        {
+            lock(this)
+            {
+                if (null == m_ConnectionPoint)
+                    return;
+                foreach (obsaNex.IDocEvent_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
         public void Dispose()
         {
-            Finalize();
+            Release();
             System.GC.SuppressFinalize(this);
         }
     }

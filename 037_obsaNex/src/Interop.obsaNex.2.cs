@@ -449,6 +449,18 @@ namespace obsaNex
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface ITask
     {
+        /// <summary>
+        /// The parameter table of the task, filled before Run.
+        /// </summary>
+        [DispId(1000)]
+        Table Params
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1000)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         [DispId(2000)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Run();

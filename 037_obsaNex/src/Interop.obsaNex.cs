@@ -100,7 +100,7 @@ namespace obsaNex
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         new System.Collections.IEnumerator GetEnumerator();
         
         /// <summary>
@@ -217,6 +217,10 @@ namespace obsaNex
         [DispId(2005)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void EndTransaction();
+
+        public virtual extern Application Application { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+
+        public virtual extern event IDocEvent_TableChangeEventHandler TableChange;
     }
     
     /// <summary>
@@ -242,7 +246,7 @@ namespace obsaNex
         void Reset();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Clone([Out()] [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(CustomMarshalers.EnumeratorToEnumVariantMarshaler))] out System.Collections.IEnumerator ppEnum);
+        void Clone([Out()] [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))] out System.Collections.IEnumerator ppEnum);
     }
     
     /// <summary>
@@ -434,6 +438,10 @@ namespace obsaNex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Table EnumSocietes([In()] bool bNet);
+
+        public virtual extern bool UIEnabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        public virtual extern event IAppEvent_NotifyEventHandler Notify;
     }
     
     /// <summary>

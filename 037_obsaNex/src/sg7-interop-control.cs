@@ -238,6 +238,9 @@ namespace obsaNex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(2000)]
         public virtual extern void Run();
+
+        [DispId(1000)]
+        public virtual extern Table Params { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
     /// <summary>
     /// Table is also IEnumerable through DispId -4, so foreach runs on the native enumerator and
@@ -519,5 +522,11 @@ namespace obsaNex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(2001)]
         public virtual extern void Reset();
+
+        public virtual extern int Errors { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+
+        public virtual extern int Warnings { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+
+        public virtual extern int Total { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 }

@@ -2,7 +2,7 @@ using Sage.Common.Metadata;
 using zenlaVio.SData.Adapter.PelbeNix.Generated;
 using System.Xml.Serialization;
 
-using zenlaVio.SDK.RD.Data.PelbeNix;
+using static zenlaVio.SDK.RD.Data.PelbeNix;
 using Sage.Integration.Messaging.Model;
 
 namespace zenlaVio.SData.Adapter.PelbeNix

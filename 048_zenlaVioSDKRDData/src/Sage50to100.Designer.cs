@@ -1,73 +1,68 @@
 namespace zenlaVio.SDK.RD.Data {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Diagnostics.DebuggerStepThrough()]
-    public partial class Sage50to100 : System.Data.DataSet {
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public partial class base_dataDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+    public partial class Sage50to100 {
+        public partial class base_dataDataTable : global::System.Collections.IEnumerable {
             internal virtual void InitVars() {
-                this.columnTitle = base.Columns["Title"];
-                this.columnName = base.Columns["Name"];
-                this.columnFirstName = base.Columns["FirstName"];
-                this.columnAddress1 = base.Columns["Address1"];
-                this.columnAddress2 = base.Columns["Address2"];
-                this.columnAddress3 = base.Columns["Address3"];
-                this.columnZipcode = base.Columns["Zipcode"];
-                this.columnTown = base.Columns["Town"];
-                this.columnKanton = base.Columns["Kanton"];
-                this.columnCountry = base.Columns["Country"];
-                this.columnPhone1 = base.Columns["Phone1"];
-                this.columnPhone2 = base.Columns["Phone2"];
-                this.columnMobile = base.Columns["Mobile"];
-                this.columnFax = base.Columns["Fax"];
-                this.columnEmail = base.Columns["Email"];
-                this.columnInternet = base.Columns["Internet"];
-                this.columnVatNbr = base.Columns["VatNbr"];
-                this.columnFyStartDtePrev = base.Columns["FyStartDtePrev"];
-                this.columnFyEndDtePrev = base.Columns["FyEndDtePrev"];
-                this.columnFyStartDteCur = base.Columns["FyStartDteCur"];
-                this.columnFyEndDteCur = base.Columns["FyEndDteCur"];
-                this.columnFyStartDteNext = base.Columns["FyStartDteNext"];
-                this.columnFyEndDteNext = base.Columns["FyEndDteNext"];
-                this.columnPeriodStartDte = base.Columns["PeriodStartDte"];
-                this.columnPeriodEndDte = base.Columns["PeriodEndDte"];
-                this.columnNextDacCode = base.Columns["NextDacCode"];
-                this.columnNextCacCode = base.Columns["NextCacCode"];
-                this.columnNextVouNbrFtr = base.Columns["NextVouNbrFtr"];
-                this.columnNextVouNbrDtr = base.Columns["NextVouNbrDtr"];
-                this.columnNextVouNbrCtr = base.Columns["NextVouNbrCtr"];
-                this.columnNextArtCode = base.Columns["NextArtCode"];
-                this.columnVatMode = base.Columns["VatMode"];
-                this.columnDbAccColl = base.Columns["DbAccColl"];
-                this.columnDbAccSales = base.Columns["DbAccSales"];
-                this.columnDbAccPmtDisc = base.Columns["DbAccPmtDisc"];
-                this.columnDbAccPmt = base.Columns["DbAccPmt"];
-                this.columnDbAccPrePmt = base.Columns["DbAccPrePmt"];
-                this.columnDbVatCode = base.Columns["DbVatCode"];
-                this.columnDbPayDelayCode = base.Columns["DbPayDelayCode"];
-                this.columnCrAccColl = base.Columns["CrAccColl"];
-                this.columnCrAccPurch = base.Columns["CrAccPurch"];
-                this.columnCrAccPmtDisc = base.Columns["CrAccPmtDisc"];
-                this.columnCrVatCode = base.Columns["CrVatCode"];
-                this.columnCrAccPmt = base.Columns["CrAccPmt"];
-                this.columnCrAccPrePmt = base.Columns["CrAccPrePmt"];
-                this.columnCrPayDelayCode = base.Columns["CrPayDelayCode"];
-                this.columnRoundMode = base.Columns["RoundMode"];
-                this.columnIsRoundigVisible = base.Columns["IsRoundigVisible"];
-                this.columnCapitalGainAndLoss = base.Columns["CapitalGainAndLoss"];
-                this.columnFycAccount = base.Columns["FycAccount"];
-                this.columnFyoAccount = base.Columns["FyoAccount"];
-                this.columnDbAccVatTrans = base.Columns["DbAccVatTrans"];
-                this.columnCrAccVatTrans = base.Columns["CrAccVatTrans"];
-                this.columnClearingAccount = base.Columns["ClearingAccount"];
-                this.columnDebitText = base.Columns["DebitText"];
-                this.columnCreditText = base.Columns["CreditText"];
-                this.columnLastVatRecap = base.Columns["LastVatRecap"];
-                this.columnReserveCur = base.Columns["ReserveCur"];
-                this.columnConnectedOrdering = base.Columns["ConnectedOrdering"];
-                this.columnDiscountAccounts = base.Columns["DiscountAccounts"];
-                this.columnPaymentAccounts = base.Columns["PaymentAccounts"];
+                this.columnTitle = (DataColumn)base.Columns["Title"];
+                this.columnName = (DataColumn)base.Columns["Name"];
+                this.columnFirstName = (DataColumn)base.Columns["FirstName"];
+                this.columnAddress1 = (DataColumn)base.Columns["Address1"];
+                this.columnAddress2 = (DataColumn)base.Columns["Address2"];
+                this.columnAddress3 = (DataColumn)base.Columns["Address3"];
+                this.columnZipcode = (DataColumn)base.Columns["Zipcode"];
+                this.columnTown = (DataColumn)base.Columns["Town"];
+                this.columnKanton = (DataColumn)base.Columns["Kanton"];
+                this.columnCountry = (DataColumn)base.Columns["Country"];
+                this.columnPhone1 = (DataColumn)base.Columns["Phone1"];
+                this.columnPhone2 = (DataColumn)base.Columns["Phone2"];
+                this.columnMobile = (DataColumn)base.Columns["Mobile"];
+                this.columnFax = (DataColumn)base.Columns["Fax"];
+                this.columnEmail = (DataColumn)base.Columns["Email"];
+                this.columnInternet = (DataColumn)base.Columns["Internet"];
+                this.columnVatNbr = (DataColumn)base.Columns["VatNbr"];
+                this.columnFyStartDtePrev = (DataColumn)base.Columns["FyStartDtePrev"];
+                this.columnFyEndDtePrev = (DataColumn)base.Columns["FyEndDtePrev"];
+                this.columnFyStartDteCur = (DataColumn)base.Columns["FyStartDteCur"];
+                this.columnFyEndDteCur = (DataColumn)base.Columns["FyEndDteCur"];
+                this.columnFyStartDteNext = (DataColumn)base.Columns["FyStartDteNext"];
+                this.columnFyEndDteNext = (DataColumn)base.Columns["FyEndDteNext"];
+                this.columnPeriodStartDte = (DataColumn)base.Columns["PeriodStartDte"];
+                this.columnPeriodEndDte = (DataColumn)base.Columns["PeriodEndDte"];
+                this.columnNextDacCode = (DataColumn)base.Columns["NextDacCode"];
+                this.columnNextCacCode = (DataColumn)base.Columns["NextCacCode"];
+                this.columnNextVouNbrFtr = (DataColumn)base.Columns["NextVouNbrFtr"];
+                this.columnNextVouNbrDtr = (DataColumn)base.Columns["NextVouNbrDtr"];
+                this.columnNextVouNbrCtr = (DataColumn)base.Columns["NextVouNbrCtr"];
+                this.columnNextArtCode = (DataColumn)base.Columns["NextArtCode"];
+                this.columnVatMode = (DataColumn)base.Columns["VatMode"];
+                this.columnDbAccColl = (DataColumn)base.Columns["DbAccColl"];
+                this.columnDbAccSales = (DataColumn)base.Columns["DbAccSales"];
+                this.columnDbAccPmtDisc = (DataColumn)base.Columns["DbAccPmtDisc"];
+                this.columnDbAccPmt = (DataColumn)base.Columns["DbAccPmt"];
+                this.columnDbAccPrePmt = (DataColumn)base.Columns["DbAccPrePmt"];
+                this.columnDbVatCode = (DataColumn)base.Columns["DbVatCode"];
+                this.columnDbPayDelayCode = (DataColumn)base.Columns["DbPayDelayCode"];
+                this.columnCrAccColl = (DataColumn)base.Columns["CrAccColl"];
+                this.columnCrAccPurch = (DataColumn)base.Columns["CrAccPurch"];
+                this.columnCrAccPmtDisc = (DataColumn)base.Columns["CrAccPmtDisc"];
+                this.columnCrVatCode = (DataColumn)base.Columns["CrVatCode"];
+                this.columnCrAccPmt = (DataColumn)base.Columns["CrAccPmt"];
+                this.columnCrAccPrePmt = (DataColumn)base.Columns["CrAccPrePmt"];
+                this.columnCrPayDelayCode = (DataColumn)base.Columns["CrPayDelayCode"];
+                this.columnRoundMode = (DataColumn)base.Columns["RoundMode"];
+                this.columnIsRoundigVisible = (DataColumn)base.Columns["IsRoundigVisible"];
+                this.columnCapitalGainAndLoss = (DataColumn)base.Columns["CapitalGainAndLoss"];
+                this.columnFycAccount = (DataColumn)base.Columns["FycAccount"];
+                this.columnFyoAccount = (DataColumn)base.Columns["FyoAccount"];
+                this.columnDbAccVatTrans = (DataColumn)base.Columns["DbAccVatTrans"];
+                this.columnCrAccVatTrans = (DataColumn)base.Columns["CrAccVatTrans"];
+                this.columnClearingAccount = (DataColumn)base.Columns["ClearingAccount"];
+                this.columnDebitText = (DataColumn)base.Columns["DebitText"];
+                this.columnCreditText = (DataColumn)base.Columns["CreditText"];
+                this.columnLastVatRecap = (DataColumn)base.Columns["LastVatRecap"];
+                this.columnReserveCur = (DataColumn)base.Columns["ReserveCur"];
+                this.columnConnectedOrdering = (DataColumn)base.Columns["ConnectedOrdering"];
+                this.columnDiscountAccounts = (DataColumn)base.Columns["DiscountAccounts"];
+                this.columnPaymentAccounts = (DataColumn)base.Columns["PaymentAccounts"];
             }
         }
     }

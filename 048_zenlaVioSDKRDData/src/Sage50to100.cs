@@ -5,7 +5,6 @@ namespace zenlaVio.SDK.RD.Data
     using System.ComponentModel;
     using System.Data;
     using System.Xml.Serialization;
-    using zenlaVio.SDK.RD.Util;
     using zenlaVio.SDK.RD.Data.Interface;
 
     public partial class Sage50to100 : DataSet

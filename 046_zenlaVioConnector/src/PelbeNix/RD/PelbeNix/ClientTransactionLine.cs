@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using PriraFen;
 using zenlaVio.Connector.PelbeNix.RD.PelbeNix;
-using zenlaVio.SDK.Localization;
 using zenlaVio.SDK.RD.Data;
 using zenlaVio.SDK.RD.Data.Interface;
 using zenlaVio.SDK.RD.Validating;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using PriraFen;
 using zenlaVio.Connector.PelbeNix.RD.PelbeNix;
-using zenlaVio.SDK.Localization;
 using zenlaVio.SDK.RD.Data;
 using zenlaVio.SDK.RD.Data.Interface;
 using zenlaVio.SDK.RD.Validating;
@@ -43,7 +42,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       try
       {
         GetDataSet();
-        zenlaVio.SDK.RD.Data.DataSet lData = new Sage100(pInfoList);
+        zenlaVio.SDK.RD.Data.DataSet lData = new zenlaVio.SDK.RD.Data.Sage100(pInfoList);
         InitAccess();
 
         // Enumerates registered company entries from the engine.

@@ -11,6 +11,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Xml;
+using DataRow = System.Data.DataRow;
+using DataRelation = System.Data.DataRelation;
+using DataColumn = System.Data.DataColumn;
 
 #endregion
 

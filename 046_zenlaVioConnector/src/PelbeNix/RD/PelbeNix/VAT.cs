@@ -3,7 +3,7 @@ using System.Linq.Expressions;
 using zenlaVio.SDK.RD.Data;
 using zenlaVio.SDK.RD.Validating;
 
-using Interop.PriraFen;
+using PriraFen;
 
 using zenlaVio.Connector.PelbeNix.RD;
 

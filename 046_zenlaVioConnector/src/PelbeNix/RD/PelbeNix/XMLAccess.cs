@@ -12,6 +12,8 @@ using zenlaVio.SDK.RD.Access.Interface;
 using zenlaVio.SDK.RD.Data.Interface;
 using zenlaVio.SDK.RD.Helper;
 using zenlaVio.SDK.RD.Helper.Connection;
+using zenlaVio.SDK.RD.Access;
+using zenlaVio.SDK.RD.Caching.Connection;
 using zenlaVio.SDK.RD.Validating;
 using zenlaVio.SDK.RD.Validating.Interface;
 using DataSet = zenlaVio.SDK.RD.Data.DataSet;
@@ -152,13 +154,13 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                 }
                 catch (COMException)
                 {
-                    ConnectionCachePelbeNix.Cache.RemoveFromList(connection);
+                    ConnectionCache_PelbeNix.Cache.RemoveFromList(connection);
                     mSoc = null;
                 }
 
                 if (mSoc == null)
                 {
-                    object retSoc = ConnectionCachePelbeNix.Cache.GetConnection(connection);
+                    object retSoc = ConnectionCache_PelbeNix.Cache.GetConnection(connection);
 
                     try
                     {
@@ -169,12 +171,12 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                     }
                     catch (COMException)
                     {
-                        ConnectionCachePelbeNix.Cache.RemoveFromList(connection);
+                        ConnectionCache_PelbeNix.Cache.RemoveFromList(connection);
                         retSoc = null;
                     }
                     catch (InvalidComObjectException)
                     {
-                        ConnectionCachePelbeNix.Cache.RemoveFromList(connection);
+                        ConnectionCache_PelbeNix.Cache.RemoveFromList(connection);
                         retSoc = null;
                     }
 
@@ -194,7 +196,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
 
                         // The session goes into the shared cache, so later instances with the same
                         // connection reuse it instead of logging in again.
-                        ConnectionCachePelbeNix.Cache.AddConnection(mSoc, connection);
+                        ConnectionCache_PelbeNix.Cache.AddConnection(mSoc, connection);
                     }
                     else
                         mSoc = (obsaNex.Document)retSoc;

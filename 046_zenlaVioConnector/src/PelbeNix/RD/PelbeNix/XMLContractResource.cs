@@ -9,6 +9,7 @@ using zenlaVio.SDK.RD.Data;
 using zenlaVio.SDK.RD.Validating;
 using zenlaVio.SDK.RD.Validating.Interface;
 using zenlaVio.SDK.RD.Data.Interface;
+using DataRow = System.Data.DataRow;
 
 namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
 {

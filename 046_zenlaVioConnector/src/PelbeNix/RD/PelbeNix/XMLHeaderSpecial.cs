@@ -10,6 +10,8 @@ using zenlaVio.SDK.RD.Data.Interface;
 using zenlaVio.SDK.RD.Validating;
 using zenlaVio.SDK.RD.Validating.Interface;
 using zenlaVio.Connector.PelbeNix.RD.PelbeNix.Params;
+using DataRow = System.Data.DataRow;
+using DataRelation = System.Data.DataRelation;
 
 namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
 {

@@ -7,13 +7,15 @@ using zenlaVio.SDK.RD.Access.Interface;
 using zenlaVio.SDK.RD.Data.Interface;
 using zenlaVio.SDK.RD.Validating.Interface;
 using zenlaVio.SDK.RD.Validating;
-using zenlaVio.SDK.RD.Access.Exceptions.Sage;
-using zenlaVio.Connector.Sage100.RD.Sage100.XMLAccess;
+using static zenlaVio.Connector.Sage100.RD.Sage100.XMLAccess;
 using zenlaVio.SDK.RD.Helper;
 using zenlaVio.SDK.RD.Data;
 using zenlaVio.Connector.Sage100.RD.Sage100.Params;
 using System.Data.Common;
 using System.Data;
+using DataRow = System.Data.DataRow;
+using DataRelation = System.Data.DataRelation;
+using DataColumn = System.Data.DataColumn;
 
 namespace zenlaVio.Connector.Sage100.RD.Sage100
 {

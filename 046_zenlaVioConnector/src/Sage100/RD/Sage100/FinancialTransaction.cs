@@ -9,15 +9,18 @@ using zenlaVio.SDK.RD.Data.Interface;
 using zenlaVio.SDK.RD.Helper;
 using zenlaVio.SDK.RD.Validating.Interface;
 using zenlaVio.Connector.Sage100.RD.Sage100.Params;
-using XMLAccess;
-using CommandType = XMLAccess.CommandType;
+using static zenlaVio.Connector.Sage100.RD.Sage100.XMLAccess;
+using CommandType = zenlaVio.Connector.Sage100.RD.Sage100.XMLAccess.CommandType;
+using DataRow = System.Data.DataRow;
+using DataRelation = System.Data.DataRelation;
+using DataColumn = System.Data.DataColumn;
 
 
 
 
 namespace zenlaVio.Connector.Sage100.RD.Sage100
 {
-    public class FinancialTransaction  : XMLAccess.XMLHeaderSpecial  
+    public class FinancialTransaction  : XMLHeaderSpecial  
     {
         internal override IDataSet GetParentTables()
         {
@@ -142,7 +145,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
             }
             catch (Exception ex)
             {
-                this.mInfoList.Add(new zenlaVio.SDK.RD.Validating.Info(InfoTypes.Err, DateTime.Now, "Systemexception: " + ex.Message + " / " + (ex.InnerException != null ? ex.InnerException.Message : string.Empty), "FinancialTransaction", "GetChangedData(...)"));
+                this.mInfoList.Add(new zenlaVio.SDK.RD.Validating.Info(InfoTypes.Error, DateTime.Now, "Systemexception: " + ex.Message + " / " + (ex.InnerException != null ? ex.InnerException.Message : string.Empty), "FinancialTransaction", "GetChangedData(...)"));
 
             }
 
@@ -187,7 +190,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 }
                 catch (Exception ex)
                 {
-                    this.mInfoList.Add(new zenlaVio.SDK.RD.Validating.Info(InfoTypes.Err, DateTime.Now, "Systemexception: " + ex.Message + " / " + ex.InnerException, "FinancialTransaction", "FilteringData(...)"));
+                    this.mInfoList.Add(new zenlaVio.SDK.RD.Validating.Info(InfoTypes.Error, DateTime.Now, "Systemexception: " + ex.Message + " / " + ex.InnerException, "FinancialTransaction", "FilteringData(...)"));
                 }
 
             }
@@ -238,7 +241,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 }
                 catch (Exception ex)
                 {
-                    this.mInfoList.Add(new zenlaVio.SDK.RD.Validating.Info(InfoTypes.Err, DateTime.Now, "Systemexception: " + ex.Message + " / " + ex.InnerException, "XMLAccess", "PagingData(...)"));
+                    this.mInfoList.Add(new zenlaVio.SDK.RD.Validating.Info(InfoTypes.Error, DateTime.Now, "Systemexception: " + ex.Message + " / " + ex.InnerException, "XMLAccess", "PagingData(...)"));
                 }
             }
             return pDataSet;
@@ -370,7 +373,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                     {
                         // A missing target row is logged and the loop continues. Only the array's
                         // type name appears in the message, not its key values.
-                        this.mInfoList.Add(new zenlaVio.SDK.RD.Validating.Info(InfoTypes.Err, DateTime.Now, "Err: Old Data can not delete in Resource " + pTabName + ". Recordkey:" + vPK.ToString(), "FinancialTransaction", "PrepareTargetForMerge(...)"));
+                        this.mInfoList.Add(new zenlaVio.SDK.RD.Validating.Info(InfoTypes.Error, DateTime.Now, "Err: Old Data can not delete in Resource " + pTabName + ". Recordkey:" + vPK.ToString(), "FinancialTransaction", "PrepareTargetForMerge(...)"));
                     }
 
 

@@ -6,16 +6,15 @@ using obsaNex;
 using zenlaVio.SDK.RD.Helper;
 using zenlaVio.SDK.RD.Data.Interface;
 using zenlaVio.SDK.RD.Access.Interface;
-using zenlaVio.SDK.RD.Filter;
 using System.Data;
 using System.IO;
 using System.Xml;
 using zenlaVio.Connector.Sage100.RD.Sage100.Params;
-using zenlaVio.SDK.RD.Filter.Interface;
 using zenlaVio.SDK.RD.Data;
 using zenlaVio.SDK.RD.Validating.Interface;
 using zenlaVio.SDK.RD.Access;
 using zenlaVio.SDK.RD.Helper.Connection;
+using zenlaVio.SDK.RD.Caching.Connection;
 using zenlaVio.SDK.RD.Validating;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -25,6 +24,7 @@ using DataSet = zenlaVio.SDK.RD.Data.DataSet;
 using DataRow = System.Data.DataRow;
 using DataColumn = System.Data.DataColumn;
 using DataTable = System.Data.DataTable;
+using DataRelation = System.Data.DataRelation;
 
 namespace zenlaVio.Connector.Sage100.RD.Sage100
 {

@@ -8,6 +8,7 @@ using zenlaVio.SDK.RD.Data;
 using zenlaVio.SDK.RD.Data.Interface;
 using zenlaVio.SDK.RD.Validating;
 using zenlaVio.SDK.RD.Validating.Interface;
+using DataRow = System.Data.DataRow;
 
 #endregion
 

@@ -8,6 +8,11 @@ namespace zenlaVio.SDK.RD.Caching.Connection
     public class ConnectionCache_PelbeNix : IConnectionCache_SStart
     {
         #region Globale Variable
+        /// <summary>
+        /// The one cache that all resources of the process share.
+        /// </summary>
+        public static readonly ConnectionCache_PelbeNix Cache = new ConnectionCache_PelbeNix();
+
         internal Dictionary<string, object> mComObjectList = new Dictionary<string, object>();
         #endregion
 
