@@ -95,6 +95,7 @@ namespace WinLohnBrowser.Tests
         public void FileIsExportedAsXml()
         {
             string xmlDir = Path.Combine(m_Root, "xml");
+            Directory.CreateDirectory(xmlDir);   // the folder the user picks exists
             new DataForm().SetData(Desc("pl_00000.dat"), true, xmlDir);
             // the program joins the folder and the file name with '\'
             Assert.Contains("<name>Keller</name>", File.ReadAllText(xmlDir + "\\pl_00000.dat.xml"));
