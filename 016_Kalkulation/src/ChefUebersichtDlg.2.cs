@@ -13,15 +13,10 @@ namespace Kalkulation {
 	public partial class ChefUebersichtDlg : Form {
 
 		#region Member
-		bool IsDlgLoaded;
 		#endregion
 
 		#region Designer generated
 
-		private System.ComponentModel.IContainer components;
-		private System.Windows.Forms.TabControl tabControl1;
-		private System.Windows.Forms.ComboBox comboBox_Legend;
-		private System.Windows.Forms.ComboBox comboBox_Charttyp;
 
 		private void comboBox_Charttyp_SelectionChangeCommitted(object sender, System.EventArgs e) {
 			// Selections made before the dialog is loaded are neither stored nor applied to a
