@@ -318,10 +318,10 @@ namespace Belvara.Addin.EBPP
 
             // E-BILLING
             docuItem.Caller = 2.ToString();
-            // Keeps the directory of Datei, including the trailing backslash, and replaces the
+            // Keeps the directory of Datei, including the trailing separator, and replaces the
             // file name. "dir\a.tmp" with original name "RE1" becomes "dir\RE1.xml", because
             // ".xml" is added only when the name has no dot.
-            docuItem.Datei = docuItem.Datei.Substring(0, docuItem.Datei.LastIndexOf("\\") + 1);
+            docuItem.Datei = docuItem.Datei.Substring(0, docuItem.Datei.LastIndexOf(Path.DirectorySeparatorChar) + 1);
             docuItem.Datei += meta.OriginalName;
             if (meta.OriginalName.IndexOf('.') == -1)
                 docuItem.Datei += ".xml";

@@ -42,7 +42,7 @@ namespace Belvara.Addin.EBPP
 			: this()
 		{
 			this.archiv = archiv;
-			this.sokMan = (OMandant)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("5C918D20-4120-101C-93C6-0000E8A00140")));
+			this.sokMan = new OMandant();
 			this.sokMan.Login(3, CmdEBPPTool.Mandate.MandatePath, CmdEBPPTool.Mandate.User.Password());
 
 			this.shownContainer = new List<IEBPPContainer>();

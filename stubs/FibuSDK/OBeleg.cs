@@ -119,19 +119,19 @@ namespace Interop.FibuSDK
             return FibuStatus.Ok;
         }
 
-        /// <summary>Reverses the voucher read last: a new voucher with every line on the other side.</summary>
+        /// <summary>Turns the voucher read last into its reversal: every line on the other side, no number yet; the caller's
+        /// Einfuegen then inserts it as a new voucher.</summary>
         public short Stornieren()
         {
             if (!read) return FibuStatus.NotFound;
-            var storno = new OBeleg(man) { grpCode = grpCode };
-            storno.head.Vorerfassen = head.Vorerfassen;
+            head = new Voucher { Vorerfassen = head.Vorerfassen };
             foreach (Booking l in lines)
             {
-                Booking r = Rec.Copy(l);
-                r.IstHaben = !l.IstHaben;
-                storno.lines.Add(r);
+                l.IstHaben = !l.IstHaben;
+                l.BelegNr = 0;
             }
-            return storno.Einfuegen(man);
+            read = false;
+            return FibuStatus.Ok;
         }
     }
 

@@ -17,7 +17,9 @@ namespace Belvara.EBPP.NORSAVAN
         MATCHING_DONE,
         PAYED,
         REJECTED,
-        DELETED
+        DELETED,
+        New = NOT_PROCESSED,
+        SUCCESS = MATCHING_DONE
     }
     
     /// <summary>
@@ -42,7 +44,14 @@ namespace Belvara.EBPP.NORSAVAN
         INVOICE = 0,
         STORNO = 1,
         REJECTION = 2,
-        CREDITADVICE = 3
+        CREDITADVICE = 3,
+        RECHNUNG = INVOICE,
+        CREDIT = CREDITADVICE,
+        GUTSCHRIFT = CREDITADVICE,
+        Invoice = INVOICE,
+        Storno = STORNO,
+        Rejection = REJECTION,
+        CreditAdvice = CREDITADVICE
     }
 
     /// <summary>
@@ -62,20 +71,10 @@ namespace Belvara.EBPP.NORSAVAN
         DAEXISTS
     }
 
-    /// <summary>
-    /// The enum values are fixed, non-sequential codes. FORMAT_UNKNOWN is 0, so it is also the
-    /// default value of an unset field.
-    /// </summary>
-    public enum EBPP_Format
-    {
-        FORMAT_PAYNET = 11,
-        FORMAT_YELLOWBILL = 12,
-        FORMAT_UNKNOWN = 0
-    }
-
     public enum EBPP_Application
     {
-        REWE = 1000
+        REWE = 1000,
+        Rewe = REWE
     }
     #endregion
 

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Belvara.EBPP.Processing;
 
 namespace Belvara.EBPP.NORSAVAN.PAYNET
 {

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Belvara.EBPP.Processing;
 
 namespace Belvara.EBPP.NORSAVAN.PAYNET
 {
