@@ -24,7 +24,7 @@ namespace ElnoLix
 		private static IniFile m_startup_ini = null;
 		private static IniFile m_mandant_ini = null;
 		private static string m_aktual_Mandant = "";
-		private static IDataObj m_WaWiDataObj = null;
+		private static FaktNT.IDataObj m_WaWiDataObj = null;
 		
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace ElnoLix
 		/// Any value other than exactly ".NET" (case-sensitive) selects the COM component,
 		/// including a missing entry.
 		/// </summary>
-		public static IDataObj GetBaseDataObj(string func_segment)
+		public static FaktNT.IDataObj GetBaseDataObj(string func_segment)
 		{
 		    if (StartUpIniEntry(@"DataProvider", func_segment, "OLE") == ".NET")
 		    {
@@ -124,7 +124,7 @@ namespace ElnoLix
 		    }
 		    else
 		    {
-		        return (FaktNT.DataObj)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(@"85B6A435-9F2E-4248-AF5C-DFA2E90B6B3F")));
+		        return new FaktNT.DataObj(); // coclass 85B6A435-9F2E-4248-AF5C-DFA2E90B6B3F
 		    }
 		}
 
@@ -136,7 +136,7 @@ namespace ElnoLix
 			}
 			else
 			{
-				return (FaktNT.LockHandler)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(@"AE1F9183-1876-4E5A-AE9A-595EC0A2EAE2")));
+				return new FaktNT.LockHandler(); // coclass AE1F9183-1876-4E5A-AE9A-595EC0A2EAE2
 			}
 		}
 

@@ -10,6 +10,7 @@ namespace ElnoLix {
     using Infragistics.Win.Printing;
 
 	using FaktNT;
+	using Interop.FibuSDK;
 
 	[ComVisible(true)]
 	[GuidAttribute("45A13BC9-B929-4a25-B50D-EBC7A756D9C6"),ClassInterface(ClassInterfaceType.None),ProgId("ElnoLix.DataObj")]
@@ -468,7 +469,7 @@ namespace ElnoLix {
                             // system.
                             object ReWeDataObjKontakt = this.PDataAccess.SOK.NeuObjekt(24);
                             value = ((Interop.FibuSDK.Kontakt)ReWeDataObjKontakt).NextFreeNr(offset);
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(ReWeDataObjKontakt);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(ReWeDataObjKontakt)) System.Runtime.InteropServices.Marshal.ReleaseComObject(ReWeDataObjKontakt);
                             ReWeDataObjKontakt = null;
                         }
                         break;
@@ -3210,7 +3211,7 @@ namespace ElnoLix {
 
             if (ReWeDataObj != null)
             {
-                Marshal.ReleaseComObject(ReWeDataObj);
+                if (Marshal.IsComObject(ReWeDataObj)) Marshal.ReleaseComObject(ReWeDataObj);
                 ReWeDataObj = null;
             }
         }
@@ -3229,7 +3230,7 @@ namespace ElnoLix {
 			}
 			if (ReWeDataObj != null)
 			{
-				Marshal.ReleaseComObject(ReWeDataObj);
+				if (Marshal.IsComObject(ReWeDataObj)) Marshal.ReleaseComObject(ReWeDataObj);
 				ReWeDataObj = null;
 			}
 		}

@@ -3,7 +3,7 @@ using System.Data;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using static ElnoLix.LagerCheck.Tools;
+using static ElnoLix.DataBrowser.Tools;
 
 namespace ElnoLix
 {
@@ -47,7 +47,7 @@ namespace ElnoLix
             switch (app)
             {
                 case Apps.WaWi:
-                    FaktNT.DBBrowser Browser = (FaktNT.DBBrowser)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2B0E08DD-431A-4AB2-8A2C-183E2D30E55E")));
+                    FaktNT.DBBrowser Browser = new FaktNT.DBBrowser(); // coclass 2B0E08DD-431A-4AB2-8A2C-183E2D30E55E
 
                     switch (PDataObj.PDBTable)
                     {

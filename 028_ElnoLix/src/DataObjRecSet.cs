@@ -14,7 +14,7 @@ namespace ElnoLix
 		/// instance read and write through the same DataObj.
 		/// </summary>
 		private DataObj FDataObj;
-		private BelvaraDataSet FDataSet;
+		private SesamDataSet FDataSet;
 		private DataFillClass FDataFill;
 		private string FXMLData;
 		/// <summary>
@@ -26,7 +26,7 @@ namespace ElnoLix
 		public DataObjRecSet(DataObj _DataObj)
 		{
 			 FDataObj = _DataObj;
-			 FDataSet = new BelvaraDataSet(FDataObj);
+			 FDataSet = new SesamDataSet(FDataObj);
 			 FDataFill = new DataFillClass();
  		}
 
@@ -38,7 +38,7 @@ namespace ElnoLix
 		public DataObjRecSet(DataObj _DataObj, bool _WorkWithXML)
 		{
 			FDataObj = _DataObj;
-			FDataSet = new BelvaraDataSet(FDataObj);
+			FDataSet = new SesamDataSet(FDataObj);
 			FDataFill = new DataFillClass();
 			WorkWithXML = _WorkWithXML;
 
@@ -201,7 +201,7 @@ namespace ElnoLix
 		public int Empty()
 		{
 			// create a new blank instance of recordset
-			BelvaraDataSet tmpDataSet = new BelvaraDataSet(FDataObj);
+			SesamDataSet tmpDataSet = new SesamDataSet(FDataObj);
 
 			// switch off automatic posting of the DataObj
 			FDataObj.SwitchAutoPostOff();

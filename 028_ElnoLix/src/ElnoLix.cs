@@ -17,7 +17,9 @@ using Infragistics.Excel;
 
 namespace ElnoLix
 {
+#if STALE_DATAFIELDTYPE // the fuller DataFieldType in Interop/FibuSDK/FibuSDK.cs is built
     enum DataFieldType { Text, Currency, Mixed, Time, Num }
+#endif
 
     //*****************************************************************************
     //* A DataField value used in DataObj-Class. This data are loaded from a      *
@@ -402,7 +404,7 @@ namespace ElnoLix
                 if (SOK != null)
                 {
                     SOK.Logout();
-                    Marshal.ReleaseComObject(SOK);
+                    if (Marshal.IsComObject(SOK)) Marshal.ReleaseComObject(SOK);
                     SOK = null;
                     GC.Collect();
                 }
@@ -453,7 +455,7 @@ namespace ElnoLix
                         Application.DoEvents();
                         if (SOK != null)
                         {
-                            Marshal.ReleaseComObject(SOK);
+                            if (Marshal.IsComObject(SOK)) Marshal.ReleaseComObject(SOK);
                         }
                         SOK = null;
                         GC.Collect();
@@ -675,7 +677,7 @@ namespace ElnoLix
 
                 if (SOK != null)
                 {
-                    Marshal.ReleaseComObject(SOK);
+                    if (Marshal.IsComObject(SOK)) Marshal.ReleaseComObject(SOK);
                 }
                 SOK = null;
             }
@@ -750,7 +752,7 @@ namespace ElnoLix
                     if (SOK != null)
                     {
                         SOK.Logout();
-                        Marshal.ReleaseComObject(SOK);
+                        if (Marshal.IsComObject(SOK)) Marshal.ReleaseComObject(SOK);
                         SOK = null;
                         GC.Collect();
                     }

@@ -5,7 +5,7 @@ using System.Linq;
 namespace ElnoLix
 {
     #region struct SesamDataObj = TableDefinition derived from TableName
-    public struct SDataObj
+    internal struct SDataObj
     {
         /// <summary>
         /// Count must equal Fields.Length, because GetDataSet loops up to Count and indexes Fields

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using FaktNT;
-using FCOMAX;
 
 namespace ElnoLix
 {
@@ -42,7 +41,7 @@ namespace ElnoLix
 		{
             // Created from the fixed class ID, so the browser COM server must be registered on the
             // machine.
-            m_Browser = (FaktNT.DBBrowser) Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("2B0E08DD-431A-4AB2-8A2C-183E2D30E55E")));
+            m_Browser = new FaktNT.DBBrowser(); // coclass 2B0E08DD-431A-4AB2-8A2C-183E2D30E55E
 			// Init runs before the dialog name is set, because Name writes straight into the
 			// browser.
 			m_Browser.Init("", mandant, 0);

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using FaktNT ;
-using FCOMAX;
 using System.Data;
 
 namespace ElnoLix
@@ -19,7 +18,7 @@ namespace ElnoLix
 		/// The DataObj is read once into m_DataTable. After that every row and column access goes
 		/// to the table copy, and changes are not written back.
 		/// </summary>
-		private IDataObj m_DataObj;
+		private FaktNT.IDataObj m_DataObj;
 		private DataTable m_DataTable;
 		/// <summary>
 		/// The index into m_DataTable rows; move methods can leave it out of range and report that

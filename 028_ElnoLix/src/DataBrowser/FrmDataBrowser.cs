@@ -568,6 +568,11 @@ public string FormTitel
 		((UltraGridBase)ultraGrid1).DisplayLayout.GroupByBox.Prompt = "Gruppieren: durch ziehen einer Spalte in diesen Bereich.";
 	}
 
+	public void setColor(Color objColor)
+	{
+		BackColor = objColor;
+	}
+
 	public void getBrowserDialog(ref BrowserKonfig brwKonfig)
 	{
 		brwKonfig.KonfigView.WINDOW.XPOS = Left.ToString();

@@ -13,7 +13,7 @@ namespace ElnoLix.DataBrowser
     {
         private string m_DBTitel = null;
         private Infragistics.Win.UltraWinGrid.UltraGridBand m_Band;
-        private DataBrowserLayout m_brwLayoutParam = null;
+        private DataBrowserLayout m_brwLayoutParam;
         private PresenterDataBrowser m_Presenter = null;
 
         private System.Windows.Forms.Button btnAbbrechen;

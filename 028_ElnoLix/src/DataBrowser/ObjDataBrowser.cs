@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Pyramid.SesamDatabase.API_SQLData;
 using System.Runtime.InteropServices;
 
 namespace ElnoLix.DataBrowser

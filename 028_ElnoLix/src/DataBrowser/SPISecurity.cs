@@ -100,7 +100,7 @@ namespace ElnoLix.DataBrowser
             }
             catch
             {
-                MessageBox.Show(Resources.SPICLSID_ErrMsg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Properties.Resources.SPICLSID_ErrMsg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return -3;
             }
             return retVal;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Xml;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using ElnoLix.QueryTools;
 
 namespace ElnoLix.LagerCheck
 {

@@ -1,6 +1,7 @@
 #region Using Directives
 
 using ElnoLix.Properties;
+using Resources = ElnoLix.Properties.Resources;
 using ElnoLix.LagerCheck;
 using System;
 using System.Windows.Forms;

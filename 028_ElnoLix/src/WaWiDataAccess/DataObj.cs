@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ElnoLix.WaWiDataAccess
 {
     [ComVisible(false)]
-    public class DataObj : AccessBase, IDataObj
+    public class DataObj : AccessBase, FaktNT.IDataObj
 
     {
         protected bool        m_AutoPost         = true;
