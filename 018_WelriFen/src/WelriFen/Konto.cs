@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Sesam.Rewe;
 using WelriFen.DataModel;
+using Sesam.Components;
 
 namespace WelriFen
 {

@@ -42,7 +42,7 @@ namespace WelriFen
         /// </summary>
         private void ConnectToMandant()
         {
-            WelriFen.Common.WelriFen.getInstance().FullyQualifiedMandantDir = Sesam.Rewe.MandantWithGJ.FindMandantPath(ApplicationDeployment.IsNetworkDeployed);
+            WelriFen.Common.WelriFen.getInstance().FullyQualifiedMandantDir = Sesam.Rewe.MandantWithGJ.FindMandantPath(ClickOnce.IsNetworkDeployed);
             while (!WelriFen.Common.WelriFen.getInstance().IsValidSesamMandant())
             {
                 WelriFen.Common.WelriFen.getInstance().FullyQualifiedMandantDir = Sesam.Rewe.MandantWithGJ.FindMandantPath(true);

@@ -24,7 +24,7 @@ namespace WelriFen
             {
                 // Without "-b" as the first argument, a start outside ClickOnce ends silently.
                 if (args.Length == 0 || args[0] != "-b")
-                    if (!ApplicationDeployment.IsNetworkDeployed) return;
+                    if (!ClickOnce.IsNetworkDeployed) return;
                 // Die App soll nur einmal gestartet sein.
                 Process p = GetWelriFenProcess();
                 // Only one instance runs. A second start brings the running window forward and

@@ -5,6 +5,9 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using WelriFen.DataModel;
 using Sesam.Rewe;
+using Sesam.Components;
+using Resources = WelriFen.Properties.Resources;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace WelriFen
 {

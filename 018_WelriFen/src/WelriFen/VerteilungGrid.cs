@@ -13,6 +13,7 @@ using Sesam.Rewe;
 
 using WelriFen.Properties;
 using WelriFen.DataModel;
+using Resources = WelriFen.Properties.Resources;
 
 namespace WelriFen
 {
@@ -55,7 +56,7 @@ namespace WelriFen
 					string DisplayString = "";
 
 					// Each conversion builds a new Konto and reads it once.
-					Konto konto = new Konto(SOKConnection.GetInstance().GetSOKMandant().MandantClassFibu);
+					Sesam.Rewe.Konto konto = new Sesam.Rewe.Konto(SOKConnection.GetInstance().GetSOKMandant().MandantClassFibu);
 
 					short RetCode = konto.m_Data.Lesen(Nr);
 					// A return code of 0 means the account was read. The cell then shows the
@@ -141,7 +142,7 @@ namespace WelriFen
 		
 		public void SetSchemaTyp (VerteilungsSchema.ESchemaTyp typ)
 		{
-			if  (typ == VerteilungsSchema.ESchemaTyp.eTypProzentual)
+			if  (typ == VerteilungsSchema.ESchemaTyp.Prozentual)
 				{
 					// The layout is applied before the Prozent column is added.
 					CustomizeLayout (m_GridStyleProzentual);

@@ -8,7 +8,7 @@ using WelriFen.DataModel;
 namespace WelriFen
 {
 	/// <summary>
-	/// Allows to edit a distribution record which has ESchemaTyp.eTypProzentual
+	/// Allows to edit a distribution record which has ESchemaTyp.Prozentual
 	/// </summary>
 	public class VerteilungProzentual : VerteilungControl
 	{

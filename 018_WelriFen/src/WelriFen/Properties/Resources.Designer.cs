@@ -48,5 +48,275 @@ namespace WelriFen.Properties {
                 resourceCulture = value;
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Anteil.
+        /// </summary>
+        internal static string Anteil {
+            get {
+                return ResourceManager.GetString("Anteil", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to BAB.
+        /// </summary>
+        internal static string BAB {
+            get {
+                return ResourceManager.GetString("BAB", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Bemerkung.
+        /// </summary>
+        internal static string Bemerkung {
+            get {
+                return ResourceManager.GetString("Bemerkung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Bezeichnung.
+        /// </summary>
+        internal static string Bezeichnung {
+            get {
+                return ResourceManager.GetString("Bezeichnung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Hauptkostenstelle.
+        /// </summary>
+        internal static string Hauptkostenstelle {
+            get {
+                return ResourceManager.GetString("Hauptkostenstelle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Hilfskostenstelle.
+        /// </summary>
+        internal static string Hilfskostenstelle {
+            get {
+                return ResourceManager.GetString("Hilfskostenstelle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Kostenstelle.
+        /// </summary>
+        internal static string Kostenstelle {
+            get {
+                return ResourceManager.GetString("Kostenstelle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Name.
+        /// </summary>
+        internal static string Name {
+            get {
+                return ResourceManager.GetString("Name", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Prozent.
+        /// </summary>
+        internal static string Prozent {
+            get {
+                return ResourceManager.GetString("Prozent", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Schema.
+        /// </summary>
+        internal static string Schema {
+            get {
+                return ResourceManager.GetString("Schema", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Schema zuweisen.
+        /// </summary>
+        internal static string SchemaZuweisen {
+            get {
+                return ResourceManager.GetString("SchemaZuweisen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Lizenzfehler (200)..
+        /// </summary>
+        internal static string SPI200 {
+            get {
+                return ResourceManager.GetString("SPI200", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Lizenzfehler (203)..
+        /// </summary>
+        internal static string SPI203 {
+            get {
+                return ResourceManager.GetString("SPI203", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Lizenzfehler (600)..
+        /// </summary>
+        internal static string SPI600 {
+            get {
+                return ResourceManager.GetString("SPI600", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Keine Berechtigung für dieses Programm (603)..
+        /// </summary>
+        internal static string SPI603 {
+            get {
+                return ResourceManager.GetString("SPI603", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Anmeldung fehlgeschlagen (605)..
+        /// </summary>
+        internal static string SPI605 {
+            get {
+                return ResourceManager.GetString("SPI605", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Typ.
+        /// </summary>
+        internal static string Typ {
+            get {
+                return ResourceManager.GetString("Typ", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Verteilung.
+        /// </summary>
+        internal static string Verteilung {
+            get {
+                return ResourceManager.GetString("Verteilung", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Vorkostenstelle.
+        /// </summary>
+        internal static string Vorkostenstelle {
+            get {
+                return ResourceManager.GetString("Vorkostenstelle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Schematyp.
+        /// </summary>
+        internal static string SchemaTyp {
+            get {
+                return ResourceManager.GetString("SchemaTyp", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Kostenstellentyp.
+        /// </summary>
+        internal static string KSTyp {
+            get {
+                return ResourceManager.GetString("KSTyp", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Verteilkostenart.
+        /// </summary>
+        internal static string VerteilKostenart {
+            get {
+                return ResourceManager.GetString("VerteilKostenart", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Kostenart.
+        /// </summary>
+        internal static string Kostenart {
+            get {
+                return ResourceManager.GetString("Kostenart", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Total Anteile.
+        /// </summary>
+        internal static string AnteileTotal {
+            get {
+                return ResourceManager.GetString("AnteileTotal", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Primärkosten.
+        /// </summary>
+        internal static string Primaerkosten {
+            get {
+                return ResourceManager.GetString("Primaerkosten", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Umlage.
+        /// </summary>
+        internal static string Umlage {
+            get {
+                return ResourceManager.GetString("Umlage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Total.
+        /// </summary>
+        internal static string Total {
+            get {
+                return ResourceManager.GetString("Total", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Neu.
+        /// </summary>
+        internal static string Neu {
+            get {
+                return ResourceManager.GetString("Neu", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Löschen.
+        /// </summary>
+        internal static string Loeschen {
+            get {
+                return ResourceManager.GetString("Loeschen", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Schliessen.
+        /// </summary>
+        internal static string Schliessen {
+            get {
+                return ResourceManager.GetString("Schliessen", resourceCulture);
+            }
+        }
     }
 }

@@ -1,0 +1,7 @@
+namespace WelriFen.DataModel
+{
+    public partial class KostenArt
+    {
+        private Sesam.Rewe.Konto.EKontoTyp m_KontoTyp;
+    }
+}
