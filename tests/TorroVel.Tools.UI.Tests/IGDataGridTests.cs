@@ -58,6 +58,33 @@ namespace TorroVel.Tools.UI.Tests
         }
 
         [Fact]
+        public void ReloadInTheSelectionHandlerKeepsTheRowWithoutRaisingItsEventsAgain()
+        {
+            using (IGDataGrid grid = new IGDataGrid())
+            {
+                DataTable t = Table();
+                grid.DataSource = t;
+                int selects = 0, activations = 0;
+                grid.ActiveRow = grid.Rows[1];
+                grid.AfterRowActivate += (s, e) => activations++;
+                grid.AfterSelectChange += (s, e) =>
+                {
+                    // saves and reloads the same table, then selects the row again (a few rounds at most)
+                    if (++selects > 3) return;
+                    DataRow row = ((DataRowView)grid.Selected.Rows[0].ListObject).Row;
+                    grid.DataSource = t;
+                    grid.Rows.Refresh(RefreshRow.ReloadData);
+                    grid.Rows[t.Rows.IndexOf(row)].Selected = true;
+                };
+                grid.Rows[1].Selected = true;
+                Assert.Equal(1, selects);
+                Assert.Equal(0, activations);
+                Assert.Same(grid.Rows[1], grid.Selected.Rows[0]);
+                Assert.Same(grid.Rows[1], grid.ActiveRow);
+            }
+        }
+
+        [Fact]
         public void PencilFilterDrawsAnArrowOnlyOnTheActiveRowSelector()
         {
             using (IGDataGrid grid = new IGDataGrid())

@@ -1,7 +1,8 @@
 // Stand-in for the Infragistics WinForms grid (Infragistics.Win.UltraWinGrid.UltraGrid): binds a list, keeps
 // its rows, and shows them in a WinForms DataGridView (virtual mode) with sorting by header click, row
-// filters (filter row or header menu), grouping (header menu, OutlookGroupBy), selection, the active row,
-// numbered row selectors and draw filters. Settings without a WinForms equal are kept only.
+// filters (filter row or header menu), grouping (header menu, OutlookGroupBy), selection and the active row
+// (both kept across a reload of the same items), numbered row selectors and draw filters. Settings without a
+// WinForms equal are kept only.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -170,10 +171,24 @@ namespace Infragistics.Win.UltraWinGrid
             Rows.m_Rows = new List<UltraGridRow>();
             if (m_List != null)
                 for (int i = 0; i < m_List.Count; i++) Rows.m_Rows.Add(new UltraGridRow(this, band, m_List[i], i));
+            UltraGridFilterRow oldFilterRow = FilterRow;
             FilterRow = new UltraGridFilterRow(this, band);
+            // A reload of the same items keeps the selected and the active row (matched by the item) and raises no events.
+            List<UltraGridRow> selected = Selected.Rows.m_Rows.Select(RowOfSameItem).Where(r => r != null).ToList();
             Selected.Rows.m_Rows.Clear();
-            m_ActiveRow = null; m_ActiveCell = null;
+            foreach (UltraGridRow r in selected) { r.m_Selected = true; Selected.Rows.m_Rows.Add(r); }
+            UltraGridColumn activeColumn = m_ActiveCell == null ? null : m_ActiveCell.Column;
+            m_ActiveRow = m_ActiveRow == null ? null : m_ActiveRow == oldFilterRow ? FilterRow : RowOfSameItem(m_ActiveRow);
+            m_ActiveCell = m_ActiveRow != null && activeColumn != null && band.Columns.IndexOf(activeColumn) >= 0 ? m_ActiveRow.Cells[activeColumn] : null;
             foreach (UltraGridRow r in Rows.m_Rows) OnInitializeRow(new InitializeRowEventArgs(r, false));
+        }
+
+        /// <summary>The loaded row of the old row's list item; a DataRowView matches by its DataRow.</summary>
+        private UltraGridRow RowOfSameItem(UltraGridRow old)
+        {
+            object item = old.ListObject is System.Data.DataRowView ? ((System.Data.DataRowView)old.ListObject).Row : old.ListObject;
+            if (item == null) return null;
+            return Rows.m_Rows.FirstOrDefault(r => ReferenceEquals(item, r.ListObject is System.Data.DataRowView ? ((System.Data.DataRowView)r.ListObject).Row : r.ListObject));
         }
 
         internal void ReloadRows()
