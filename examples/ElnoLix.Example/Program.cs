@@ -36,8 +36,7 @@ namespace ElnoLix.Example
             access.Close();
         }
 
-        // The order server stand-in reads no SELECT TOP/count(*), which the browser sends while its record
-        // limit is on: the browser's stored layout gets the limit switched off, as the layout manager's box does.
+        // The browser's stored layout (the default one with a window size) and its configuration.
         static void SetUpBrowser(string folder, DataBrowser.ObjDataBrowser browser)
         {
             var k = new DataBrowser.BrowserKonfig { ConfigName = "ArtikelBeispiel", Title = "Artikel", TableName = "Artikel",
@@ -56,7 +55,6 @@ namespace ElnoLix.Example
                 layout.xmlBrwConfig.WINDOW.WIDTH = "760";
                 layout.xmlBrwConfig.WINDOW.HEIGHT = "420";
             }
-            layout.xmlBrwConfig.WINDOW.RECLIMITENABLED = "false";
             layout.writeXMLConfigToReg();
 
             browser.ConfigName = k.ConfigName;

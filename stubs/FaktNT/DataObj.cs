@@ -22,9 +22,11 @@ namespace FaktNT
 
         OrderStore Store { get { return Engine.Get(folder ?? Engine.CurrentFolder); } }
 
-        /// <summary>Opens the company folder (empty: the server's current company); 0 when it exists.</summary>
+        /// <summary>Opens the company folder (empty: the server's current company); 0 when it exists.
+        /// The prefix "BrowserInit" that browsers put before the company is dropped.</summary>
         public int Init(string mandant)
         {
+            if (mandant != null && mandant.StartsWith("BrowserInit")) mandant = mandant.Substring("BrowserInit".Length);
             string f = string.IsNullOrEmpty(mandant) ? Engine.CurrentFolder : mandant;
             if (string.IsNullOrEmpty(f) || !Directory.Exists(f)) return -1;
             folder = Engine.CurrentFolder = f;

@@ -1,6 +1,8 @@
 // Stand-in for the order program's database engine behind FaktNT COM: the few SQL statements its
-// callers send (SELECT cols FROM t [WHERE] [ORDER BY], UPDATE, INSERT INTO ... VALUES, DELETE FROM),
-// run on the company's DataSet. WHERE conditions are evaluated as DataView row filters.
+// callers send (SELECT [TOP n] cols|count(*) FROM t [WHERE] [ORDER BY], UPDATE, INSERT INTO ... VALUES,
+// DELETE FROM), run on the company's DataSet. WHERE conditions are evaluated as DataView row filters;
+// names qualified with the table (t.col) are taken as plain columns; a column such as a+"."+b AS x is
+// computed as a DataColumn expression.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -21,10 +23,12 @@ namespace FaktNTStub
     internal static class Sql
     {
         const RegexOptions Opt = RegexOptions.IgnoreCase | RegexOptions.Singleline;
-        static readonly Regex SelectRx = new Regex(@"^\s*SELECT\s+(?<cols>.+?)\s+FROM\s+(?<table>[\w\[\]]+)(\s+WHERE\s+(?<where>.+?))?(\s+ORDER\s+BY\s+(?<order>.+?))?\s*;?\s*$", Opt);
+        static readonly Regex SelectRx = new Regex(@"^\s*SELECT\s+(TOP\s+(?<top>\d+)\s+)?(?<cols>.+?)\s+FROM\s+(?<table>[\w\[\]]+)(\s+WHERE\s+(?<where>.+?))?(\s+ORDER\s+BY\s+(?<order>.+?))?\s*;?\s*$", Opt);
         static readonly Regex UpdateRx = new Regex(@"^\s*UPDATE\s+(?<table>[\w\[\]]+)\s+SET\s+(?<set>.+?)(\s+WHERE\s+(?<where>.+?))?\s*;?\s*$", Opt);
         static readonly Regex InsertRx = new Regex(@"^\s*INSERT\s+INTO\s+(?<table>[\w\[\]]+)\s*\((?<cols>[^)]*)\)\s*VALUES\s*\((?<vals>.*)\)\s*;?\s*$", Opt);
         static readonly Regex DeleteRx = new Regex(@"^\s*DELETE\s+FROM\s+(?<table>[\w\[\]]+)(\s+WHERE\s+(?<where>.+?))?\s*;?\s*$", Opt);
+        static readonly Regex CountRx = new Regex(@"^count\s*\(\s*\*\s*\)(\s+AS\s+(?<alias>[\w\[\]]+))?$", Opt);
+        static readonly Regex PlainRx = new Regex(@"^(\[?\w+\]?\.)?\[?\w+\]?$");
 
         public static bool IsSelect(string sql) { return SelectRx.IsMatch(sql ?? ""); }
 
@@ -37,10 +41,20 @@ namespace FaktNTStub
             return t;
         }
 
-        /// <summary>SQL condition to a row filter: "text" literals become 'text', != becomes &lt;&gt;.</summary>
-        public static string Filter(string where)
+        /// <summary>Drops the qualifier "table." (or "[table].") before column names, outside literals.</summary>
+        static string Unqualify(string s, string table)
+        {
+            if (string.IsNullOrEmpty(s) || string.IsNullOrEmpty(table)) return s;
+            var rx = new Regex(@"(""([^""]|"""")*""|'([^']|'')*')|(?<![\w.\]])\[?" + Regex.Escape(Name(table)) + @"\]?\.(?=[\w\[])", RegexOptions.IgnoreCase);
+            return rx.Replace(s, m => m.Groups[1].Success ? m.Value : "");
+        }
+
+        /// <summary>SQL condition to a row filter: "text" literals become 'text', != becomes &lt;&gt;;
+        /// names qualified with the given table lose the qualifier.</summary>
+        public static string Filter(string where, string table = null)
         {
             if (string.IsNullOrWhiteSpace(where)) return "";
+            where = Unqualify(where, table);
             var sb = new StringBuilder();
             for (int i = 0; i < where.Length; i++)
             {
@@ -104,7 +118,7 @@ namespace FaktNTStub
 
         static DataRow[] Match(DataTable t, string where, string order)
         {
-            return new DataView(t, Filter(where), order ?? "", DataViewRowState.CurrentRows).Cast<DataRowView>().Select(v => v.Row).ToArray();
+            return new DataView(t, Filter(where, t.TableName), Unqualify(order, t.TableName) ?? "", DataViewRowState.CurrentRows).Cast<DataRowView>().Select(v => v.Row).ToArray();
         }
 
         public static SelectResult Select(OrderStore store, string sql)
@@ -113,22 +127,52 @@ namespace FaktNTStub
             if (!m.Success) throw new ArgumentException("not a SELECT: " + sql);
             DataTable src = TableOf(store, m.Groups["table"].Value);
             var res = new SelectResult { Source = src, Rows = new DataTable(src.TableName) };
-            var cols = new List<Tuple<DataColumn, string>>();
-            foreach (string c in SplitList(m.Groups["cols"].Value))
+            List<string> items = SplitList(m.Groups["cols"].Value);
+            string order = m.Groups["order"].Success ? string.Join(",", SplitList(m.Groups["order"].Value).Select(o => o.Replace("[", "").Replace("]", ""))) : "";
+            Match count = items.Count == 1 ? CountRx.Match(items[0]) : System.Text.RegularExpressions.Match.Empty;
+            if (count.Success)
             {
-                if (c == "*" || c.EndsWith(".*")) { foreach (DataColumn dc in src.Columns) cols.Add(Tuple.Create(dc, dc.ColumnName)); continue; }
+                res.Rows.Columns.Add(count.Groups["alias"].Success ? Name(count.Groups["alias"].Value) : "Count", typeof(int));
+                res.Rows.Rows.Add(Match(src, m.Groups["where"].Value, "").Length);
+                res.Rows.AcceptChanges();
+                return res;
+            }
+
+            // Computed columns are evaluated on a copy of the table, whose rows stand where the source rows do.
+            DataTable work = src;
+            var cols = new List<Tuple<DataColumn, string>>();
+            foreach (string c in items)
+            {
+                if (c == "*" || c.EndsWith(".*"))
+                {
+                    foreach (DataColumn dc in src.Columns)
+                        if (!cols.Any(x => string.Equals(x.Item2, dc.ColumnName, StringComparison.OrdinalIgnoreCase))) cols.Add(Tuple.Create(dc, dc.ColumnName));
+                    continue;
+                }
                 string[] asParts = Regex.Split(c, @"\s+AS\s+", RegexOptions.IgnoreCase);
-                string colName = Name(asParts[0].Contains(".") ? asParts[0].Substring(asParts[0].LastIndexOf('.') + 1) : asParts[0]);
-                DataColumn col = src.Columns[colName];
-                if (col == null) throw new ArgumentException("no column " + colName);
-                cols.Add(Tuple.Create(col, asParts.Length > 1 ? Name(asParts[1]) : col.ColumnName));
+                string alias = asParts.Length > 1 ? Name(asParts[1]) : null;
+                DataColumn col;
+                if (PlainRx.IsMatch(asParts[0].Trim()))
+                {
+                    string colName = Name(asParts[0].Contains(".") ? asParts[0].Substring(asParts[0].LastIndexOf('.') + 1) : asParts[0]);
+                    col = src.Columns[colName];
+                    if (col == null) throw new ArgumentException("no column " + colName);
+                }
+                else
+                {
+                    if (work == src) work = src.Copy();
+                    alias = alias ?? "Expr" + cols.Count;
+                    col = work.Columns.Add(alias, typeof(string), Filter(asParts[0], src.TableName));
+                }
+                cols.Add(Tuple.Create(col, alias ?? col.ColumnName));
             }
             foreach (var c in cols) res.Rows.Columns.Add(c.Item2, c.Item1.DataType);
-            string order = m.Groups["order"].Success ? string.Join(",", SplitList(m.Groups["order"].Value).Select(o => o.Replace("[", "").Replace("]", ""))) : "";
-            foreach (DataRow r in Match(src, m.Groups["where"].Value, order))
+            IEnumerable<DataRow> rows = Match(work, m.Groups["where"].Value, order);
+            if (m.Groups["top"].Success) rows = rows.Take(int.Parse(m.Groups["top"].Value));
+            foreach (DataRow r in rows)
             {
-                res.Rows.Rows.Add(cols.Select(c => r[c.Item1]).ToArray());
-                res.SourceRows.Add(r);
+                res.Rows.Rows.Add(cols.Select(c => r[c.Item1.ColumnName]).ToArray());
+                res.SourceRows.Add(work == src ? r : src.Rows[work.Rows.IndexOf(r)]);
             }
             res.Rows.AcceptChanges();
             return res;

@@ -32,7 +32,9 @@ namespace ElnoLix.Tests
             DataTable set = Table(store, "Stueckliste", "ArtikelID:Int32", "TeilArtikelID:Int32", "Menge:Double");
             set.Rows.Add(3, 1, 4.0);
             set.Rows.Add(3, 2, 1.0);
-            Table(store, "Adresse", "AdressID:Int32", "Firma", "Strasse", "PLZ", "Ort").Rows.Add(10, "Muster AG", "Weg 1", "8000", "Zürich");
+            DataTable adr = Table(store, "Adresse", "AdressID:Int32", "Firma", "Strasse", "PLZ", "Ort");
+            adr.Rows.Add(10, "Muster AG", "Weg 1", "8000", "Zürich");
+            adr.Rows.Add(11, "Beispiel GmbH", "Gasse 2", "3000", "Bern");
             Table(store, "PKDebi", "ID:Int32", "PKNr:Int32", "AdressID:Int32").Rows.Add(5, 10001, 10);
             DataTable head = Table(store, "HEAD", "HeadNr:Int32", "DokNr:Int32", "DokTyp", "DokDat:DateTime", "KdNr", "AdrdNr:Int32");
             head.Rows.Add(1, 1001, "Auftrag", new DateTime(2026, 3, 2), "10001", 5);

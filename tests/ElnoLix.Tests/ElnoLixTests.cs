@@ -48,6 +48,24 @@ namespace ElnoLix.Tests
         }
 
         [Fact]
+        public void AddressIsReadAndWalkedThroughTheOrderServer()
+        {
+            string folder = Company.Create();
+            var access = new DataAccess { CallingApp = Apps.WaWi, WaWiMandant = folder };
+            DataObj data = access.DataObject(DBTableTyp.Adresse_sync);
+            Assert.Equal(0, data.First());
+            Assert.Equal("Muster AG", data.Field("Firma").AsText);
+            Assert.Equal(0, data.Next());
+            Assert.Equal("Beispiel GmbH", data.Field("Firma").AsText);
+            Assert.Equal(0, data.Next());     // past the last address it stays there
+            Assert.Equal("11", data.Field("ID").AsText);
+            Assert.Equal(0, data.Prev());
+            Assert.Equal("Muster AG", data.Field("Firma").AsText);
+            Assert.Equal(0, data.Read("11", "ID"));
+            Assert.Equal("Bern", data.Field("Ort").AsText);
+        }
+
+        [Fact]
         public void RecordLockedByOneUserIsReportedToAnother()
         {
             string folder = Company.Create();
