@@ -23,8 +23,8 @@ namespace Belvara.Addin.Konsoli
 			Cursor.Current = Cursors.WaitCursor;
 			konsSet = kset;
 
-			manFrom = (OMandant)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("5C918D20-4120-101C-93C6-0000E8A00140")));
-			manTo   = (OMandant)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("5C918D20-4120-101C-93C6-0000E8A00140")));
+			manFrom = new OMandant();
+			manTo   = new OMandant();
 
 			short sts = manTo.Login(1, konsSet.ManPath, konsSet.PW);
 			if (sts != 0)

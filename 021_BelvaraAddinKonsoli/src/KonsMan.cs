@@ -17,7 +17,7 @@ public class KonsMan {
   public string curId;
   public float Rate = 1;
   public string BookText;
-  public string BookGrp;
+  public string BookGrp = string.Empty;
   public string IntGrp = string.Empty;
   public int KtoListIdx;
   public int IntBlgVon;

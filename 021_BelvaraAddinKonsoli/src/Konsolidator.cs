@@ -40,8 +40,8 @@ namespace Belvara.Addin.Konsoli
 			dateTo = dtTo;
 			konsLog.StartKons();
 
-			manFrom = (OMandant)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("5C918D20-4120-101C-93C6-0000E8A00140")));
-			manTo = (OMandant)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("5C918D20-4120-101C-93C6-0000E8A00140")));
+			manFrom = new OMandant();
+			manTo = new OMandant();
 
 			// In a live run every checked set is first cleared of bookings in the date range and
 			// only then rebooked, so a rerun does not double the postings; a test run skips the

@@ -648,7 +648,7 @@ namespace Belvara.Addin.Konsoli {
         /// and creates the folder first if it is missing, so reading and saving never fail on a
         /// missing directory.
         /// </summary>
-        string AppDataFile {
+        internal static string AppDataFile {
             get {
                 string dirpath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
                 dirpath += @"\Fabrikam\Data\Config";
@@ -665,7 +665,7 @@ namespace Belvara.Addin.Konsoli {
 
             // Sets are added to listSets in the order of konsData.Items. Every handler below
             // relies on an index in listSets meaning the same set in konsData.Items.
-            this.konsData.Read(this.AppDataFile);
+            this.konsData.Read(AppDataFile);
 
             foreach(KonsSet set in this.konsData.Items) {
                 this.listSets.Items.Add(set.Name, set.Checked);
@@ -683,7 +683,7 @@ namespace Belvara.Addin.Konsoli {
             }
 
         bool SaveDocument() {
-            return this.konsData.Save(this.AppDataFile);
+            return this.konsData.Save(AppDataFile);
             }
 
         /// <summary>
