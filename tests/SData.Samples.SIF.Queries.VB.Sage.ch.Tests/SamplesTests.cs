@@ -6,6 +6,7 @@ using Sage.Integration.Messaging.Model;
 using SData.Samples.SIF.Common;
 using SData.Samples.SIF.Queries.VB.Sage.ch.PelbeNix.Feeds;
 using SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB;
+using SData.Samples.Tests;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -13,29 +14,8 @@ using Xunit;
 namespace SData.Samples.SIF.Queries.VB.Sage.ch.Tests
 {
     /// <summary>Runs the PelbeNix samples against the SData stand-in server on a free loopback port.</summary>
-    public class SamplesTests : IDisposable
+    public class SamplesTests : SDataServerScope
     {
-        private readonly global::SDataServer.SDataServer _server;
-        private readonly StringWriter _output = new StringWriter();
-        private readonly TextWriter _console = Console.Out;
-
-        public SamplesTests()
-        {
-            int port = global::SDataServer.SDataServer.FreePort();
-            _server = new global::SDataServer.SDataServer(port);
-            _server.Start();
-            Environment.SetEnvironmentVariable("SDATA_SERVER", "http://localhost:" + port);
-            Console.SetOut(_output);
-            Console.SetIn(new StringReader(string.Empty));
-        }
-
-        public void Dispose()
-        {
-            Console.SetOut(_console);
-            Environment.SetEnvironmentVariable("SDATA_SERVER", null);
-            _server.Dispose();
-        }
-
         private static T Post<T>(string resource, T entry) where T : FeedEntry, new()
         {
             SDataRequest request = new SDataRequest(new SDataUri(Helper.GetPelbeNixUrl()).AppendPath(resource).Uri, entry, RequestVerb.POST);

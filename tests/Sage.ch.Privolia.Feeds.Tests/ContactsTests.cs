@@ -6,6 +6,7 @@ using Sage.Integration.Client;
 using Sage.Integration.Messaging.Model;
 using SData.Samples.SIF.Common;
 using SData.Samples.SIF.Privolia.Queries.CSharp;
+using SData.Samples.Tests;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -13,29 +14,8 @@ using Xunit;
 namespace Sage.ch.Privolia.Feeds.Tests
 {
     /// <summary>Runs the Privolia samples against the SData stand-in server on a free loopback port.</summary>
-    public class ContactsTests : IDisposable
+    public class ContactsTests : SDataServerScope
     {
-        private readonly global::SDataServer.SDataServer _server;
-        private readonly StringWriter _output = new StringWriter();
-        private readonly TextWriter _console = Console.Out;
-
-        public ContactsTests()
-        {
-            int port = global::SDataServer.SDataServer.FreePort();
-            _server = new global::SDataServer.SDataServer(port);
-            _server.Start();
-            Environment.SetEnvironmentVariable("SDATA_SERVER", "http://localhost:" + port);
-            Console.SetOut(_output);
-            Console.SetIn(new StringReader(string.Empty));
-        }
-
-        public void Dispose()
-        {
-            Console.SetOut(_console);
-            Environment.SetEnvironmentVariable("SDATA_SERVER", null);
-            _server.Dispose();
-        }
-
         private static KontaktFeed Kontakte()
         {
             KontaktFeed feed = new KontaktFeed();
