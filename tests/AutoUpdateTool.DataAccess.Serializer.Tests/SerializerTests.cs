@@ -47,6 +47,23 @@ namespace AutoUpdateTool.DataAccess.Serializer.Tests
         }
 
         [Fact]
+        public void LoadedRecordSavesBackWhatItRead()
+        {
+            File.WriteAllText(DbFile, "<AutoUpdate><Client Id=\"42\" /><Products><Product Name=\"Lohn\" Version=\"5.1\" /></Products>"
+                + "<UpdateHistory><UpdateBundle Id=\"7\"><File>lohn.msi</File></UpdateBundle></UpdateHistory></AutoUpdate>");
+            AutoUpdate data;
+            string err;
+            Assert.True(store.Load(folder, out data, out err));
+            Assert.True(store.Save(folder, data, out err));
+
+            string xml = File.ReadAllText(DbFile);
+            Assert.Contains("<Client Id=\"42\" />", xml);
+            Assert.Contains("<Product Name=\"Lohn\" Version=\"5.1\" />", xml);
+            Assert.Contains("<UpdateBundle Id=\"7\">", xml);
+            Assert.Contains("<File>lohn.msi</File>", xml);
+        }
+
+        [Fact]
         public void MissingFolderFailsBothWays()
         {
             string missing = Path.Combine(folder, "fehlt");

@@ -5,7 +5,7 @@ namespace SData.Samples.Tests
 {
     /// <summary>
     /// Runs the SData stand-in server on a free loopback port for one test, points the samples at it through SDATA_SERVER
-    /// and captures what they print. Also compiled into the Privolia feeds tests.
+    /// and captures what they print. Also compiled into the Privolia feeds and the PelbeNix adapter tests.
     /// </summary>
     public abstract class SDataServerScope : IDisposable
     {

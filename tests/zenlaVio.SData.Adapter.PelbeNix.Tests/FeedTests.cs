@@ -2,10 +2,15 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Xml.Serialization;
 using Sage.Common.Metadata;
+using Sage.Common.Syndication;
+using Sage.Integration.Client;
 using Sage.Integration.Messaging.Model;
+using SData.Samples.Tests;
+using zenlaVio.SData.Adapter.PelbeNix.Generated;
 using zenlaVio.SDK.RD.Data;
 using Xunit;
 
@@ -54,7 +59,7 @@ namespace zenlaVio.SData.Adapter.PelbeNix.Tests
 
             Assert.Equal(5L, entry.HeaderId);
             Assert.Equal(7L, entry.SupplierNbr);
-            Assert.Equal(new[] { "Paper", "Toner" }, entry.SupplierDocumentLines.Select(l => l.Text).ToArray());
+            Assert.Equal(new[] { "Paper", "Toner" }, entry.SupplierDocumentLines.Entries.Select(l => l.Text).ToArray());
         }
 
         [Fact]
@@ -82,6 +87,30 @@ namespace zenlaVio.SData.Adapter.PelbeNix.Tests
             var key = typeof(SupplierDocumentFeedEntry).GetProperties()
                 .Where(p => p.GetCustomAttributes<SMEPropertyAttribute>().Any(a => a.IsUniqueKey)).Select(p => p.Name);
             Assert.Equal(new[] { "HeaderId" }, key.ToArray());
+        }
+    }
+
+    /// <summary>The adapter's entries as the SData client posts them to the stand-in server and reads them back.</summary>
+    public class ServedFeedTests : SDataServerScope
+    {
+        [Fact]
+        public void PostedSupplierDocumentReadsBackWithKeyFieldsAndLines()
+        {
+            var document = new SupplierDocumentFeedEntry { DocTypId = 1, SupplierNbr = 7, DocumentNbr = "R-1", SupplierDocumentLines = new SupplierDocumentLineFeed() };
+            document.SupplierDocumentLines.Entries.Add(new SupplierDocumentLineFeedEntry_Generated { LineId = 1, CounterAccount = "4200", Text = "Paper", AmmountInclVatMc = 12.5m });
+            document.SupplierDocumentLines.Entries.Add(new SupplierDocumentLineFeedEntry_Generated { LineId = 2, CounterAccount = "6500", Text = "Toner", AmmountInclVatMc = 8m });
+            Uri documents = new SDataUri(Environment.GetEnvironmentVariable("SDATA_SERVER") + "/sdata/PelbeNix/PelbeNix/-").AppendPath("SupplierDocuments").Uri;
+            var post = new SDataRequest(documents, document, RequestVerb.POST);
+            post.RequestFeedEntry(document);
+            Assert.True(post.IsStatusValidForVerb);
+
+            var stored = new SupplierDocumentFeedEntry();
+            new SDataRequest(new Uri(document.Uri)).RequestFeedEntry(stored);
+
+            Assert.Equal(document.Key, stored.Key);
+            Assert.Equal(new object[] { "R-1", 7L, 1L }, new object[] { stored.DocumentNbr, stored.SupplierNbr, stored.DocTypId });
+            Assert.Equal(new[] { "4200 Paper 12.5", "6500 Toner 8" }, stored.SupplierDocumentLines.Entries.Select(l => l.CounterAccount + " " + l.Text + " " + l.AmmountInclVatMc).ToArray());
+            Assert.Contains("<SupplierDocumentLine>", new WebClient().DownloadString(document.Uri));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Xml;
 using System.Xml.Serialization;
 
 namespace AutoUpdateTool.DataAccess.Serializer.AutoUpdateSerializer
@@ -21,6 +22,10 @@ namespace AutoUpdateTool.DataAccess.Serializer.AutoUpdateSerializer
     [XmlRoot(ElementName = "Client")]
     public class Client
     {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+        [XmlAnyElement]
+        public XmlElement[] Any { get; set; }
     }
 
     [XmlRoot(ElementName = "Products")]
@@ -33,6 +38,10 @@ namespace AutoUpdateTool.DataAccess.Serializer.AutoUpdateSerializer
     [XmlRoot(ElementName = "Product")]
     public class Product
     {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+        [XmlAnyElement]
+        public XmlElement[] Any { get; set; }
     }
 
     [XmlRoot(ElementName = "UpdateHistory")]
@@ -45,5 +54,9 @@ namespace AutoUpdateTool.DataAccess.Serializer.AutoUpdateSerializer
     [XmlRoot(ElementName = "UpdateBundle")]
     public class UpdateBundle
     {
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr { get; set; }
+        [XmlAnyElement]
+        public XmlElement[] Any { get; set; }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using Sage.Integration.Messaging.Model;
@@ -10,7 +9,7 @@ namespace zenlaVio.SData.Adapter.PelbeNix.Generated
     /// The part the feed entries share: an entry is filled from a stored row by copying each
     /// field into the property of the same name (an empty field leaves the property unset).
     /// </summary>
-    public abstract class FeedEntry_Generated
+    public abstract class FeedEntry_Generated : Sage.Common.Syndication.FeedEntry
     {
         protected FeedEntry_Generated()
         {
@@ -215,7 +214,7 @@ namespace zenlaVio.SData.Adapter.PelbeNix.Generated
             foreach (DataRelation relation in pRow.Table.ChildRelations)
             {
                 foreach (DataRow line in pRow.GetChildRows(relation))
-                    SupplierDocumentLines.Add(new SupplierDocumentLineFeedEntry_Generated(pRequest, line));
+                    SupplierDocumentLines.Entries.Add(new SupplierDocumentLineFeedEntry_Generated(pRequest, line));
             }
         }
 
@@ -347,10 +346,11 @@ namespace zenlaVio.SData.Adapter.PelbeNix.Generated
     /// <summary>
     /// The lines of a supplier document, as the child feed of its entry.
     /// </summary>
-    public class SupplierDocumentLineFeed : List<SupplierDocumentLineFeedEntry_Generated>
+    public class SupplierDocumentLineFeed : Sage.Common.Syndication.Feed<SupplierDocumentLineFeedEntry_Generated>
     {
     }
 
+    [System.Xml.Serialization.XmlType(TypeName = "SupplierDocumentLine", Namespace = "http://schemas.sage.com/ch/PelbeNix")]
     public class SupplierDocumentLineFeedEntry_Generated : FeedEntry_Generated
     {
         public SupplierDocumentLineFeedEntry_Generated()
