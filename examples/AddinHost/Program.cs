@@ -5,15 +5,17 @@ using System.Linq;
 using System.Reflection;
 using Belvara.Components;
 using Belvara.Host;
+using FibuSDKStub;
 
 namespace AddinHost
 {
     // The host's part for one add-in: loads the add-in assembly, creates its CBelvaraAddin, connects it to the
     // host stand-in with the company folder open, prints what it registered, then on request executes one command
-    // or drives one report generator and prints its rows.
+    // or drives one report generator and prints its rows, or makes a new company and runs the add-in's setup wizard on it.
     //   AddinHost <addin.dll> <company folder>
     //   AddinHost <addin.dll> <company folder> --exec <command name>
     //   AddinHost <addin.dll> <company folder> --report <generator> <layout file> <code[:parmNo[:parmText]]>...
+    //   AddinHost <addin.dll> <new company folder> --new-company
     static class Program
     {
         [STAThread]
@@ -21,10 +23,12 @@ namespace AddinHost
         {
             if (args.Length < 2 || args.Length > 2 && args[2] == "--exec" && args.Length != 4 || args.Length > 2 && args[2] == "--report" && args.Length < 6)
             {
-                Console.Error.WriteLine("usage: AddinHost <addin.dll> <company folder> [--exec <command> | --report <generator> <layout> <code[:parmNo[:parmText]]>...]");
+                Console.Error.WriteLine("usage: AddinHost <addin.dll> <company folder> [--exec <command> | --report <generator> <layout> <code[:parmNo[:parmText]]>... | --new-company]");
                 return 2;
             }
             var app = new HostApplication();
+            if (args.Length > 2 && args[2] == "--new-company")
+                Directory.CreateDirectory(args[1]); // as the host's AdmTool.CallManNew: the new folder is an empty company
             if (app.OpenMandate(args[1]) != 0)
             {
                 Console.Error.WriteLine("Company folder not found: " + args[1]);
@@ -63,6 +67,8 @@ namespace AddinHost
             }
             else if (args.Length > 2 && args[2] == "--report")
                 rc = RunReport(app, addin, args[3], args[4], args.Skip(5));
+            else if (args.Length > 2 && args[2] == "--new-company")
+                rc = RunFacilityWizard(app, asm);
 
             addin.OnDisconnect();
             return rc;
@@ -95,6 +101,28 @@ namespace AddinHost
             foreach (string[] row in rows)
                 Console.WriteLine(string.Join("\t", row));
             return 0;
+        }
+
+        /// <summary>The host's call for a new company: the add-in's IFacilityWizard, then the company as saved.</summary>
+        static int RunFacilityWizard(HostApplication app, Assembly asm)
+        {
+            Type type = asm.GetTypes().FirstOrDefault(t => t.IsClass && typeof(IFacilityWizard).IsAssignableFrom(t));
+            if (type == null)
+            {
+                Console.Error.WriteLine("No IFacilityWizard in " + asm.Location);
+                return 1;
+            }
+            short result;
+            ((IFacilityWizard)Activator.CreateInstance(type)).ShowDialog(app.Module, out result, true);
+            Console.WriteLine("Wizard result: {0}", result);
+            CompanyStore saved = CompanyStore.Open(app.Mandate.MandatePath);
+            Console.WriteLine("Company: {0}, fiscal year {1:dd.MM.yyyy}-{2:dd.MM.yyyy}, currency {3}, {4} accounts",
+                saved.Data.Name, saved.Data.DatumAnfang, saved.Data.DatumEnde, saved.Data.Landeswaehrung, saved.Accounts.Count);
+            for (int key = 1701; key <= 1710; key++)
+                Console.WriteLine("Setting {0}: {1}", key, saved.IniRead(0, key));
+            foreach (IniEntry e in saved.Ini.Where(i => i.Sektion == 17).OrderBy(i => i.Key))
+                Console.WriteLine("Number range {0}: {1}", e.Key, e.Wert);
+            return result == 0 ? 1 : 0;
         }
 
         /// <summary>An item code in decimal or 0x hex.</summary>
