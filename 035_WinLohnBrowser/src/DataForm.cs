@@ -98,7 +98,7 @@ namespace WinLohnBrowser
                     return row;
                 }
             }
-            while (row++ < m_CGrid.Rows.Count - 3);
+            while (row++ < m_CGrid.Rows.Count - 2);
             return -1;
         }
 
@@ -122,14 +122,14 @@ namespace WinLohnBrowser
             {
                 cols[0] = col;
             }
-            for (int ii = 0; ii < m_CGrid.Rows.Count - 1; ii++)
+            for (int ii = 0; ii < m_CGrid.Rows.Count; ii++)
             {
                 string val = "";
                 for (int jj = 0; jj < cols.Length && cols[jj] > 0; jj++)
                 {
                     val += m_CGrid.Rows[ii].Cells[cols[jj]].Value.ToString().Trim();
                 }
-                for (int jj = 0; jj < m_CGrid.Rows.Count - 1; jj++)
+                for (int jj = 0; jj < m_CGrid.Rows.Count; jj++)
                 {
                     if (jj != ii)
                     {
@@ -168,7 +168,7 @@ namespace WinLohnBrowser
                     SetMarkRec(row, 0);
                 }
             }
-            while (row++ < m_CGrid.Rows.Count - 3);
+            while (row++ < m_CGrid.Rows.Count - 1);
             SetData(m_fd, false, "");
 
             return -1;
@@ -188,7 +188,7 @@ namespace WinLohnBrowser
                     SetMarkRec(row, 1);
                 }
             }
-            while (row++ < m_CGrid.Rows.Count - 3);
+            while (row++ < m_CGrid.Rows.Count - 2);
             SetData(m_fd, false, "");
             return -1;
         }

@@ -52,6 +52,7 @@ namespace WinLohnBrowser
         public DataForm OpenNode(TreeNode node)
         {
             DataForm frm = new DataForm();
+            frm.m_CGrid.AllowUserToAddRows = false;
             if (node.Tag is FileDesc fd)
             {
                 frm.m_fd = fd;

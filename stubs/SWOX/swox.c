@@ -5,7 +5,9 @@
  * The received statements of an account lie in the data folder as <dir>/SWOXStmt_<bcNo>_<account>.xml, in the
  * add-in's own export format (AccStmtExport: header, ArrayOfStmtRecord with StmtRecord elements). The export
  * copies that file to targetFile with only the StmtRecord elements whose StmtDate (yyyyMMdd) lies between
- * startDate and endDate; an empty date or a start date "*" (only new) sets no bound.
+ * startDate and endDate; an empty date sets no bound. The StmtNumber elements of the statements handed out are
+ * kept, one a line, in <dir>/SWOXStmt_<bcNo>_<account>.sent; a start date "*" (only new) sets no bound and leaves out
+ * the statements listed there.
  * Returns 0 when the file was written, 2 when the account has no statements, 3 when the target can't be written.
  * Windows paths are taken as they come: backslashes become slashes.
  */
@@ -59,12 +61,24 @@ static int in_range(const char *from, const char *to, const char *start, const c
     return 1;
 }
 
+/* The <StmtNumber> element of the statement block [from, to) into num, empty when it has none. */
+static void stmt_number(const char *from, const char *to, char *num, size_t size)
+{
+    const char *b = strstr(from, "<StmtNumber>"), *e;
+    num[0] = 0;
+    if (b == NULL || b >= to || (e = strstr(b, "</StmtNumber>")) == NULL || e >= to)
+        return;
+    e += strlen("</StmtNumber>");
+    snprintf(num, size, "%.*s", (int)(e - b), b);
+}
+
 short SWOX_CreateAccStmtFile(const char *dir, int bcNo, const char *account,
     const char *startDate, const char *endDate, const char *targetFile, int targetLen)
 {
-    char name[4096], path[4096], target[4096];
-    char *data, *p;
-    FILE *out;
+    char name[4096], path[4096], target[4096], sentPath[4096], num[256];
+    char *data, *p, *sent;
+    FILE *out, *log;
+    int before;
 
     snprintf(name, sizeof name, "%s/SWOXStmt_%d_%s.xml", dir, bcNo, account);
     unix_path(path, sizeof path, name);
@@ -78,6 +92,10 @@ short SWOX_CreateAccStmtFile(const char *dir, int bcNo, const char *account,
         free(data);
         return 3;
     }
+    snprintf(name, sizeof name, "%s/SWOXStmt_%d_%s.sent", dir, bcNo, account);
+    unix_path(sentPath, sizeof sentPath, name);
+    sent = read_all(sentPath);
+    log = fopen(sentPath, "ab");
     p = data;
     for (;;) {
         char *from = strstr(p, "<StmtRecord>"), *to;
@@ -85,12 +103,20 @@ short SWOX_CreateAccStmtFile(const char *dir, int bcNo, const char *account,
             break;
         to += strlen("</StmtRecord>");
         fwrite(p, 1, from - p, out);
-        if (in_range(from, to, startDate, endDate))
+        stmt_number(from, to, num, sizeof num);
+        before = num[0] && sent != NULL && strstr(sent, num) != NULL;
+        if (in_range(from, to, startDate, endDate) && !(before && strcmp(startDate, "*") == 0)) {
             fwrite(from, 1, to - from, out);
+            if (num[0] && !before && log != NULL)
+                fprintf(log, "%s\n", num);
+        }
         p = to;
     }
     fputs(p, out);
     fclose(out);
+    if (log != NULL)
+        fclose(log);
+    free(sent);
     free(data);
     return 0;
 }

@@ -10,10 +10,23 @@ using Xunit;
 
 namespace Belvara.Addin.AccStmt.Tests
 {
-    public class AccStmtAddinTests
+    public class AccStmtAddinTests : IDisposable
     {
-        static readonly string company = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Company");
+        // each test works on its own copy of the sample company: the exporter notes there what it handed out
+        readonly string company = Path.Combine(Path.GetTempPath(), "accstmt" + Guid.NewGuid().ToString("N"));
         const string Account = "CH-100.200";
+
+        public AccStmtAddinTests()
+        {
+            Directory.CreateDirectory(company);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Company")))
+                File.Copy(file, Path.Combine(company, Path.GetFileName(file)));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(company, true);
+        }
 
         [Fact]
         public void ConnectRegistersWithTheHostAtLoadPosition10500()
@@ -68,6 +81,22 @@ namespace Belvara.Addin.AccStmt.Tests
             footer.ParmNo = 0;
             ((GeneratorBase)gen).GenPrintItem(0x3F4);
             Assert.Equal(new[] { M(1000) }, footer.Values);
+        }
+
+        [Fact]
+        public void OnlyNewLeavesOutTheStatementsHandedOutBefore()
+        {
+            var app = new HostApplication();
+            app.OpenMandate(company);
+            Func<int> rows = () =>
+            {
+                object gen;
+                new CBelvaraAddin().HasGenerator("accstmt", out gen);
+                return Confirm(null, () => new ReportWriter(app.Module, "accstmt.lst").Run((GeneratorBase)gen, new[] { Item(0x1F4, 4) })).Count;
+            };
+            Assert.Equal(3, rows());
+            // the second run gets no statement, so only the header row
+            Assert.Equal(1, rows());
         }
 
         [Fact]

@@ -34,14 +34,7 @@ namespace WinLohnBrowser.Tests
 
         static DataForm Open(string file)
         {
-            DataForm frm = new DataForm();
-            // Mono's grid adds a pending blank row for the new-row line when it binds; without the
-            // new-row line it shows the file's rows alone
-            frm.m_CGrid.AllowUserToAddRows = false;
-            frm.m_fd = Desc(file);
-            frm.SetData(frm.m_fd);
-            frm.Show();
-            return frm;
+            return new MainForm().OpenNode(new TreeNode { Tag = Desc(file) });
         }
 
         static string[] Column(DataTable dt, string col)
@@ -128,6 +121,19 @@ namespace WinLohnBrowser.Tests
             }
             using (DataForm frm = Open("pl_00006.dat"))
                 Assert.Equal(new[] { "Buchhalter", "Teamleiter" }, Column(frm.m_dt, "_Variable Data_"));
+        }
+
+        [Fact]
+        public void MarksAreClearedToTheLastRow()
+        {
+            using (DataForm frm = Open("pl_00000.dat"))
+            {
+                frm.m_CGrid.CurrentCell = frm.m_CGrid[0, 2];
+                frm.m_ComboBox1.SelectedIndex = 4;  // Toggle mark
+                Assert.Equal(new[] { "0", "0", "1" }, Column(frm.m_dt, "delete_flag"));
+                frm.m_ComboBox1.SelectedIndex = 7;  // Clear all marks
+                Assert.Equal(new[] { "0", "0", "0" }, Column(frm.m_dt, "delete_flag"));
+            }
         }
 
         [Fact]
