@@ -2,6 +2,7 @@
 // data access and the form, sets up one dunning policy as a user would, and runs "new list", "print reminders",
 // "mail reminders" and "print list" through the form's buttons.
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -40,10 +41,11 @@ namespace MahnToolEx.Example
 
             MahnData data = form.Control.mahnData;
             if (data.Verfahren.Count == 0)
-                AddPolicy(data);
+                AddPolicy(data, dao.MandateInfo);
 
             form.Show();
             Application.DoEvents();
+            Click(form, "btnKontenaktualisieren");
             Click(form, "btnNeueListe");
             MahnData.RemlistHeadersRow list = form.Control.CurrentHeader;
             Console.WriteLine("list: " + (list == null ? "(none)" : list.Description) + ", reminders: "
@@ -67,10 +69,12 @@ namespace MahnToolEx.Example
             Application.DoEvents();
         }
 
-        /// <summary>One policy: two levels with fees 20 and 30, 5% default interest from the due date, letter texts in German and French.</summary>
-        private static void AddPolicy(MahnData data)
+        /// <summary>One policy: minimum 10, two levels 20 days apart with fees 20 and 30, 5% default interest from the due date,
+        /// letter texts in German and French. Its office is "Firma"; a company marked converted without data has none yet.</summary>
+        private static void AddPolicy(MahnData data, ManInfo company)
         {
-            MahnData.StellenRow office = data.Stellen.FindByStelle("Firma");
+            MahnData.StellenRow office = data.Stellen.FindByStelle("Firma")
+                ?? data.Stellen.AddStellenRow("Firma", company.ManName, null, null, null, company.ManAddress, null, company.ManStreet, null, null, null);
             office.BankId = "ZKB";
             MahnData.FormulareRow form = data.Formulare.AddFormulareRow("Standard", 'D', "MVorlage.lst");
             MahnData.VerfahrenRow policy = data.Verfahren.AddVerfahrenRow("Standard", true, "Standardverfahren", office, 10m, false, null, null, null,
@@ -85,7 +89,8 @@ namespace MahnToolEx.Example
             data.AcceptChanges();
         }
 
-        /// <summary>A company with two customers, four open items (one paid in part, one not yet due) and its bank.</summary>
+        /// <summary>A company with two customers, six open items (one paid in part, one not yet due, one below the policy's minimum,
+        /// one reminded 12 days ago) and its bank.</summary>
         private static void WriteCompany(string folder)
         {
             DateTime today = DateTime.Today;
@@ -97,13 +102,16 @@ namespace MahnToolEx.Example
             d.Parties.Add(new Party { PkNr = 1001, AdressID = "A1", Bezeichnung = "Alpha GmbH", Zahlungsbedingung = "30", MahnungPerEmail = true });
             d.Parties.Add(new Party { PkNr = 1002, AdressID = "A2", Bezeichnung = "Bêta SA", Zahlungsbedingung = "30" });
             d.OpenItems.Add(new OpenItem { OpNr = "5001", PkNr = 1001, Datum = today.AddDays(-75), Text = "Rechnung 5001", BetragFaktura = 1000m, Saldo = 1000m });
-            d.OpenItems.Add(new OpenItem { OpNr = "5002", PkNr = 1001, Datum = today.AddDays(-40), Text = "Rechnung 5002", BetragFaktura = 500m, Saldo = 300m });
+            d.OpenItems.Add(new OpenItem { OpNr = "5002", PkNr = 1001, Datum = today.AddDays(-60), Text = "Rechnung 5002", BetragFaktura = 500m, Saldo = 300m });
             d.OpenItems.Add(new OpenItem { OpNr = "5003", PkNr = 1002, Datum = today.AddDays(-100), Text = "Facture 5003", BetragFaktura = 2000m, Saldo = 2000m });
             d.OpenItems.Add(new OpenItem { OpNr = "5004", PkNr = 1002, Datum = today.AddDays(-5), Text = "Facture 5004", BetragFaktura = 700m, Saldo = 700m });
+            d.OpenItems.Add(new OpenItem { OpNr = "5005", PkNr = 1001, Datum = today.AddDays(-90), Text = "Rechnung 5005", BetragFaktura = 8m, Saldo = 8m });
+            d.OpenItems.Add(new OpenItem { OpNr = "5006", PkNr = 1002, Datum = today.AddDays(-80), Text = "Facture 5006", BetragFaktura = 400m, Saldo = 400m });
             d.Bookings.Add(new Booking { BelegNr = 1, Datum = today.AddDays(-20), IstHaben = true, KontoNr = "1100", Text = "Zahlung 5002", Betrag = 200m, OpNr = "5002" });
             d.BankData.Add(new BankData { PkNr = 0, BVId = "Hausbank", BankId = "ZKB", BankKonto = "01-12345-6", IBAN = "CH4431999123000889012" });
             d.Ini.Add(new IniEntry { Sektion = 2200, Key = 2, Wert = "££££££$$$$$$§§§§§§§§§§§§§§" });
             store.Save();
+            File.WriteAllText(Path.Combine(folder, DataAccess.LevelFile), "5006;1;" + today.AddDays(-12).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + Environment.NewLine);
         }
     }
 }

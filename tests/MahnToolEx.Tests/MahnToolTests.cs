@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using MahnToolEx.DAO;
 using MahnToolEx.Model;
 using MahnToolEx.Report.Helper;
 using Xunit;
@@ -25,6 +27,24 @@ namespace MahnToolEx.Tests
                 Assert.Equal("5001", r.ID);   // 5002 is not due yet
                 Assert.Equal(1, r.Level);
                 Assert.Equal(c.Data.Verfahren[0].ID, r.RemPolicyID);
+            }
+        }
+
+        [Fact]
+        public void NewList_LeavesOutItemsBelowTheMinimumOrInsideTheDeadlineOfTheDefaultPolicy()
+        {
+            using (Company c = new Company())
+            {
+                FibuSDKStub.CompanyStore store = FibuSDKStub.CompanyStore.Open(c.Folder);
+                store.Data.OpenItems.Add(new FibuSDKStub.OpenItem { OpNr = "5003", PkNr = 1001, Datum = DateTime.Today.AddDays(-66), Saldo = 8m });
+                store.Data.OpenItems.Add(new FibuSDKStub.OpenItem { OpNr = "5004", PkNr = 1001, Datum = DateTime.Today.AddDays(-66), Saldo = 500m });
+                store.Save();
+                File.WriteAllText(Path.Combine(c.Folder, DataAccess.LevelFile), "5004;1;" + DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                c.Open().Data.Verfahren[0].Mindestmahnbetrag = 10m;
+
+                c.Click("btnNeueListe");
+
+                Assert.Equal("5001", Assert.Single(c.Data.Reminders).ID);   // 5003: 8 < 10; 5004: level 2 only 10 days after level 1
             }
         }
 

@@ -336,7 +336,7 @@ namespace MahnToolEx.Model {
 			if(this.dataset == null)
 				return null;
 
-			MahnData.VerfahrenRow vr = this.dataset.Verfahren.FindByID(policyID);
+			MahnData.VerfahrenRow vr = this.FindVerfahren(policyID);
 			if(vr == null)
 				return null;
 
@@ -365,11 +365,26 @@ namespace MahnToolEx.Model {
 			if(this.dataset == null)
 				return 0;
 
-			MahnData.VerfahrenRow vr = this.dataset.Verfahren.FindByID(policyId);
+			MahnData.VerfahrenRow vr = this.FindVerfahren(policyId);
 			if(vr == null)
 				return 0;
 
 			return vr.Mindestmahnbetrag;
+		}
+
+		/// <summary>
+		/// The policy the controller gives the account's reminders: the account's own, and for 0
+		/// (none of its own) the default policy, the one marked so, otherwise the first.
+		/// </summary>
+		private MahnData.VerfahrenRow FindVerfahren(int policyID) {
+			if(policyID > 0)
+				return this.dataset.Verfahren.FindByID(policyID);
+
+			foreach(MahnData.VerfahrenRow vr in this.dataset.Verfahren)
+				if(vr.Vorgabe)
+					return vr;
+
+			return this.dataset.Verfahren.Count > 0 ? this.dataset.Verfahren[0] : null;
 		}
 	}
 }

@@ -40,9 +40,9 @@ namespace MahnToolEx.View
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.dialog1.Location = new System.Drawing.Point(-2, -2);
-            this.dialog1.MinimumSize = new System.Drawing.Size(1550, 940);
+            this.dialog1.MinimumSize = new System.Drawing.Size(1000, 750);
             this.dialog1.Name = "dialog1";
-            this.dialog1.Size = new System.Drawing.Size(1550, 940);
+            this.dialog1.Size = new System.Drawing.Size(1250, 940);
             this.dialog1.TabIndex = 0;
             this.dialog1.WHG = null;
             // 
@@ -50,11 +50,11 @@ namespace MahnToolEx.View
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1550, 940);
+            this.ClientSize = new System.Drawing.Size(1250, 940);
             this.Controls.Add(this.dialog1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(1570, 990);
+            this.MinimumSize = new System.Drawing.Size(1270, 990);
             this.Name = "DialogForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
