@@ -61,6 +61,33 @@ namespace Brirelio.Elm.Transmitter.Tests
         }
 
         [Fact]
+        public void DeclareSalary_Offline_KeepsPersonsAndSalaries()
+        {
+            string requestFile = Path.Combine(Path.GetTempPath(), "elm-req-" + Guid.NewGuid() + ".xml");
+            var proxy = new ElmProxy
+            {
+                ProtectionLevel = ProtectionLevel.None,
+                Online = false,
+                RequestFilename = requestFile,
+                Uri = new Uri("http://localhost/SalaryDeclarationService"),
+            };
+
+            proxy.DeclareSalary(ElmUtils.DeclareSalaryRequestFromFile(DataFile("DeclareSalary.xml")));
+
+            var input = new XmlDocument();
+            input.Load(DataFile("DeclareSalary.xml"));
+            var saved = new XmlDocument();
+            saved.Load(requestFile);
+            File.Delete(requestFile);
+            foreach (string part in new[] { "Staff", "SalaryTotals" })
+            {
+                XmlNode sent = saved.GetElementsByTagName(part, "http://www.brirelio.ch/schema/sd/20130514/SalaryDeclaration")[0];
+                Assert.Equal(input.GetElementsByTagName(part, sent.NamespaceURI)[0].InnerText, sent.InnerText);
+            }
+            Assert.Equal("P2", ((XmlElement)saved.GetElementsByTagName("Person", "http://www.brirelio.ch/schema/sd/20130514/SalaryDeclaration")[1]).GetAttribute("personID"));
+        }
+
+        [Fact]
         public void DeclareSalary_Offline_SavesSignedEncryptedRequest()
         {
             var client = TestCertificates.Create("client.test");

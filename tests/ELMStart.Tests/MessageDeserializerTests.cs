@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using System.Xml.Schema;
 using ELMStart.Model.Messages;
 using ELMStart.Model.Messages.Institutions;
 using Xunit;
@@ -63,6 +64,25 @@ namespace ELMStart.Tests
 
                 Program.ELMMain.Year = 2024;
                 Assert.Null(new MessageDeserializer(file).CreateFromFile());
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void CreateFromFile_UnknownElement_Refused()
+        {
+            var doc = new XmlDocument();
+            doc.Load(DataFile("Declaration.xml"));
+            XmlNode context = doc.GetElementsByTagName("RequestContext", "http://www.brirelio.ch/schema/sd/20200220/SalaryDeclarationContainer")[0];
+            context.AppendChild(doc.CreateElement("c", "Unknown", context.NamespaceURI));
+            string file = Path.Combine(Path.GetTempPath(), "decl-" + Guid.NewGuid() + ".xml");
+            doc.Save(file);
+            try
+            {
+                Assert.Throws<XmlSchemaValidationException>(() => new MessageDeserializer(file).CreateFromFile());
             }
             finally
             {

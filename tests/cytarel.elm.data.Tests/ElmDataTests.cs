@@ -37,7 +37,13 @@ namespace cytarel.elm.data.Tests
 
                 var request = new DeclareSalaryRequest(
                     new RequestContextType { UserAgent = BrirelioConnector.GetUserAgent(plugin), RequestID = "REQ5", TransmissionDate = DateTime.Now },
-                    new JobType(), null, new SalaryDeclarationType { schemaVersion = 5.0m });
+                    new JobType { Addressees = new AddresseeType() }, null,
+                    new SalaryDeclarationType
+                    {
+                        schemaVersion = 5.0m,
+                        Company = new CompanyType(),
+                        GeneralSalaryDeclarationDescription = new GeneralSalaryDeclarationDescriptionType { AccountingPeriod = "2024" },
+                    });
 
                 Assert.Null(proxy.DeclareSalary(request));
 

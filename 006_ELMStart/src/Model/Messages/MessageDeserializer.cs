@@ -39,7 +39,7 @@ namespace ELMStart.Model.Messages
                 // only see schema-conforming documents. A validation failure is rethrown to the
                 // caller instead of being logged, so callers can tell an invalid file from an
                 // unreadable one.
-                Brirelio.Elm.Transmitter.ElmValidator.Validate(document);
+                cytarel.elm.data.proxy.validator.ElmValidator.Validate(document);
                 
                 var requestContext = GetTag<RequestContextType>(document);
                 var job = GetTag<JobType>(document);

@@ -7,7 +7,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.ServiceModel.Channels;
 using System.Text;
-using Brirelio.Elm.Transmitter;
+using cytarel.elm.data.proxy.validator;
 
 namespace cytarel.elm.data.proxy.messageinterceptor
 {
