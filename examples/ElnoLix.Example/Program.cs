@@ -104,6 +104,7 @@ namespace ElnoLix.Example
             posi.Rows.Add(1, 1, 1, 40.0);
             posi.Rows.Add(1, 2, 2, 10.0);
             posi.Rows.Add(1, 3, 4, 1.0);
+            posi.Rows.Add(1, 4, 3, 1.0);
             store.Save();
         }
     }

@@ -39,9 +39,11 @@ namespace ElnoLix.Tests
             DataTable head = Table(store, "HEAD", "HeadNr:Int32", "DokNr:Int32", "DokTyp", "DokDat:DateTime", "KdNr", "AdrdNr:Int32");
             head.Rows.Add(1, 1001, "Auftrag", new DateTime(2026, 3, 2), "10001", 5);
             head.Rows.Add(2, 1002, "Auftrag", new DateTime(2026, 3, 1), "10001", 5);
+            head.Rows.Add(3, 1003, "Auftrag", new DateTime(2026, 3, 3), "10001", 5);
             DataTable posi = Table(store, "POSI", "HeadNr:Int32", "PosiNr:Int32", "ArtikelID:Int32", "Menge:Double");
             posi.Rows.Add(1, 1, 2, 2.0);
             posi.Rows.Add(2, 1, 2, 2.0);
+            posi.Rows.Add(3, 1, 3, 2.0);
             Table(store, "Kontakt", "ID", "AdressID", "Vorname", "Name", "Kuerzel", "Anrede", "Titel", "Zustaendig", "Funktion", "Abteilung",
                 "GebDatum:DateTime", "KontaktTyp:Int32", "IstStandard:Boolean").Rows.Add("K1", "10", "Eva", "Muster", "EM", "Frau", "", "", "", "", new DateTime(1980, 1, 2), 1, true);
             Table(store, "Mitarbeiter", "Name", "PasswortBelvara").Rows.Add("Admin", "");

@@ -4,7 +4,9 @@ using System.IO;
 using System.Linq;
 using ElnoLix.DataBrowser;
 using ElnoLix.LagerCheck;
+using System.Windows.Forms;
 using FaktNTStub;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace ElnoLix.Tests
@@ -133,6 +135,39 @@ namespace ElnoLix.Tests
         }
 
         [Fact]
+        public void RowPickedAfterTypingInTheFilterRowIsReturned()
+        {
+            string folder = Company.Create();
+            var access = new DataAccess { CallingApp = Apps.WaWi, WaWiMandant = folder };
+            ObjDataBrowser browser = access.ObjDataBrowser();
+            browser.CallingApp = Apps.WaWi;
+            browser.ConfigName = "Test" + Guid.NewGuid().ToString("N");
+            browser.TableName = "Artikel";
+            browser.PrimeKey = "Autom_ArtikelNr";
+            browser.FieldList = "Autom_ArtikelNr, ArtikelNr, BezeichnungD1";
+            browser.AddDefColumn("Nr.", "ArtikelNr", 80, true, true);
+            browser.AddDefColumn("Bezeichnung", "BezeichnungD1", 200, true, true);
+
+            // The user types "Mu" in the filter row under the description, leaves the cell and presses OK.
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.OfType<FrmDataBrowser>().FirstOrDefault();
+                if (form == null) return;
+                timer.Stop();
+                UltraGrid grid = form.Controls.Find("ultraGrid1", true).OfType<UltraGrid>().Single();
+                grid.Rows.FilterRow.Cells["BezeichnungD1"].Activate();
+                grid.PerformAction(UltraGridAction.EnterEditMode);
+                grid.ActiveCell.EditorResolved.Value = "Mu";
+                grid.PerformAction(UltraGridAction.ExitEditMode);
+                ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+            };
+            timer.Start();
+            Assert.Equal(1, browser.ShowBrw(0));
+            Assert.Equal("2", browser.RecID);
+        }
+
+        [Fact]
         public void LayoutIsStoredAndReadBack()
         {
             BrowserKonfig k = Konfig("");
@@ -201,6 +236,21 @@ namespace ElnoLix.Tests
             data.GetDocuments(new DocSortOrderType { Prio1 = DocSortType.datum });
             Assert.False(data.DocLieferbar(1001));
             Assert.True(data.DocLieferbar(1002));
+        }
+
+        [Fact]
+        public void SetInADocumentIsDeliverableOnlyWhileItsPartsLast()
+        {
+            string folder = Company.Create();
+            var access = new DataAccess { CallingApp = Apps.WaWi, WaWiMandant = folder };
+            LagerCheckData data = access.LagerCheckData();
+            data.SetDocument(1003, "Lieferschein", 0);    // 2 sets: 8 screws (50 on stock) and 2 nuts (3 on stock)
+            Assert.True(data.DocLieferbar(1003));
+
+            data.SetDocument(1001, "Lieferschein", 0);    // 1001 comes first and takes 2 nuts
+            data.AddDocument(1003, "Lieferschein");
+            Assert.True(data.DocLieferbar(1001));
+            Assert.False(data.DocLieferbar(1003));
         }
 
         [Fact]

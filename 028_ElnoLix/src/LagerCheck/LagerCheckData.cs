@@ -164,7 +164,7 @@ namespace ElnoLix.LagerCheck
             XmlElement node = ArtikelNode(doc, art, 1);
             root.AppendChild(node);
             bool lieferbar = ret.Type == ArtikelType.SetNoStock
-                ? FillParts(doc, node, m_ArtNr, m_AnzNew - m_AnzOld, 0)
+                ? FillParts(doc, node, m_ArtNr, m_AnzNew - m_AnzOld, 0, new Dictionary<int, double>())
                 : Num(art, "Lagerbestand") - booking >= 0;
             ret.AsTree = doc;
             if (booking == 0 || ret.Type == ArtikelType.SingleNoStock)
@@ -187,8 +187,9 @@ namespace ElnoLix.LagerCheck
             return node;
         }
 
-        /// <summary>Adds the set's parts below node (sub-sets typ 1, stock-kept parts typ 2); true when all can be delivered.</summary>
-        private bool FillParts(XmlDocument doc, XmlElement node, int set_nr, double anz, int depth)
+        /// <summary>Adds the set's parts below node (sub-sets typ 1, stock-kept parts typ 2); true when all can be delivered.
+        /// left holds each part's stock still left; the set's parts are taken from it.</summary>
+        private bool FillParts(XmlDocument doc, XmlElement node, int set_nr, double anz, int depth, Dictionary<int, double> left)
         {
             bool lieferbar = true;
             if (depth > 10)
@@ -205,7 +206,7 @@ namespace ElnoLix.LagerCheck
                 if (type == ArtikelType.SetNoStock)
                 {
                     child = ArtikelNode(doc, art, 1);
-                    lieferbar &= FillParts(doc, child, part_nr, bedarf, depth + 1);
+                    lieferbar &= FillParts(doc, child, part_nr, bedarf, depth + 1, left);
                 }
                 else if (type == ArtikelType.SingleNoStock)
                 {
@@ -213,7 +214,12 @@ namespace ElnoLix.LagerCheck
                 }
                 else
                 {
-                    double bestand = Num(art, "Lagerbestand");
+                    if (!left.ContainsKey(part_nr))
+                    {
+                        left[part_nr] = Num(art, "Lagerbestand");
+                    }
+                    double bestand = left[part_nr];
+                    left[part_nr] = bestand - bedarf;
                     child = ArtikelNode(doc, art, 2);
                     child.SetAttribute("bedarf", bedarf.ToString(CultureInfo.CurrentCulture));
                     child.SetAttribute("bestand", bestand.ToString(CultureInfo.CurrentCulture));
@@ -227,8 +233,8 @@ namespace ElnoLix.LagerCheck
 
         /// <summary>
         /// The documents with their positions, in the given sort order. Stock is handed out in that
-        /// order: a position is deliverable when the stock still left covers its quantity, and a
-        /// document when all its positions are.
+        /// order: a position is deliverable when the stock still left covers its quantity (a set's
+        /// when it covers each stock-kept part's), and a document when all its positions are.
         /// </summary>
         internal TCDocuments GetDocuments(DocSortOrderType order)
         {
@@ -301,12 +307,17 @@ namespace ElnoLix.LagerCheck
                         left[art_nr] = Num(art, "Lagerbestand");
                     }
                     double bestand = left[art_nr];
-                    bool lieferbar = !stock || bestand >= bedarf;
+                    XmlElement p = xml.CreateElement("position");
+                    Dictionary<int, double> parts = new Dictionary<int, double>(left);
+                    bool lieferbar = type == ArtikelType.SetNoStock ? FillParts(xml, p, art_nr, bedarf, 0, parts) : !stock || bestand >= bedarf;
+                    if (type == ArtikelType.SetNoStock && lieferbar)
+                    {
+                        left = parts;
+                    }
                     if (stock && lieferbar)
                     {
                         left[art_nr] = bestand - bedarf;
                     }
-                    XmlElement p = xml.CreateElement("position");
                     p.SetAttribute("posinr", Convert.ToString(posi["PosiNr"]));
                     p.SetAttribute("nr", Convert.ToString(art["ArtikelNr"]));
                     p.SetAttribute("bez", Convert.ToString(art["BezeichnungD1"]));

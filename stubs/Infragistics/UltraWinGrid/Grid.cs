@@ -57,15 +57,21 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 UltraGridColumn c = ViewColumn(m_View.CurrentCell.ColumnIndex);
                 if (c != null) c.Editor.EditingControl = e.Control as TextBoxBase;
+                e.Control.KeyPress -= Editor_KeyPress;
+                e.Control.KeyPress += Editor_KeyPress;
             };
             m_View.CellEndEdit += (s, e) => { UltraGridColumn c = ViewColumn(e.ColumnIndex); if (c != null) c.Editor.EditingControl = null; };
             m_View.SizeChanged += (s, e) => AfterRowRegionSize?.Invoke(this, new RowScrollRegionEventArgs(ActiveRowScrollRegion));
             m_View.KeyDown += (s, e) => OnKeyDown(e);
-            m_View.KeyPress += (s, e) => OnKeyPress(e);
+            // A key typed into a cell comes through the cell's editor (Editor_KeyPress); the WinForms grid passes it on again.
+            m_View.KeyPress += (s, e) => { if (!m_View.IsCurrentCellInEditMode) OnKeyPress(e); };
             m_View.KeyUp += (s, e) => OnKeyUp(e);
             m_View.ColumnWidthChanged += (s, e) => { UltraGridColumn c = e.Column.Tag as UltraGridColumn; if (c != null && !m_Syncing) c.m_Width = e.Column.Width; };
             Controls.Add(m_View);
         }
+
+        // The grid raises KeyPress for keys typed into a cell; a handled key is not typed.
+        private void Editor_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
 
         /// <summary>The WinForms grid that shows the rows.</summary>
         public DataGridView View { get { return m_View; } }
@@ -246,7 +252,7 @@ namespace Infragistics.Win.UltraWinGrid
             RefreshRows();
         }
 
-        private bool FilterRowShown
+        internal bool FilterRowShown
         {
             get
             {
@@ -464,6 +470,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
+            // Resetting the rows ends the edit and pushes its value once more: that push is not taken again.
+            if (m_Syncing) return;
             UltraGridRow row = m_Display[e.RowIndex] as UltraGridRow;
             UltraGridColumn col = ViewColumn(e.ColumnIndex);
             if (row == null || col == null) return;

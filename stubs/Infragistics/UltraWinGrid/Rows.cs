@@ -138,7 +138,7 @@ namespace Infragistics.Win.UltraWinGrid
         public object GetCellValue(UltraGridColumn column) { return Cells[column].Value; }
         public string GetCellText(UltraGridColumn column) { return Cells[column].Text; }
         public bool HasPrevSibling() { return Grid != null && Grid.Rows.VisibleIndexOf(this) > 0; }
-        public bool HasNextSibling() { return Grid != null && Grid.Rows.VisibleIndexOf(this) < Grid.Rows.VisibleRowCount - 1; }
+        public bool HasNextSibling() { return Grid != null && Grid.Rows.VisibleIndexOf(this) < Grid.Rows.VisibleRows().Count() - 1; }
         public void Activate() { if (Grid != null) Grid.ActiveRow = this; }
         /// <summary>Commits pending edits of the row to its list item.</summary>
         public bool Update() { (ListObject as IEditableObject)?.EndEdit(); return true; }
@@ -167,8 +167,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridFilterRow FilterRow { get { return m_Grid.FilterRow; } }
         /// <summary>Rows that pass the band's filters.</summary>
         public int FilteredInRowCount { get { return m_Rows.Count(r => !r.IsFilteredOut); } }
-        /// <summary>Rows shown: not hidden and not filtered out.</summary>
-        public int VisibleRowCount { get { return VisibleRows().Count(); } }
+        /// <summary>Rows shown: not hidden and not filtered out, and the filter row where it is shown.</summary>
+        public int VisibleRowCount { get { return VisibleRows().Count() + (m_Grid.FilterRowShown ? 1 : 0); } }
         internal IEnumerable<UltraGridRow> VisibleRows() { return m_Rows.Where(r => !r.Hidden && !r.IsFilteredOut); }
         internal int VisibleIndexOf(UltraGridRow row) { return VisibleRows().ToList().IndexOf(row); }
         public UltraGridRow GetRowAtVisibleIndex(int visibleIndex)
