@@ -183,10 +183,17 @@ namespace Infragistics.Win
         public bool SupportsSelectableText { get { return EditingControl != null; } }
         public string CurrentEditText { get { return EditingControl?.Text ?? ""; } }
         public int TextLength { get { return EditingControl?.TextLength ?? 0; } }
+        /// <summary>Outside edit mode the value is the owner's (a grid column's editor: the active cell's).</summary>
+        internal Func<object> OwnerValue;
+        internal Action<object> SetOwnerValue;
         public object Value
         {
-            get { return EditingControl?.Text; }
-            set { if (EditingControl != null) EditingControl.Text = System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture); }
+            get { return EditingControl != null ? EditingControl.Text : OwnerValue?.Invoke(); }
+            set
+            {
+                if (EditingControl != null) EditingControl.Text = System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
+                else SetOwnerValue?.Invoke(value);
+            }
         }
         public int SelectionStart
         {

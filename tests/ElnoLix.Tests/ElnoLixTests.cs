@@ -134,8 +134,7 @@ namespace ElnoLix.Tests
             Assert.StartsWith("SELECT Autom_ArtikelNr, ArtikelNr", k.KonfigView.GRID.DATASET.COMPLETESTATEMENT);
         }
 
-        [Fact]
-        public void RowPickedAfterTypingInTheFilterRowIsReturned()
+        private static ObjDataBrowser ArticleBrowser(Action<Form, UltraGrid> user)
         {
             string folder = Company.Create();
             var access = new DataAccess { CallingApp = Apps.WaWi, WaWiMandant = folder };
@@ -147,8 +146,6 @@ namespace ElnoLix.Tests
             browser.FieldList = "Autom_ArtikelNr, ArtikelNr, BezeichnungD1";
             browser.AddDefColumn("Nr.", "ArtikelNr", 80, true, true);
             browser.AddDefColumn("Bezeichnung", "BezeichnungD1", 200, true, true);
-
-            // The user types "Mu" in the filter row under the description, leaves the cell and presses OK.
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
@@ -158,11 +155,37 @@ namespace ElnoLix.Tests
                 UltraGrid grid = form.Controls.Find("ultraGrid1", true).OfType<UltraGrid>().Single();
                 grid.Rows.FilterRow.Cells["BezeichnungD1"].Activate();
                 grid.PerformAction(UltraGridAction.EnterEditMode);
+                user(form, grid);
+            };
+            timer.Start();
+            return browser;
+        }
+
+        [Fact]
+        public void RowPickedAfterTypingInTheFilterRowIsReturned()
+        {
+            // The user types "Mu" in the filter row under the description, leaves the cell and presses OK.
+            ObjDataBrowser browser = ArticleBrowser((form, grid) =>
+            {
                 grid.ActiveCell.EditorResolved.Value = "Mu";
                 grid.PerformAction(UltraGridAction.ExitEditMode);
                 ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
-            };
-            timer.Start();
+            });
+            Assert.Equal(1, browser.ShowBrw(0));
+            Assert.Equal("2", browser.RecID);
+        }
+
+        [Fact]
+        public void EnterInTheFilterRowPicksTheFirstRowLeft()
+        {
+            // The user types "Mutter" in the filter row and presses Enter in the cell.
+            ObjDataBrowser browser = ArticleBrowser((form, grid) =>
+            {
+                grid.ActiveCell.EditorResolved.Value = "Mutter";
+                Control box = grid.View.EditingControl;
+                Message m = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
+                box.PreProcessMessage(ref m);
+            });
             Assert.Equal(1, browser.ShowBrw(0));
             Assert.Equal("2", browser.RecID);
         }

@@ -39,7 +39,7 @@ namespace Infragistics.Win.UltraWinGrid
             DisplayLayout = new UltraGridLayout(this);
             Rows = new RowsCollection(this);
             Selected = new Selected(this);
-            m_View = new DataGridView
+            m_View = new GridView(this)
             {
                 Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 AutoGenerateColumns = false, RowHeadersWidth = 25, StandardTab = true, BorderStyle = BorderStyle.None
@@ -72,6 +72,22 @@ namespace Infragistics.Win.UltraWinGrid
 
         // The grid raises KeyPress for keys typed into a cell; a handled key is not typed.
         private void Editor_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
+
+        // Enter in a cell being edited ends the edit (a filter cell filters) and then reaches the grid's KeyDown, as keys
+        // on a cell not being edited do; a key the grid handles is not handled by WinForms again.
+        private sealed class GridView : DataGridView
+        {
+            private readonly UltraGridBase m_Grid;
+            internal GridView(UltraGridBase grid) { m_Grid = grid; }
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                if ((keyData & Keys.KeyCode) != Keys.Enter || !IsCurrentCellInEditMode) return base.ProcessDialogKey(keyData);
+                EndEdit();
+                KeyEventArgs e = new KeyEventArgs(keyData);
+                m_Grid.OnKeyDown(e);
+                return e.Handled || base.ProcessDialogKey(keyData);
+            }
+        }
 
         /// <summary>The WinForms grid that shows the rows.</summary>
         public DataGridView View { get { return m_View; } }
@@ -474,11 +490,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (m_Syncing) return;
             UltraGridRow row = m_Display[e.RowIndex] as UltraGridRow;
             UltraGridColumn col = ViewColumn(e.ColumnIndex);
-            if (row == null || col == null) return;
-            if (row is UltraGridFilterRow) { SetFilterText(col, Convert.ToString(e.Value, CultureInfo.CurrentCulture)); return; }
-            object v = col.Editor.Convert(e.Value, ConversionDirection.EditorToOwner, col.DataType);
-            row.Cells[col].Value = v;
-            AfterCellUpdate?.Invoke(this, new CellEventArgs(row.Cells[col]));
+            if (row != null && col != null) SetEditorValue(row.Cells[col], e.Value);
+        }
+
+        /// <summary>A value from the cell's editor: a filter cell's text becomes the column's filter; a data cell takes it
+        /// where it may be edited.</summary>
+        internal void SetEditorValue(UltraGridCell cell, object value)
+        {
+            UltraGridColumn col = cell.Column;
+            if (cell.IsFilterRowCell) { SetFilterText(col, Convert.ToString(value, CultureInfo.CurrentCulture)); return; }
+            if (!CanEdit(cell)) return;
+            cell.Value = col.Editor.Convert(value, ConversionDirection.EditorToOwner, col.DataType);
+            AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
             RefreshRows();
         }
 
@@ -519,14 +542,8 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridColumn col = ViewColumn(e.ColumnIndex);
             if (item is GroupHeader || col == null) { e.Cancel = true; return; }
             if (item is UltraGridFilterRow) return;
-            UltraGridRow row = (UltraGridRow)item;
-            UltraGridBand band = col.Band;
-            UltraGridCell cell = row.Cells[col];
-            bool allowed = band.Resolve(x => x.AllowUpdate, DefaultableBoolean.Default) != DefaultableBoolean.False
-                && (col.CellClickAction != CellClickAction.Default ? col.CellClickAction : band.Resolve(x => x.CellClickAction, CellClickAction.Default)) != CellClickAction.RowSelect
-                && col.CellActivation == Activation.AllowEdit && cell.Activation == Activation.AllowEdit
-                && (col.PropertyDescriptor == null ? string.IsNullOrEmpty(col.Formula) : !col.PropertyDescriptor.IsReadOnly);
-            if (!allowed) { e.Cancel = true; return; }
+            UltraGridCell cell = ((UltraGridRow)item).Cells[col];
+            if (!CanEdit(cell)) { e.Cancel = true; return; }
             ValueList list = cell.ValueList ?? col.ValueList;
             if (list != null)
             {
@@ -544,6 +561,18 @@ namespace Infragistics.Win.UltraWinGrid
                 Rectangle r = m_View.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                 menu.Show(m_View, new Point(r.Left, r.Bottom));
             }
+        }
+
+        /// <summary>A data cell may be edited where the band allows updates, a click does more than select the row, the column
+        /// and the cell allow editing, and the value can be written.</summary>
+        private static bool CanEdit(UltraGridCell cell)
+        {
+            UltraGridColumn col = cell.Column;
+            UltraGridBand band = col.Band;
+            return band.Resolve(x => x.AllowUpdate, DefaultableBoolean.Default) != DefaultableBoolean.False
+                && (col.CellClickAction != CellClickAction.Default ? col.CellClickAction : band.Resolve(x => x.CellClickAction, CellClickAction.Default)) != CellClickAction.RowSelect
+                && col.CellActivation == Activation.AllowEdit && cell.Activation == Activation.AllowEdit
+                && (col.PropertyDescriptor == null ? string.IsNullOrEmpty(col.Formula) : !col.PropertyDescriptor.IsReadOnly);
         }
 
         private void View_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)

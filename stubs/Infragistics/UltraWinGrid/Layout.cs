@@ -134,7 +134,13 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridColumn : KeyedSubObjectBase
     {
-        public UltraGridColumn(string key) { Key = key; Header = new ColumnHeader(this); }
+        public UltraGridColumn(string key)
+        {
+            Key = key; Header = new ColumnHeader(this);
+            Editor.OwnerValue = () => ActiveCell?.Text;
+            Editor.SetOwnerValue = v => ActiveCell?.Row.Grid.SetEditorValue(ActiveCell, v);
+        }
+        private UltraGridCell ActiveCell { get { UltraGridCell c = Band?.Layout?.Grid?.ActiveCell; return c != null && c.Column == this ? c : null; } }
         public UltraGridColumn(string key, int index, bool unused) : this(key) { }
         public UltraGridBand Band { get; internal set; }
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
