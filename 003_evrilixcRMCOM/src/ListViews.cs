@@ -152,7 +152,7 @@ namespace evrilix.cRM.COM
         {
             object[] args = { tagID };
             object retVal = listViews.GetType().InvokeMember("ItemByTagID",
-                                                             System.Reflection.BindingFlags.SetProperty,
+                                                             System.Reflection.BindingFlags.InvokeMethod,
                                                              null,
                                                              listViews,
                                                              args);
