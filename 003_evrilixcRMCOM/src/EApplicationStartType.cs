@@ -5,7 +5,7 @@ namespace evrilix.cRM.COM
 	/// </summary>
 	public enum EApplicationStartType
 	{
-		/// <summary>Attaches to the running instance.</summary>
+		/// <summary>Attaches to the running instance, or starts one when none is running.</summary>
 		CreateInstanceWhenNotRunning,
 		/// <summary>Starts a new instance.</summary>
 		CreateAlwaysNewInstance

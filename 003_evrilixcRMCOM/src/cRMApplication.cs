@@ -22,7 +22,14 @@ namespace evrilix.cRM.COM
                 switch (eStartFlag)
                 {
                     case EApplicationStartType.CreateInstanceWhenNotRunning:
-                        application = Marshal.GetActiveObject(progID);
+                        try
+                        {
+                            application = Marshal.GetActiveObject(progID);
+                        }
+                        catch (COMException)
+                        {
+                            application = Activator.CreateInstance(Type.GetTypeFromProgID(progID, true));
+                        }
                         break;
                     case EApplicationStartType.CreateAlwaysNewInstance:
                         application = Activator.CreateInstance(Type.GetTypeFromProgID(progID));
