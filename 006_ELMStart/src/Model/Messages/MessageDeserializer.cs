@@ -33,7 +33,7 @@ namespace ELMStart.Model.Messages
                 // A file without a DeclareSalary element in the declaration namespace is not a
                 // salary declaration and gives null; the debugger stops here only when one is
                 // attached.
-                if (messages.Count() == 0) { Debugger.Break(); return null; }
+                if (messages.Count() == 0) { if (Debugger.IsAttached) Debugger.Break(); return null; }
 
                 // Schema validation runs before any part is deserialized, so the typed reads below
                 // only see schema-conforming documents. A validation failure is rethrown to the
@@ -746,7 +746,7 @@ namespace ELMStart.Model.Messages
                 }
                 else
                 {
-                    Debugger.Break();
+                    if (Debugger.IsAttached) Debugger.Break();
                 }
             }
             return null;
@@ -775,7 +775,7 @@ namespace ELMStart.Model.Messages
                     }
                     else
                     {
-                        Debugger.Break();
+                        if (Debugger.IsAttached) Debugger.Break();
                     }
                 }
             }
@@ -805,7 +805,7 @@ namespace ELMStart.Model.Messages
                     }
                     else
                     {
-                        Debugger.Break();
+                        if (Debugger.IsAttached) Debugger.Break();
                     }
                 }
             }
