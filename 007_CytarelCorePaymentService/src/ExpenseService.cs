@@ -147,13 +147,44 @@ namespace Cytarel.Core.Payment.Service
 
         public T GetItem<T>(Guid id, SecureString accessToken)
         {
-            // Convert.ChangeType returns the value unchanged if it already is a T. Otherwise it
-            // needs IConvertible and throws InvalidCastException without it.
-            return (T) Convert.ChangeType(_expenseService.GetItem(id, accessToken), typeof(T));
+            // The stored item is returned as is if it already is a T, otherwise as the mapped DTO
+            // if that is a T. Any other T goes through Convert.ChangeType, which needs IConvertible.
+            var item = _expenseService.GetItem(id, accessToken);
+            if (item is T same) return same;
+            if (ToDto(item) is T mapped) return mapped;
+            return (T) Convert.ChangeType(item, typeof(T));
+        }
+
+        private static DTOs.PoolDataExpense ToDto(PCModels.PoolData<PCModels.ViewData.ViewDataExpense> ex)
+        {
+            if (ex == null) return null;
+            return new DTOs.PoolDataExpense
+            {
+                CreatedOn = ex.CreatedOn,
+                ImportedOn = ex.ImportedOn,
+                Document = ex.Document,
+                Id = ex.Id,
+                ProcessState = ex.ProcessState,
+                ImportedBy = ex.ImportedBy,
+                DeletedBy = ex.DeletedBy,
+                DeletedOn = ex.DeletedOn,
+                UpdatedBy = ex.UpdatedBy,
+                TenantId = ex.TenantId,
+                ProductType = ex.ProductType,
+                CreatedBy = ex.CreatedBy,
+                ServiceSubType = ex.ServiceSubType,
+                ServiceType = ex.ServiceType,
+                TypedObjectFieldAsBytes = ex.TypedObjectFieldAsBytes,
+                UpdatedOn = ex.UpdatedOn,
+                ViewData = MappingConfig.CreateMapper().Map<IEnumerable<PCModels.ViewData.ViewDataExpense>, IEnumerable<DTOs.ViewDataExpense>>(ex.ViewData)
+            };
         }
         public async Task<T> GetItemAsync<T>(Guid id, SecureString accessToken = null)
         {
-            return (T)Convert.ChangeType(await _expenseService.GetItemAsync(id, accessToken), typeof(T));
+            var item = await _expenseService.GetItemAsync(id, accessToken);
+            if (item is T same) return same;
+            if (ToDto(item) is T mapped) return mapped;
+            return (T)Convert.ChangeType(item, typeof(T));
         }
 
         public bool WritePoolData(Stream documentArray, Center.Entities.Enums.DocumentType documentType, SecureString accessToken)
