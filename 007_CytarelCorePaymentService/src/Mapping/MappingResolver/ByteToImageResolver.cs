@@ -11,10 +11,9 @@ namespace Cytarel.Core.Payment.Service.Mapping.MappingResolver
             // A null byte array maps to a null image instead of throwing.
             if (sourceMember != null)
             {
-                using (MemoryStream memStream = new MemoryStream(sourceMember))
-                {
-                    return Image.FromStream(memStream);
-                }
+                // The stream stays open for the image lifetime, as GDI+ requires.
+                MemoryStream memStream = new MemoryStream(sourceMember);
+                return Image.FromStream(memStream);
             }
             return null;
         }
