@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Windows loader calls of kernel32.dll (LoadLibrary, GetProcAddress, FreeLibrary), which Mono
  * does not have: the same calls over dlopen/dlsym/dlclose. Windows paths are taken as they come: backslashes
- * become slashes. A module handle is a small number (the caller keeps it in a 32-bit int).
+ * become slashes. A module handle is a small number, passed as a pointer-sized integer.
  * The add-in's Belvara.Addin.AccStmt.dll.config maps its kernel32.dll imports to this library (libwinloader.so).
  */
 #include <dlfcn.h>
@@ -11,7 +11,7 @@
 #define MAXLIB 64
 static void *libs[MAXLIB];
 
-int LoadLibrary(const char *file)
+intptr_t LoadLibrary(const char *file)
 {
     char path[4096];
     size_t i, n = 0;
@@ -31,20 +31,20 @@ int LoadLibrary(const char *file)
     for (i = 0; i < MAXLIB; i++)
         if (libs[i] == NULL) {
             libs[i] = h;
-            return (int)i + 1;
+            return (intptr_t)i + 1;
         }
     dlclose(h);
     return 0;
 }
 
-intptr_t GetProcAddress(int module, const char *name)
+intptr_t GetProcAddress(intptr_t module, const char *name)
 {
     if (module < 1 || module > MAXLIB || libs[module - 1] == NULL)
         return 0;
     return (intptr_t)dlsym(libs[module - 1], name);
 }
 
-int FreeLibrary(int module)
+int FreeLibrary(intptr_t module)
 {
     if (module < 1 || module > MAXLIB || libs[module - 1] == NULL)
         return 0;

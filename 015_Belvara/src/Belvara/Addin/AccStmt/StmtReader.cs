@@ -12,16 +12,16 @@ namespace Belvara.Addin.AccStmt
 		private const string STR_WILDCARD = "*";
 
 		[DllImport("kernel32.dll")]
-		private static extern int LoadLibrary(
+		private static extern nint LoadLibrary(
 			[MarshalAs(UnmanagedType.LPStr)] string lpLibFileName);
 	
 		[DllImport("kernel32.dll")]
 		private static extern nint GetProcAddress(
-			int hModule, 
+			nint hModule, 
 			[MarshalAs(UnmanagedType.LPStr)] string lpProcName);
 	
 		[DllImport("kernel32.dll")]
-		private static extern bool FreeLibrary(int hModule);
+		private static extern bool FreeLibrary(nint hModule);
 
 		[UnmanagedFunctionPointerAttribute(System.Runtime.InteropServices.CallingConvention.StdCall)]
 		private delegate short DoCreateAccStmtFile(
@@ -57,7 +57,7 @@ namespace Belvara.Addin.AccStmt
 				// SWOX dynamisch laden
 				string swox_path = FileUtil.SageApplicationFolder;
 				swox_path += @"\\swox\\SWOX.dll";
-				int hSwox = LoadLibrary(swox_path);
+				nint hSwox = LoadLibrary(swox_path);
 				if (hSwox!=0)
 				{
 					// Methodenpointer
