@@ -100,6 +100,7 @@ namespace Kalkulation
 		/// </summary>
 		private static bool bCalculating = false;
 		private static bool bIsRunning = false;
+		private bool m_bUpdateOk = false;
 		private static Kalkulation.Properties.Settings appSettings = new Kalkulation.Properties.Settings();
 		private System.Windows.Forms.GroupBox groupBox2;
 		private TorroVel.Tools.UI.NumEdit m_CError;
@@ -587,10 +588,13 @@ namespace Kalkulation
 
 					UpdateNewVP((ArtikelCalculationRec)row.ListObject );
 
-					row.Cells["UpdatePrice"].Value = false;
-					row.Appearance = appearance4;
-					row.Refresh();
-					m_CUpdated.SetValue(++iUpdated);
+					if(m_bUpdateOk)
+					{
+						row.Cells["UpdatePrice"].Value = false;
+						row.Appearance = appearance4;
+						row.Refresh();
+						m_CUpdated.SetValue(++iUpdated);
+					}
 					m_CProgressBar.Value++;
 
 					if(!bIsRunning)
@@ -630,6 +634,7 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
+					m_bUpdateOk = false;
 					object oKey = rec.ArtikelID;
 					if(SchemaRec.Artikelpreis == 1)
 					{
@@ -676,6 +681,7 @@ namespace Kalkulation
 					// Reached only when the update succeeded, so the grid's old price then shows
 					// the stored value.
 					rec.AlterVP = rec.NeuerVP;
+					m_bUpdateOk = true;
 
 				}
 			}
