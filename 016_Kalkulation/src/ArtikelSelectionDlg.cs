@@ -932,6 +932,7 @@ namespace Kalkulation
 			// Cleared for the same reason. m_CSchema_SelectedValueChanged selects a price list
 			// again when the scheme uses one.
 			m_CPreislisten.SelectedIndex = -1;
+			m_CSchema_SelectedValueChanged( null, null );
 
 			m_CSelCodes_1.Text = GetSelCodes();
 
