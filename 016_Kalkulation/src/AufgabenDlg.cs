@@ -1055,7 +1055,7 @@ namespace Kalkulation
             {
                 MyGrid.DataSource = ds;
 
-                SetGridLayout(MyGrid, ViewStyle.SingleBand, Kalkulation.Properties.Resources.Str_GridAbonnemente0, Kalkulation.Properties.Resources.Str_GridAbonnemente1);
+                SetGridLayout(MyGrid, ViewStyle.MultiBand, Kalkulation.Properties.Resources.Str_GridAbonnemente0, Kalkulation.Properties.Resources.Str_GridAbonnemente1);
 
                 MyGrid.DisplayLayout.Bands[1].Columns["Anz"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
                 MyGrid.DisplayLayout.Bands[1].Columns["Anz"].Format = Decimal02;
