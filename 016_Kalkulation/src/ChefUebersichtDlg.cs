@@ -161,8 +161,8 @@ namespace Kalkulation
 				dataObj.Open();
 				int num = dataObj.GoFirst();
 				// If Mandat has no row or the read fails, the picker falls back to
-				// DateTime.MaxValue.
-				DateTime dateTime = DateTime.MaxValue;
+				// its own maximum date.
+				DateTime dateTime = dateTimePicker_GeschJahr.MaxDate;
 				if (num == 0 && dataObj.RecordCount > 0)
 				{
 					object Value = null;
