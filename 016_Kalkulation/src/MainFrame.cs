@@ -295,6 +295,7 @@ namespace Kalkulation
 			this.IDC_SCHEMAS.Enabled = false;
             this.IDC_KALKULATION.Enabled = false;
             this.IDC_CHEFUEBERSICHT.Enabled = false;
+            this.IDC_SERNBR.Enabled = false;
 
 			switch (this.iAppMode)
 			{
