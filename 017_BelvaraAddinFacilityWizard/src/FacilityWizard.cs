@@ -202,7 +202,7 @@ namespace Belvara.Addin.FacilityWizard
 			else
 			{
 				errorProvider1.SetError(editName,"");
-				btOK.Enabled = true;
+				btOK.Enabled = editNr.Text.Length <= 10;
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace Belvara.Addin.FacilityWizard
 			else
 			{
 				errorProvider1.SetError(editNr,"");
-				btOK.Enabled = true;
+				btOK.Enabled = editName.Text.Length <= 11;
 			}
 		
 		}
