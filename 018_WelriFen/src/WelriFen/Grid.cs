@@ -144,7 +144,7 @@ namespace WelriFen
             // Rows.Find needs a primary key on the table. The table index serves as the grid row
             // index, which holds only while the grid shows rows in table order. A key that is not
             // found gives -1.
-            int i = m_DataSource.Rows.IndexOf(m_DataSource.Rows.Find(m_CurrentKeyValues));
+            int i = m_DataSource.PrimaryKey.Length == 0 ? -1 : m_DataSource.Rows.IndexOf(m_DataSource.Rows.Find(m_CurrentKeyValues));
 
             if (i < 0)
             {
