@@ -89,19 +89,19 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
                                     if(nName == "MESSAGE-REFERENCE")
                                     {
                                         oInvoice.MessageReferenzNo = reader.ReadElementString();
-                                        reader.Read();
+                                        reader.MoveToContent();
                                         oInvoice.MessageReferenzDte = BelvaraTools.ParseTimeValueYMD(reader.ReadElementString());
                                     }
                                     else if(nName == "INVOICE-REFERENCE")
                                     {
                                         oInvoice.InvoiceReferenzNo = reader.ReadElementString();
-                                        reader.Read();
+                                        reader.MoveToContent();
                                         oInvoice.InvoiceReferenzDte = BelvaraTools.ParseTimeValueYMD(reader.ReadElementString());
                                     }
                                     else if(nName == "INVOICE-REJECTION")
                                     {
                                         oInvoice.InvoiceRrejectionReferenzNo = reader.ReadElementString();
-                                        reader.Read();
+                                        reader.MoveToContent();
                                         oInvoice.InvoiceRrejectionReferenzDte = BelvaraTools.ParseTimeValueYMD(reader.ReadElementString());
                                     }
                                 }
@@ -111,7 +111,7 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
                                     // REJECTION-INFO and the text comes right after it. A third
                                     // child would overwrite the code with its own text.
                                     oInvoice.InvoiceRejectionCode = reader.ReadElementString();
-                                    reader.Read();							
+                                    reader.MoveToContent();
                                     oInvoice.InvoiceRejectionText = reader.ReadElementString();
                                 }
                                 else if (reader.Name == "Url")
@@ -181,7 +181,7 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
             {
                 // Runs before the exception reaches the caller, so the directory is gone even when
                 // parsing failed.
-                if(bCleanUpFiles)
+                if(bCleanUpFiles && invoiceXML != strFile)
                     Directory.Delete(Path.GetDirectoryName(invoiceXML), true) ;
             }
             return oInvoice ;
@@ -283,7 +283,7 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
                             retVal.Customer = reader.ReadElementString();
                         }
                         // Validieren der PDF
-                        else if(reader.Name == "MessageVerification")
+                        else if(reader.Name == "MessageVerification" && reader.NodeType == XmlNodeType.Element)
                         {
                             // Remembered until the next SignatureVerification, which consumes it
                             // and resets it to empty.
