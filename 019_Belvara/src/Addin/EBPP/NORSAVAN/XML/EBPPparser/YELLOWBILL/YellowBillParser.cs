@@ -98,9 +98,9 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.YELLOWBILL
             }
             finally
             {
-                // Deletes the whole directory holding the parsed file, even when the input file
-                // itself was parsed. With bCleanUpFiles set this also runs after a failed load.
-                if(bCleanUpFiles)
+                // Deletes the whole directory holding the extracted invoice file; the input file's
+                // directory is kept. With bCleanUpFiles set this also runs after a failed load.
+                if(bCleanUpFiles && invoiceXML != strFile)
                     Directory.Delete(Path.GetDirectoryName(invoiceXML), true);
             }
             return oInvoice ;
