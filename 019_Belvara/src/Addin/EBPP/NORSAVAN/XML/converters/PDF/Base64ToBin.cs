@@ -38,6 +38,7 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.converters.PDF
         // low support for simple node parsing !!!!!!
         private void parseXML()
         {
+            m_bParsed = false;
             // Create a fileStream which points to the file we want to parse
             StreamReader strmReader = new StreamReader(m_desc.InputFileName);
 
@@ -85,6 +86,8 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.converters.PDF
                                 throw e;
                             }
 
+                            m_bParsed = true;
+
                             // Reset so that later text nodes are not decoded. A second container
                             // overwrites OutputFileName with a new file.
                             bFound = false ;
@@ -105,11 +108,15 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.converters.PDF
         }
 		
         /// <summary>
-        /// Treats the whole input file as raw Base64 text instead of XML. The file must fit in
+        /// Does nothing when createConverter already wrote the output from the XML; otherwise
+        /// treats the whole input file as raw Base64 text instead of XML. The file must fit in
         /// memory, and the char array is as long as the file in bytes.
         /// </summary>
         public void convert()
         {
+            if (m_bParsed)
+                return;
+
             // Kum´s der Speicher ist ernstzunehmen!
             char[] charsInBuffer;
 
@@ -165,5 +172,6 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.converters.PDF
         private StreamReader	m_inFile;
         private FileStream		m_outFile;
         private ConvDesc		m_desc;
+        private bool			m_bParsed;
     }
 }
