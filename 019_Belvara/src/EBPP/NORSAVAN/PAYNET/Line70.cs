@@ -26,9 +26,9 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 			get 
 			{ 
 				StringBuilder sb = new StringBuilder("");
-				// The Text getter throws while lines is still null, which it is until Lines or
+				// The Text getter returns empty text while lines is still null, which it is until Lines or
 				// Text is set.
-				for(int i=0; i < lines.Length; i++) sb.Append(lines[i]);
+				if(lines != null) for(int i=0; i < lines.Length; i++) sb.Append(lines[i]);
 				return sb.ToString();
 			} 
 
