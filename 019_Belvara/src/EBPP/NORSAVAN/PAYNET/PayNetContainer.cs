@@ -14,6 +14,7 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
         string pdfFile = "\\Invoice.pdf";
         string containerFile;
         SignedCms containerSignature;
+        string tempDirectory;
         bool sigIsValid;
 
         public PayNetContainer()
@@ -122,7 +123,7 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
         private static string EntryFileName(string fileName)
         {
             string name = Path.GetFileName(fileName);
-            return name.Length == fileName.Length ? name : "\\" + name;
+            return "\\" + name;
         }
 
         [System.Diagnostics.Conditional("RELEASE")]
@@ -150,6 +151,7 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
             containerFile = filename;
             directoryPath = Path.GetDirectoryName(filename) + "\\" + Path.GetFileNameWithoutExtension(filename);
             Directory.CreateDirectory(directoryPath);
+            tempDirectory = directoryPath;
 
             // Read in the file to input stream
             using (FileStream fileStream = new System.IO.FileStream(filename, System.IO.FileMode.Open))
@@ -216,15 +218,16 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
         public void Dispose()
         {
             // delete the temp directory
-            if (Directory.Exists(directoryPath))
+            if (Directory.Exists(tempDirectory))
             {
-                Directory.Delete(directoryPath, true);
+                Directory.Delete(tempDirectory, true);
             }
         }
 
         public bool CheckSignature()
         {
             sigIsValid = true;
+            CheckSignature(ref sigIsValid);
             return sigIsValid;
         }
 
