@@ -391,7 +391,7 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 						{
 							// With a foreign currency, the foreign net amount, the local net
 							// amount and the foreign tax are passed separately.
-							beleg.BuchenSt(datum, isGutschrift, konto, "", text, fbatrag - fsbetrag, gbetrag - sbetrag, fsbetrag, st);
+							beleg.BuchenSt(datum, isGutschrift, konto, "", text, fbatrag, gbetrag, fsbetrag, st);
 						}
 						else
 						{
