@@ -19,6 +19,7 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
         private string invoiceFile = @"\Invoice.xml";
         private string logFile = @"\Log.log";
         private string pdfFile = @"\Invoice.pdf";
+        private string unpackDirectory;
 
         public YellowBillContainer()
         {
@@ -142,6 +143,7 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
             containerFile = filename;
             directoryPath = Path.GetDirectoryName(filename) + "\\" + Path.GetFileNameWithoutExtension(filename);
             Directory.CreateDirectory(directoryPath);
+            unpackDirectory = directoryPath;
 
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.Load(filename);
@@ -185,6 +187,7 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
 
                 directoryPath = Path.GetDirectoryName(filename) + "\\" + Path.GetFileNameWithoutExtension(filename);
                 Directory.CreateDirectory(directoryPath);
+                unpackDirectory = directoryPath;
 
                 Mime mime = Mime.Parse(filename);
 
@@ -226,13 +229,14 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
 
         public void Dispose()
         {
-            if (Directory.Exists(directoryPath))
-                Directory.Delete(directoryPath, true);
+            if (Directory.Exists(unpackDirectory))
+                Directory.Delete(unpackDirectory, true);
         }
 
         public bool CheckSignature()
         {
             sigIsValid = true;
+            CheckSignature(ref sigIsValid);
 
             return sigIsValid;
         }
