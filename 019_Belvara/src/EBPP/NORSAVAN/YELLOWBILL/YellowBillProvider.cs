@@ -452,7 +452,7 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
                             {
                                 // In foreign currency, the line amount is passed net of tax in
                                 // both currencies.
-                                beleg.BuchenSt(datum, isGutschrift, konto, "", item.Text, itemBetragInFremd - itemSteuerBetragInFremd, itemBetrag - itemSteuerBetrag, itemSteuerBetragInFremd, st);
+                                beleg.BuchenSt(datum, isGutschrift, konto, "", item.Text, itemBetragInFremd, itemBetrag, itemSteuerBetragInFremd, st);
                             }
                             else
                             {
@@ -616,6 +616,10 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
                     BetragAmt = body.Bill.Summary.TotalAmountDue;
                 }
                 matchingOp = CreateOP(body, BetragAmt, matchingPk, currentMan);
+                if (matchingOp == null)
+                {
+                    return false;
+                }
                 // The open item is inserted first because the voucher is posted against its
                 // number.
                 int retCode = matchingOp.Einfuegen();
@@ -693,6 +697,10 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
                             BetragAmt = body.Bill.Summary.TotalAmountDue;
                         }
                         matchingOp = CreateOP(body, BetragAmt, matchingPk, currentMan);
+                        if (matchingOp == null)
+                        {
+                            return false;
+                        }
                         matchingOp.GFNr = da.GFNr;
                         int retCode = matchingOp.Einfuegen();
                         if (retCode == 0)
