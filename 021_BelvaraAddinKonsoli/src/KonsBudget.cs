@@ -100,9 +100,9 @@ namespace Belvara.Addin.Konsoli
 		private short[] GetBudgetList(Budget bud)
 		{
 			string budList = bud.BudgetListe;
-			// Every entry of the list must parse as a short; an empty or non-numeric entry makes
-			// short.Parse throw.
-			string[] a = budList.Split(new char[] { ',' }, 99);
+			// Empty entries are skipped; every remaining entry must parse as a short, and a
+			// non-numeric entry makes short.Parse throw.
+			string[] a = budList.Split(new char[] { ',' }, 99, StringSplitOptions.RemoveEmptyEntries);
 
 			short[] budIdx = new short[a.Length];
 			for (int i = 0; i < a.Length; i++)
