@@ -125,12 +125,14 @@ class KtoList: CollectionBase, IBindingList, ICloneable {
   public KtoItem this[int idx] { get { return (KtoItem)List[idx]; } }
 
   public void Read(XReader reader) {
+    bool isEmpty = reader.IsEmptyElement;
     // The name attribute has to be read here, before the loop below moves the reader on to the
     // child elements.
     while (reader.MoveToNextAttribute()) {
       if (reader.Name == "name")
         Name = reader.Value;
     }
+    if (isEmpty) return;
     while (reader.Read() && reader.MoveToContent() != XmlNodeType.EndElement) {
       if (reader.Name == "konto") {
         KtoItem itm = new KtoItem();
