@@ -152,7 +152,7 @@ namespace Belvara.Addin.Konsoli
 
 					// The month key uses the same year*1000+month packing as the joker, e.g. March
 					// 2024 gives 2024003.
-					MonthTotal mon = new MonthTotal(dateFrom.Year * 1000 + dateFrom.Month);
+					MonthTotal mon = new MonthTotal(BookSaldo ? dateFrom.Year * 1000 + dateFrom.Month : 0);
 					MonthTotal total = new MonthTotal(0);
 					if (BookSaldo)
 					{	// Eröffnungssaldo buchen
@@ -315,7 +315,8 @@ namespace Belvara.Addin.Konsoli
 				// account otherwise, on the side opposite the net amount.
 				bool ist_haben = (diff > decimal.Zero);
 				closerKonto = isSaldo ? konsSet.KtoIdE : konsSet.KtoIdB;
-				blg.Buchen2(bookDate, ist_haben, closerKonto, "", text, ist_haben ? diff : -diff, ist_haben ? mon.amountHabenFW : -mon.amountHabenFW);
+				decimal diffFW = mon.amountSollFW - mon.amountHabenFW;
+				blg.Buchen2(bookDate, ist_haben, closerKonto, "", text, ist_haben ? diff : -diff, ist_haben ? diffFW : -diffFW);
 			}
 
 			if (!bTestMode)
@@ -357,6 +358,10 @@ namespace Belvara.Addin.Konsoli
 				BlgNo = man.FreieBelegNr(BlgNo);
 				blg.SetBelegNr(BlgNo);
 				short sts = blg.Einfuegen(man);
+				if (sts != 0)
+				{
+					konsLog.AddError(String.Format(Resources.ErrBelegInsert, BlgNo, destKontoNr, konsSet.KtoIdI, sts));
+				}
 			}
 		}
 
