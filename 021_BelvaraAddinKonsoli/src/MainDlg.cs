@@ -95,6 +95,8 @@ namespace Belvara.Addin.Konsoli {
             }
 
         protected override void Dispose(bool disposing) {
+            if(disposing)
+                Application.Idle -= new EventHandler(this.Application_OnIdle);
             if(disposing && components != null) {
                 components.Dispose();
                 // The target Mandate is disposed only in this branch, that is, when disposing and
@@ -840,6 +842,7 @@ namespace Belvara.Addin.Konsoli {
         /// run, even after a fatal error.
         /// </summary>
         void butExec_Click(object sender, EventArgs e) {
+            this.tabKons_Validated(this, EventArgs.Empty);
             this.SaveDocument();
             this.tabMain.SelectedTab = this.tabResult;
             this.butPrint.Enabled = false;
@@ -865,6 +868,8 @@ namespace Belvara.Addin.Konsoli {
                 this.txtMandant.Text = this.currKonsSet.ManPath;
                 if(this.currKonsSet.PW != string.Empty)
                     this.txtPassword.Text = "######";
+                else
+                    this.txtPassword.Text = string.Empty;
                 if(this.LoginManDest()) {
                     // Reads the target ledger's currency into the set, with "CHF" as the fallback
                     // value.
