@@ -133,7 +133,7 @@ namespace Belvara.Addin.Konsoli
         dateTo = value.Date;
         // Makes the end exclusive: 31.03 becomes 01.04, so bookings on the whole last day match.
         // MaxValue is left as is because AddDays(1) would overflow.
-        if (dateTo != System.DateTime.MaxValue)
+        if (dateTo != System.DateTime.MaxValue.Date)
           dateTo = dateTo.AddDays (1).Date;
       }
     }
