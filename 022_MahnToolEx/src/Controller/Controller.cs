@@ -247,7 +247,7 @@ namespace MahnToolEx.Controller
                     }
                     else
                     {
-                        currReminders = dataset.RemindersArchive.Select("HeaderID = " + selection.ID.ToString()) as MahnData.RemindersRow[];
+                        return CreateDSforPrint(dataset.RemindersArchive.Select("HeaderID = " + selection.ID.ToString()) as MahnData.RemindersArchiveRow[]);
                     }
 
                     return CreateDSforPrint(currReminders);
@@ -263,8 +263,8 @@ namespace MahnToolEx.Controller
             frmBookDate bookDlg = new frmBookDate();
             bookDlg.BookDate.Value = form.dateAusgabe.Value;
 
-            // Checks whether booking is blocked for the issue date before the dialog opens, so a
-            // later date chosen in the dialog is not checked here.
+            // Checks whether booking is blocked for the issue date before the dialog opens. The
+            // date chosen in the dialog is checked again after it closes.
             if (dataInterface.IsBookingBlocked(bookDlg.BookDate.Value))
             {
                 return;
@@ -272,6 +272,11 @@ namespace MahnToolEx.Controller
 
             if (bookDlg.ShowDialog() != DialogResult.Cancel)
             {
+                if (dataInterface.IsBookingBlocked(bookDlg.BookDate.Value))
+                {
+                    return;
+                }
+
                 if (form.listenBindingSource.Current is DataRowView drv)
                 {
                     MahnData.RemlistHeadersRow selection = drv.Row as MahnData.RemlistHeadersRow;
