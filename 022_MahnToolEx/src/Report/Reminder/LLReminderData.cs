@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Data;
 using System.Resources;
@@ -253,11 +254,11 @@ namespace MahnToolEx.Report.Reminder
 
             // Text rows are looked up again per reminder when none is set yet or when the
             // procedure demands one letter per open item; otherwise the text from the previous
-            // call is reused. The language here comes from _mahnData.Reminders at lineNo, not from
-            // the sorted Reminders array, so the two can point at different rows.
+            // call is reused. The language here comes from the sorted Reminders array at lineNo,
+            // the same row the other values are taken from.
             if (sr != null && (tr == null || vr.MahnungProOP))
             {
-                tr = this._mahnData.Texte.FindByTKSprache(sr.TK, _mahnData.Reminders[lineNo].Lang.ToCharArray()[0]);
+                tr = this._mahnData.Texte.FindByTKSprache(sr.TK, Reminders[lineNo].Lang.ToCharArray()[0]);
             }
 
             // An index past the end of the reminder list skips all variables, so nothing is
@@ -325,7 +326,7 @@ namespace MahnToolEx.Report.Reminder
                         this.reportProcessor.AddVariableFromString("Betrag.Fr", franc);
                         this.reportProcessor.AddVariableFromString("Betrag.Rp", rappen);
 
-                        esrRef = _reminderHelper.FormatESR((uint)_nextFreeOpNr, _refNrToken, bank.Bankkonto, bank.EsrKonto, Reminders[lineNo]);
+                        esrRef = _reminderHelper.FormatESR((uint)_nextFreeOpNr, _refNrToken, bank.Bankkonto, bankKtoNr, Reminders[lineNo]);
                         // The OCR line is amount part, reference, "+ ", account and ">", in this
                         // fixed order as read by payment-slip scanners.
                         this.reportProcessor.AddVariableFromString("Mahntool.OCR", fieldOCR + esrRef + "+ " + bankKtoNr + ">");
@@ -346,9 +347,8 @@ namespace MahnToolEx.Report.Reminder
 
                         string franc;
                         string rappen;
-                        // This branch indexes the reminder by _noOfRem rather than lineNo, unlike
-                        // the bank branch above.
-                        fieldOCR = _reminderHelper.FormatBetrag(_noOfRem, Reminders.Length, Reminders[_noOfRem], this._pkTotalDueAmount + _pkTotalFeeAmount + _pkTotalInterestAmount,
+                        // This branch indexes the reminder by lineNo, like the bank branch above.
+                        fieldOCR = _reminderHelper.FormatBetrag(_noOfRem, Reminders.Length, Reminders[lineNo], this._pkTotalDueAmount + _pkTotalFeeAmount + _pkTotalInterestAmount,
                                                                   out franc, out rappen);
 
                         this.reportProcessor.AddVariableFromString("Betrag.OCR", fieldOCR);
@@ -362,8 +362,11 @@ namespace MahnToolEx.Report.Reminder
 
                     string qrCodeValue = String.Empty;
                     // esrRef stays empty only if neither branch ran, which cannot happen here, so
-                    // the QR code always receives the reference built above.
-                    qrCodeValue = QRCodeValueBuilder(esrRef, qrCodeValue);
+                    // the QR code receives the reference built above; without a debtor row it stays empty.
+                    if (pkr != null)
+                    {
+                        qrCodeValue = QRCodeValueBuilder(esrRef, qrCodeValue);
+                    }
                     this.reportProcessor.AddVariableFromString("Mahntool.QRCode", qrCodeValue);
                     this.reportProcessor.AddVariableFromString("Mahntool.MandateCurrency", MandantenWaehrung);
                     this.reportProcessor.AddVariableFromString("Mahntool.language", noteLang);
@@ -435,9 +438,9 @@ namespace MahnToolEx.Report.Reminder
             QRCodeValue += "~d010"; // delimiter
             QRCodeValue += vr.StellenRow.Firma;
             QRCodeValue += "~d010"; // delimiter
-            QRCodeValue += SafeSplit(vr.StellenRow.Adresse_1, 0);
+            QRCodeValue += SplitStreet(vr.StellenRow.Adresse_1, false);
             QRCodeValue += "~d010"; // delimiter
-            QRCodeValue += SafeSplit(vr.StellenRow.Adresse_1, 1);
+            QRCodeValue += SplitStreet(vr.StellenRow.Adresse_1, true);
             QRCodeValue += "~d010"; // delimiter
             QRCodeValue += vr.StellenRow.PLZ;
             QRCodeValue += "~d010"; // delimiter
@@ -465,9 +468,9 @@ namespace MahnToolEx.Report.Reminder
             QRCodeValue += "~d010"; // delimiter
             QRCodeValue += pkr.Name;
             QRCodeValue += "~d010"; // delimiter
-            QRCodeValue += SafeSplit(pkr.Street, 0);
+            QRCodeValue += SplitStreet(pkr.Street, false);
             QRCodeValue += "~d010"; // delimiter
-            QRCodeValue += SafeSplit(pkr.Street, 1);
+            QRCodeValue += SplitStreet(pkr.Street, true);
             QRCodeValue += "~d010"; // delimiter
             QRCodeValue += SafeSplit(pkr.City, 0);
             QRCodeValue += "~d010"; // delimiter
@@ -517,6 +520,23 @@ namespace MahnToolEx.Report.Reminder
             }
 
             return string.Empty;
+        }
+
+        /// <summary>
+        /// Splits at the first space followed by a digit: the part before is the street name, the
+        /// rest the house number ("Rue du Lac 3", "Bahnhofstrasse 12 a"). Without such a space the
+        /// whole text is the street name. A null text throws.
+        /// </summary>
+        private string SplitStreet(string text, bool houseNumber)
+        {
+            Match number = Regex.Match(text, @" \d");
+            int pos = number.Success ? number.Index : -1;
+            if (pos < 0)
+            {
+                return houseNumber ? string.Empty : text;
+            }
+
+            return houseNumber ? text.Substring(pos + 1) : text.Substring(0, pos);
         }
 
         // Class datamembers
