@@ -45,19 +45,23 @@ namespace MahnToolEx
         /// <param name="bForce">if set to <c>true</c> [b force].</param>
         public void Init(Dictionary<string,string> _entries, TextBox _nameDisplay, ListBox _listBrowser, bool bForce)
         {
-            // Without bForce a second call is ignored; with bForce the keys are added to Items
-            // again and every handler is attached once more, so each event then fires twice.
+            // Without bForce a second call is ignored; with bForce Items is refilled from the
+            // new entries and the handlers stay attached only once.
             if (initialized && !bForce) return;
 
             listBrowser = _listBrowser;
             nameDisplay = _nameDisplay;
             entries = _entries;
 
+            Items.Clear();
             foreach (KeyValuePair<string, string> elem in _entries)
             {
                 Items.Add(elem.Key);
             }
 
+            this.TextChanged -= new System.EventHandler(this.Spinner_SelectedItemChanged);
+            this.KeyDown -= new System.Windows.Forms.KeyEventHandler(this.Spinner_KeyDown);
+            this.DoubleClick -= new System.EventHandler(this.Spinner_DoubleClick);
             this.TextChanged += new System.EventHandler(this.Spinner_SelectedItemChanged);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Spinner_KeyDown);
             this.DoubleClick += new System.EventHandler(this.Spinner_DoubleClick);
