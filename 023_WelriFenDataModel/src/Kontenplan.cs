@@ -97,6 +97,11 @@ namespace WelriFen.DataModel
                     if (retcode != 0)
                     {
                         current = stack.Pop();
+                        if (current == m_Root)
+                        {
+                            stop = true;    // done
+                            break;
+                        }
                         retcode = struktur.m_Data.LesenRel(3);      // jump to sibling    
                     }
                 }
@@ -203,7 +208,7 @@ namespace WelriFen.DataModel
             int nItems = 0;
             foreach(KontenplanKonto k in m_Konten)
             {
-                if (k != null && kontos)
+                if (k != null && kontos && (groups || !(k is KontenplanGruppe)))
                 {
                     nItems++;
                 }
