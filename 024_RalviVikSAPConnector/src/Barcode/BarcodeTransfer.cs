@@ -190,9 +190,10 @@ namespace RalviVik.SAPConnector.Barcode
             }
             catch (SAP.Connector.RfcException ex)
             {
-                // RFC errors stop the loop without rethrowing; remaining rows are not sent, and
-                // the caller only sees console output.
+                // RFC errors stop the loop; remaining rows are not sent, and the exception is
+                // rethrown to the caller after console output.
                 Console.WriteLine("Error calling SAP RFC \n" + ex);
+                throw;
             }
             finally
             {
