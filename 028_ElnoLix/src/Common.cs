@@ -86,10 +86,11 @@ namespace ElnoLix
 		
 		public static string MandantIniEntry(string mandant_path, string section, string ident, string _default)
 		{
-			// Opens the file only once; a later call with a different mandant_path still reads the
-			// first mandant's file until FreeMandantIni.
-			if (m_mandant_ini == null || string.IsNullOrEmpty(m_aktual_Mandant))
+			// Opens the file once per mandant_path; a call with a different mandant_path reopens
+			// the ini file of that mandant.
+			if (m_mandant_ini == null || string.IsNullOrEmpty(m_aktual_Mandant) || !string.Equals(m_aktual_Mandant, mandant_path, StringComparison.OrdinalIgnoreCase))
 			{
+				FreeMandantIni();
 				m_aktual_Mandant = mandant_path;
                 m_mandant_ini = new IniFile(Path.Combine(mandant_path, @"Mandant.ini"));
 			}
