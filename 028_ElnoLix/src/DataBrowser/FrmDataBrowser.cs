@@ -1971,9 +1971,9 @@ public FrmDataBrowser()
 					else if (embeddableEditorBase.SelectionStart > 0)
 					{
 						string text = embeddableEditorBase.Value.ToString();
-						text = text.Substring(0, embeddableEditorBase.SelectionStart) + m_KeyPressBuffer;
+						selectionStart = embeddableEditorBase.SelectionStart + m_KeyPressBuffer.Length;
+						text = text.Substring(0, embeddableEditorBase.SelectionStart) + m_KeyPressBuffer + text.Substring(embeddableEditorBase.SelectionStart + embeddableEditorBase.SelectionLength);
 						embeddableEditorBase.Value = text;
-						selectionStart = text.Length;
 					}
 					else if (embeddableEditorBase.SelectionStart == 0)
 					{
