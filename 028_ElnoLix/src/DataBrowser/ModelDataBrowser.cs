@@ -183,7 +183,8 @@ namespace ElnoLix.DataBrowser
             {
                 if (callingApp == Apps.WaWi)
                 {
-                    m_BrowserKonfig.ActiveDbType = getDBTyp(getBrowserKonfigPath());
+                    getBrowserKonfigPath();
+                    m_BrowserKonfig.ActiveDbType = getDBTyp(String.IsNullOrEmpty(m_BrowserKonfig.mandantIdent.Mandant) ? getBrowserDataPath() : m_BrowserKonfig.mandantIdent.Mandant);
                     // A Name entry that contains neither SQLEXPRESS nor Pervasive ODBC stops the
                     // run before any SQL is built.
                     if (m_BrowserKonfig.ActiveDbType == DbType.unknown)
@@ -338,7 +339,10 @@ namespace ElnoLix.DataBrowser
             }
             catch
             {
-                m_XMLBrwConfig.deleteXMLConfigFromReg();
+                if (m_XMLBrwConfig != null)
+                {
+                    m_XMLBrwConfig.deleteXMLConfigFromReg();
+                }
                 return -1;
             }
         }
