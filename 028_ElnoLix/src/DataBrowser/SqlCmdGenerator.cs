@@ -2,6 +2,7 @@ using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
@@ -667,19 +668,19 @@ namespace ElnoLix.DataBrowser
                     index = source.IndexOf(")", num2);
                     if (index != -1)
                     {
-                        num3 = index - 11;
+                        num3 = index - num2 - 10;
                         if (num3 < 0)
                         {
                             num3 = 0;
                         }
                     }
                 }
-                source = source.Substring(index2, (num4 + 11) + num3);
+                source = source.Remove(index2, (num4 + 11) + num3);
                 if (!string.IsNullOrEmpty(str))
                 {
                     string str2 = str.Substring(0, 2);
-                    string str5 = str.Substring(4, 2);
-                    string str6 = str.Substring(7, 4);
+                    string str5 = str.Substring(3, 2);
+                    string str6 = str.Substring(6, 4);
                     if (this.m_DbType == DbType.Pervasive)
                     {
                         str = "\"" + str6 + "-" + str5 + "-" + str2 + "\"";
@@ -725,7 +726,7 @@ namespace ElnoLix.DataBrowser
                 {
                     if (num == 0)
                     {
-                        if (source[num4].Equals("("))
+                        if (source[num4].Equals('('))
                         {
                             num = 1;
 
@@ -735,13 +736,13 @@ namespace ElnoLix.DataBrowser
                     if (num == 1)
                     {
                         flag2 = true;
-                        if (source[num4].Equals(strOld))
+                        if (source[num4].ToString().Equals(strOld))
                         {
                             flag3 = true;
                             num = 2;
                             str2 = "¦";
                         }
-                        if (source[num4].Equals(" "))
+                        if (source[num4].Equals(' '))
                         {
                             flag2 = false;
                         }
@@ -751,22 +752,22 @@ namespace ElnoLix.DataBrowser
                         flag2 = true;
                         if (flag3)
                         {
-                            if (source[num4].Equals(","))
+                            if (source[num4].Equals(','))
                             {
                                 str2 = "|";
                             }
-                            if (source[num4].Equals(strOld))
+                            if (source[num4].ToString().Equals(strOld))
                             {
                                 num = 3;
                             }
                         }
                         else
                         {
-                            if (source[num4].Equals(","))
+                            if (source[num4].Equals(','))
                             {
                                 num = 4;
                             }
-                            if (source[num4].Equals(")"))
+                            if (source[num4].Equals(')'))
                             {
                                 num = 5;
                             }
@@ -775,26 +776,26 @@ namespace ElnoLix.DataBrowser
                     if (num == 3)
                     {
                         flag2 = true;
-                        if (source[num4].Equals(","))
+                        if (source[num4].Equals(','))
                         {
-                            if (source[num4 - 1].Equals(strOld))
+                            if (source[num4 - 1].ToString().Equals(strOld))
                             {
                                 num = 4;
                                 str = str.Substring(0, str.Length - 1) + "¦";
                             }
                         }
-                        if (source[num4].Equals(" "))
+                        if (source[num4].Equals(' '))
                         {
-                            if (source[num4 + 1].Equals(","))
+                            if (source[num4 + 1].Equals(','))
                             {
                                 flag2 = false;
                                 num = 4;
                                 str = str.Substring(0, str.Length - 1) + "¦";
                             }
                         }
-                        if (source[num4].Equals(")"))
+                        if (source[num4].Equals(')'))
                         {
-                            if (source[num4 - 1].Equals(strOld))
+                            if (source[num4 - 1].ToString().Equals(strOld))
                             {
                                 num = 5;
                                 str = str.Substring(0, str.Length - 1) + "¦";
@@ -957,15 +958,24 @@ namespace ElnoLix.DataBrowser
                         if (dBFieldType == typeof(DateTime))
                         {
                             DateTime time;
+                            string dateText;
                             try
                             {
                                 time = Convert.ToDateTime(param_value);
+                                if (this.m_DbType == DbType.SQLExpress)
+                                {
+                                    dateText = time.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture);
+                                }
+                                else
+                                {
+                                    dateText = time.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                                }
                             }
                             catch (Exception)
                             {
-                                time = DateTime.Now;
+                                dateText = this.ReplaceBadQuotas(param_value);
                             }
-                            this.InterpreteParams(param_name, time.ToString(), ref strSQL);
+                            this.InterpreteParams(param_name, "\"" + dateText + "\"", ref strSQL);
                             return strSQL;
                         }
                         if (dBFieldType == typeof(bool))
