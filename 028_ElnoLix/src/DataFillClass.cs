@@ -28,8 +28,10 @@ namespace ElnoLix
             DataRow DRow;
 
             Fld = "";
-            // The row is always added, even when with_Data is false. In that case every column
-            // keeps its default value, so the table gains one row in every call.
+            // The table is emptied and the row is always added, even when with_Data is false. In
+            // that case every column keeps its default value, so the table holds one row after
+            // every call.
+            DataSet.PDataSet.Tables[0].Rows.Clear();
             DRow = DataSet.PDataSet.Tables[0].NewRow();
             
             if(with_Data)
@@ -235,8 +237,8 @@ namespace ElnoLix
         public string FillXMLFromRecSet(SesamDataSet DataSet, bool with_Data)
         {
             // The table is filled from the source first, so the packet always describes data that
-            // was just read. Every call therefore adds another row, and with with_Data every row
-            // in the table is written as a ROW.
+            // was just read. The table then holds only that row, and with with_Data every row in
+            // the table is written as a ROW.
             FillRecSetFromSource(DataSet, with_Data);
 
             string XML;
@@ -460,11 +462,10 @@ namespace ElnoLix
                     aktnodeD = aktnodeD.NextSibling;
                 }
 
-                // Only row 0 is removed. Because Delete on an unchanged row only marks it, it
-                // stays in the Rows collection until AcceptChanges, so Rows[0] may still refer to
-                // the old row after the Add below.
+                // All rows are removed from the Rows collection, whatever their state, so Rows[0]
+                // refers to the new row after the Add below.
                 if (DataSet.PDataSet.Tables[0].Rows.Count > 0)
-                    DataSet.PDataSet.Tables[0].Rows[0].Delete();
+                    DataSet.PDataSet.Tables[0].Rows.Clear();
 
                 DataRow Data = DataSet.PDataSet.Tables[0].NewRow();
 
@@ -494,17 +495,24 @@ namespace ElnoLix
                         if (dc.DataType.Equals(typeof(string)))
                         {
                             // String, int, double and bool columns all receive the raw attribute
-                            // text, and DataRow converts it to the column type. Text that does not
+                            // text, except that empty text leaves an int, double or bool column
+                            // unset, and DataRow converts it to the column type. Text that does not
                             // convert throws and aborts the whole method with -1.
                             Data[dc.ColumnName] = aktnodeD.Attributes[Fld].Value;
                         }
                         if (dc.DataType.Equals(typeof(int)))
                         {
-                            Data[dc.ColumnName] = aktnodeD.Attributes[Fld].Value;
+                            if (aktnodeD.Attributes[Fld].Value != "")
+                            {
+                                Data[dc.ColumnName] = aktnodeD.Attributes[Fld].Value;
+                            }
                         }
                         if (dc.DataType.Equals(typeof(double)))
                         {
-                            Data[dc.ColumnName] = aktnodeD.Attributes[Fld].Value;
+                            if (aktnodeD.Attributes[Fld].Value != "")
+                            {
+                                Data[dc.ColumnName] = aktnodeD.Attributes[Fld].Value;
+                            }
                         }
                         if (dc.DataType.Equals(typeof(DateTime)))
                         {
@@ -522,7 +530,10 @@ namespace ElnoLix
                         }
                         if (dc.DataType.Equals(typeof(bool)))
                         {
-                            Data[dc.ColumnName] = aktnodeD.Attributes[Fld].Value;
+                            if (aktnodeD.Attributes[Fld].Value != "")
+                            {
+                                Data[dc.ColumnName] = aktnodeD.Attributes[Fld].Value;
+                            }
                         }
                     }
                 }
