@@ -996,8 +996,8 @@ namespace ElnoLix {
                         try
                         {
                             ((Interop.FibuSDK.PkSet)ReWeDataObj).SetIndex(0);
-                            // Convert.ToInt32 throws on a non-numeric key. That is caught, but
-                            // ReWeRes keeps its last value, because only the error is recorded.
+                            // Convert.ToInt32 throws on a non-numeric key. That is caught, the
+                            // error is recorded and ReWeRes is set to _E_FAIL.
                             ReWeRes = ((Interop.FibuSDK.PkSet)ReWeDataObj).Lesen(Convert.ToInt32(Key));
                             LogHandler LogMessage = new LogHandler();
                             LogMessage.WriteLog("DataObj/Read:PKDebi_sync.Apps.ReWe");
@@ -1005,6 +1005,7 @@ namespace ElnoLix {
                         catch (Exception exception)
                         {
                             ErrorStack.PutNewError(exception, "DataObj/Read:PKDebi_sync.Apps.ReWe", CSReWawiError.RE_ERROR);
+                            ReWeRes = _E_FAIL;
                         }
                     }
                     break;
@@ -1039,6 +1040,7 @@ namespace ElnoLix {
                         catch (Exception exception)
                         {
                             ErrorStack.PutNewError(exception, "DataObj/Read:PKKredi_sync.Apps.ReWe", CSReWawiError.RE_ERROR);
+                            ReWeRes = _E_FAIL;
                         }
                     }
                     break;
