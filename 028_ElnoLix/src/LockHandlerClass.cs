@@ -96,13 +96,14 @@ namespace ElnoLix
 					if (StackID != LockID)
 					{
 						LockResult = PDataObj.WaWiDataObj.IsLocked(LockData.LockTableType,LockID);
-						// LockRecID is only updated when the lock table was queried;
+						// LockRecID always follows the checked record;
 						// GetLockInfoFromLockTable below reads it.
 						LockData.LockRecID = LockID;
 					}
 					else
 					{
 						LockResult = false;
+						LockData.LockRecID = LockID;
 					}
 				}
 				else
