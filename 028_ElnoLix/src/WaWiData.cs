@@ -112,7 +112,13 @@ namespace ElnoLix
 		public int Execute(string sql)
 		{
 			m_DataObj.SQL = sql;
-			return m_DataObj.Execute();	
+			int err_code = m_DataObj.Execute();
+			if(err_code == 0)
+			{
+				this.FillDataTable();
+				m_Cursor = 0;
+			}
+			return err_code;
 		}
 
 		/// <summary>
@@ -349,6 +355,7 @@ namespace ElnoLix
 					}
 					catch
 					{
+						m_DataTable.Columns.Add();
 					}
 				}
 
@@ -363,8 +370,8 @@ namespace ElnoLix
 					int cnt = 0;
 					foreach (DataColumn col in m_DataTable.Columns)
 					{
-						// Values are read by position. If a field was skipped above, later columns
-						// get the values of the wrong fields.
+						// Values are read by position; a field whose name could not be added above
+						// keeps its place under a generated column name.
 						m_DataObj.GetField(m_DataObj.FieldName(cnt), ref val[cnt], ref error_code);
 						cnt++;
 					}
