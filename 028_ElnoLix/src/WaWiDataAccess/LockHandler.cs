@@ -82,7 +82,7 @@ namespace ElnoLix.WaWiDataAccess
         /// <returns>false = fehlgeschlagen, true = erfolgreich</returns>
         public bool SetLock(int rec_id)
         { 
-            // An existing row for this Typ and DokID counts as success, whoever created it.
+            // An existing row for this Typ and DokID counts as success only if it carries this application's GUID.
             bool retVal = false;
 
             if (!IsLocked(rec_id))
@@ -108,7 +108,22 @@ namespace ElnoLix.WaWiDataAccess
             }
             else
             {
-                retVal = true;
+                try
+                {
+                    this.SQL = "SELECT ID FROM Locking WHERE " +
+                               "Locking.Typ = " + m_LockingTable.ToString() + " AND " +
+                               "Locking.DokID = " + (rec_id).ToString() + " AND " +
+                               "Locking.GUID = " + SetTextDelimiter(Common.ApplLockGUID());
+
+                    if (Open() == 0)
+                    {
+                        retVal = Convert.ToBoolean(this[0]);
+                    }
+                }
+                catch (Exception)
+                {
+                    retVal = false;
+                }
             }
             return retVal;
         }
