@@ -54,7 +54,7 @@ namespace TorroVel.Tools.UI
             {
                 this.ActiveRow = this.Rows[Row];
             }
-            return this.Rows[this.ActiveRow.Index].Cells[Col].Value;
+            return this.ActiveRow.Cells[Col].Value;
         }
         public object GetValue(int Row, string Col)
         {
@@ -62,7 +62,7 @@ namespace TorroVel.Tools.UI
             {
                 this.ActiveRow = this.Rows[Row];
             }
-            return this.Rows[this.ActiveRow.Index].Cells[Col].Value;
+            return this.ActiveRow.Cells[Col].Value;
         }
         /// <summary>
         /// Same rule as GetValue: the write goes to the active row, and Row only picks the active
@@ -74,7 +74,7 @@ namespace TorroVel.Tools.UI
             {
                 this.ActiveRow = this.Rows[Row];
             }
-            this.Rows[this.ActiveRow.Index].Cells[Col].Value = Value;
+            this.ActiveRow.Cells[Col].Value = Value;
         }
         public void SetValue(int Row, string Col, object Value)
         {
@@ -82,7 +82,7 @@ namespace TorroVel.Tools.UI
             {
                 this.ActiveRow = this.Rows[Row];
             }
-            this.Rows[this.ActiveRow.Index].Cells[Col].Value = Value;
+            this.ActiveRow.Cells[Col].Value = Value;
         }
 	
         /// <summary>
