@@ -192,13 +192,13 @@ namespace TorroVel.Tools.UI
             // The selection is handled in up to three cases: wholly in the integer part (removed),
             // starting after the separator (decimals zeroed in place), or spanning the separator
             // (the decimal part is kept and filled with zeros).
-            if (SelectionStart + SelectionLength <= Text.IndexOf(m_dot))
+            if (Text.IndexOf(m_dot) < 0 || SelectionStart + SelectionLength <= Text.IndexOf(m_dot))
             {
                 Text = Text.Substring(0, SelectionStart) +
                        Text.Substring(SelectionStart + SelectionLength);
                 SelectionStart = oldpos;
             }
-            if (oldpos > Text.IndexOf(m_dot))
+            if (Text.IndexOf(m_dot) >= 0 && oldpos > Text.IndexOf(m_dot))
             {
                 for (int i = SelectionStart; i < oldpos + oldlen; i++)
                 {
@@ -290,14 +290,14 @@ namespace TorroVel.Tools.UI
 
             if (e.KeyCode == Keys.Oemplus || e.KeyCode == Keys.Add)
             {
-                // Text[0] throws on empty text. The formatted text is never empty after a key,
-                // because prepareNumber always yields at least "0".
-                if (Text[0] == '-')
+                // Text[0] throws on empty text, and the text is empty until the first key has
+                // been formatted, so the length is checked first.
+                if (Text.Length > 0 && Text[0] == '-')
                     Text = Text.Substring(1);
             }
             if (e.KeyCode == Keys.OemMinus || e.KeyCode == Keys.Subtract)
             {
-                if (Text[0] == '-')
+                if (Text.Length > 0 && Text[0] == '-')
                     Text = Text.Substring(1);
                 else
                 {
@@ -398,6 +398,8 @@ namespace TorroVel.Tools.UI
                 inschar = '8';
             if (e.KeyData == Keys.D9 || e.KeyData == Keys.NumPad9)
                 inschar = '9';
+            if (inschar == ' ')
+                return;
 
             // Handle cursor on thousand separator position
             if (SelectionStart < Text.Length)
@@ -556,7 +558,7 @@ namespace TorroVel.Tools.UI
         {            
             // A negative zero such as "-0.00" is normalized to plain zero when focus leaves. This
             // throws if the text cannot be parsed.
-            if (GetValueDecimal() == decimal.Zero && Text[0] == '-')
+            if (Text.Length > 0 && GetValueDecimal() == decimal.Zero && Text[0] == '-')
                 Text = prepareNumber("0");
 
             base.OnLeave(e);
