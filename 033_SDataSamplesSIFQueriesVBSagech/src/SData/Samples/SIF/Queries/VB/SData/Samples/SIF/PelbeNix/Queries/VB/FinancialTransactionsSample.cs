@@ -225,8 +225,13 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
                 foreach (Diagnosis oDiag in oRequest.Diagnoses) {
                     Console.WriteLine(oDiag.Message);
                 }
+                return;
             }
-            // These steps run even when the GET failed, so the entry may still be empty here.
+            // These steps run only after a successful GET that returned at least two lines.
+            if (oEntry.FinancialTransactionLines == null || oEntry.FinancialTransactionLines.Entries.Count < 2) {
+                Console.WriteLine("FiancialTransaction {0} has too few lines to update.", pUri);
+                return;
+            }
             oEntry.HeaderText = (oEntry.HeaderText + " Updated!");
             FinancialTransactionLineFeedEntry oLine = null;
             oLine = oEntry.FinancialTransactionLines.Entries[0];
