@@ -164,7 +164,7 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
                     break;
                 }
             }
-            while ((uri.StartIndex < feed.TotalResults));
+            while ((uri.StartIndex <= feed.TotalResults));
             System.Console.WriteLine(string.Empty);
             System.Console.WriteLine("Processing complete");
 
