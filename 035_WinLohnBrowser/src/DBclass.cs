@@ -298,6 +298,9 @@ namespace WinLohnBrowser
             }
 
 
+            if (!res)
+                return false;
+
             m_Mandant = (CTStruct.MANDANTRECSTRU)Marshal.PtrToStructure(p, typeof(CTStruct.MANDANTRECSTRU));
             m_ActualJear = m_Mandant.buchhaltungs_jahr;
             string v = (m_Mandant.jahr_letztermonat_verbuch_am).ToString();
