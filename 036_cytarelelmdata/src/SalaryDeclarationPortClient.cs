@@ -810,6 +810,10 @@ namespace cytarel.elm.data.proxy {
                     }
                 }
             }
+            catch (FileNotFoundException)
+            {
+                return null;
+            }
             finally
             {
                 accessor?.Dispose();
