@@ -20,6 +20,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
         internal class SchemaValidationMessageInspector : IClientMessageInspector, IDispatchMessageInspector
         {
             private ValidationEventHandler _handler;
+            private readonly object _sync = new object();
             private string errorMessage;
             private string faultCodeInnerText;
 
@@ -42,7 +43,6 @@ namespace cytarel.elm.data.proxy.messageinterceptor
                 // one for the handler to write to disk. Int32.MaxValue sets no size limit.
                 MessageBuffer mb = request.CreateBufferedCopy(Int32.MaxValue);
                 request = mb.CreateMessage();
-                Message copy = mb.CreateMessage();
 
                 // Runs on each validation event and saves the request as it was before validation
                 // to request.xml.
@@ -88,12 +88,24 @@ namespace cytarel.elm.data.proxy.messageinterceptor
                        // Each event writes the same file name again, so only the last write
                        // remains.
                        var writer = XmlWriter.Create(fn, xmlWriterSettings);
-                        copy.WriteMessage(writer);
+                        mb.CreateMessage().WriteMessage(writer);
                         writer.Close();
                     };
-                // Put in front of the existing chain, so it runs before handlers added earlier.
-                _handler = handler + _handler;
-                validateMessage(ref request);
+                // Put in front of the existing chain for this request only, so it runs before
+                // handlers added earlier.
+                lock (_sync)
+                {
+                    var previous = _handler;
+                    _handler = handler + _handler;
+                    try
+                    {
+                        validateMessage(ref request);
+                    }
+                    finally
+                    {
+                        _handler = previous;
+                    }
+                }
 
                 // Null is returned as correlation state because AfterReceiveReply does not use it.
                 return null;
@@ -161,6 +173,8 @@ namespace cytarel.elm.data.proxy.messageinterceptor
                 message.Close();
                 message = newMessage;
 
+                lock (_sync)
+                {
                 // Reset here so text from an earlier fault does not carry into this message.
                 errorMessage = string.Empty;
                 faultCodeInnerText = string.Empty;
@@ -179,6 +193,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
                         errorMessage = faultCodeInnerText;
                     }
                     throw new XmlSchemaValidationException(errorMessage);
+                }
                 }
             }
 
