@@ -103,7 +103,14 @@ namespace Infragistics
             {
                 // Clearing the request makes a late response callback return early. The status
                 // therefore stays TimedOut and the download can be restarted.
+                WebRequest request = _request;
                 _request = null;
+                try
+                {
+                    if (request != null)
+                        request.Abort();
+                }
+                catch (Exception) { }
                 if (Status == FileDownloadStatus.Downloading)
                 {
                     this._status = FileDownloadStatus.TimedOut;
@@ -121,6 +128,28 @@ namespace Infragistics
 		{
             _syncContext = System.Threading.SynchronizationContext.Current;
             this.BeginDownload(completedCallback, millisecondsTimeout);
+
+            WebRequest request = _request;
+            if (request == null || millisecondsTimeout == System.Threading.Timeout.Infinite)
+                return;
+
+            System.Threading.Timer timer = null;
+            timer = new System.Threading.Timer(s =>
+            {
+                if (timer != null)
+                    timer.Dispose();
+                if (_request != request || Status != FileDownloadStatus.Downloading)
+                    return;
+                _request = null;
+                this._status = FileDownloadStatus.TimedOut;
+                this._error = new TimeoutException(string.Format("Download of '{0}' timed out at {1} seconds", this._uri.ToString(), Math.Ceiling(millisecondsTimeout / 1000.0)));
+                try
+                {
+                    request.Abort();
+                }
+                catch (Exception) { }
+                ProcessCompleted(completedCallback);
+            }, null, millisecondsTimeout, System.Threading.Timeout.Infinite);
         }
 
 
