@@ -47,8 +47,8 @@ namespace Jam
         public void StopRedirectLog()
         {
             Console.SetOut(oldOut);
-            newOut.Close();
-            ostrm.Close();
+            newOut?.Close();
+            ostrm?.Close();
         }
     }
 }
