@@ -188,14 +188,24 @@ namespace Jam
 
             // The file may already be gone when a second change notification arrives for the same
             // write.
-            if ((File.Exists(e.FullPath)) && (Iatc != null))
+            if (File.Exists(e.FullPath))
             {
                 lock (_syncLock)
                 {
+                    if (Iatc == null) return;
                     char[] charsToTrim = { ' ', '\r', '\n', '\t' };
                     // Case and surrounding whitespace are ignored: " ok\r\n" counts as OK;
                     // anything else, including an empty file, is reported as KO.
-                    string trimmedString = _ReadCheckerResultFile(e.FullPath).ToUpper().TrimStart(charsToTrim).TrimEnd(charsToTrim);
+                    string trimmedString;
+                    try
+                    {
+                        trimmedString = _ReadCheckerResultFile(e.FullPath).ToUpper().TrimStart(charsToTrim).TrimEnd(charsToTrim);
+                    }
+                    catch (IOException ex)
+                    {
+                        WriteLine("Failed to read {0} cause {1}", e.FullPath, ex.Message);
+                        return;
+                    }
 
                     string eventName = ( trimmedString == "OK" ) ? "CUC_OK" : "CUC_KO";
                     Iatc.TrackEvent(eventName);
@@ -235,6 +245,7 @@ namespace Jam
         static private void _threadStart()
         {
             // Start thread
+            _FlushThread = new Thread(new ThreadStart(_FlushThreadLoop));
             _FlushThread.Start();
             // The name is set after Start, which is allowed because Name can be assigned once at
             // any time.
@@ -331,7 +342,7 @@ namespace Jam
         {
             // Convert xml received into a property
 
-            byte[] bytes = Encoding.Default.GetBytes(xmlOptions);
+            byte[] bytes = Encoding.UTF8.GetBytes(xmlOptions);
             xmlOptions = System.Text.Encoding.UTF8.GetString(bytes);
             XmlDocument doc = new XmlDocument();
             // No resolver, so external entities and DTDs in received XML are not fetched.
@@ -475,7 +486,7 @@ namespace Jam
                             {
                                 if (XArgsTokens.Item1 == "PipeOpen")
                                 {
-                                    if (XArgsTokens.Item2 == g_CommandLineParameters.PipeKey.ToString())
+                                    if (g_CommandLineParameters != null && g_CommandLineParameters.PipeKey != null && XArgsTokens.Item2 == g_CommandLineParameters.PipeKey.ToString())
                                     {
                                         SafePipe = true;
                                         WriteLine("Key validated, pipe is safe and ready to use..");
