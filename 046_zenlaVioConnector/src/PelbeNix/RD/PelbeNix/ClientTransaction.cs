@@ -9,6 +9,14 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
   {
     #region Methods ...
     /// <summary>
+    ///   Converts an apostrophe grouped sample amount independent of the current culture
+    /// </summary>
+    private static double ToAmount(string pValue)
+    {
+      return System.Convert.ToDouble(pValue, new System.Globalization.NumberFormatInfo { NumberGroupSeparator = "'", NumberDecimalSeparator = "." });
+    }
+
+    /// <summary>
     ///   Method to fill the insert data
     /// </summary>
     internal override void FillInsertData(XmlWriter pXmlWriter)
@@ -39,18 +47,18 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToString("Text"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatBc");
-      // The apostrophe separator in the amount makes parsing culture dependent, as in the line
-      // resource.
-      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      // The apostrophe separated amount is parsed with a fixed format, independent of the
+      // current culture.
+      pXmlWriter.WriteValue(ToAmount("1'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteValue(ToAmount("1'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountExclVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteValue(ToAmount("1'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountExclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteValue(ToAmount("1'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatBc");
       pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
@@ -87,16 +95,16 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToString("Text"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteValue(ToAmount("2'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteValue(ToAmount("2'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountExclVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteValue(ToAmount("2'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountExclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteValue(ToAmount("2'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatBc");
       pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
@@ -141,8 +149,8 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToString("CHF"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CurrencyRate");
-      // Apostrophe grouped value; parsing depends on the current culture.
-      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      // Apostrophe grouped value; parsed with a fixed format independent of the current culture.
+      pXmlWriter.WriteValue(ToAmount("1'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CollectiveAccount");
       pXmlWriter.WriteValue(System.Convert.ToString("1100"));
@@ -164,16 +172,16 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteStartElement("TotalInclVatBc");
       // Totals equal the sum of the two sample lines: 1'000.05 + 2'000.05 = 3'000.10, with zero
       // VAT so incl and excl match.
-      pXmlWriter.WriteValue(System.Convert.ToDouble("3'000.10"));
+      pXmlWriter.WriteValue(ToAmount("3'000.10"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("TotalInclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("3'000.10"));
+      pXmlWriter.WriteValue(ToAmount("3'000.10"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("TotalExclVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("3'000.10"));
+      pXmlWriter.WriteValue(ToAmount("3'000.10"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("TotalExclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("3'000.10"));
+      pXmlWriter.WriteValue(ToAmount("3'000.10"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("TotalVatBc");
       pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
