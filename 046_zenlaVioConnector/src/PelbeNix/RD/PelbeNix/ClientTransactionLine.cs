@@ -15,6 +15,9 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
   /// </summary>
   public class ClientTransactionLine : XMLContractResource
   {
+    private static readonly System.Globalization.NumberFormatInfo mAmountFormat =
+      new System.Globalization.NumberFormatInfo { NumberGroupSeparator = "'", NumberDecimalSeparator = "." };
+
     #region Methods ...
     /// <summary>
     ///   Method to fill the insert data
@@ -54,18 +57,18 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToString("Text"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatBc");
-      // The amount string contains an apostrophe group separator, so parsing depends on the
-      // current culture accepting it; a culture that does not will throw a FormatException here.
-      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      // The amount string contains an apostrophe group separator, so it is parsed with a fixed
+      // format that accepts it regardless of the current culture.
+      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountExclVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountExclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("1'000.05", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatBc");
       // VAT amount and rate are zero, consistent with the "Free" VAT code, so including and
@@ -103,16 +106,16 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToString("Text"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountExclVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountExclVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatBc");
       pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
