@@ -19,7 +19,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
   {
     #region Definitions ...
     /// <summary>
-    /// Row count before paging, set only when paging is active.
+    /// Row count after filtering and before paging.
     /// </summary>
     private long mTotalRecords;
     /// <summary>
@@ -93,11 +93,10 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
           lRows = ((System.Data.DataSet) lData).Tables[this.Name].Select("", "");
         }
 
+        // The total counts the folders that pass the filter, before paging.
+        mTotalRecords = lRows.Length;
         if (mPaging != null)
         {
-          // The total counts all matching folders before filtering and paging, so it can exceed
-          // the filtered count.
-          mTotalRecords = lData.Tables[this.Name].Rows.Count;
           List<System.Data.DataRow> lrReturn = new List<System.Data.DataRow>();
           int liCount = 0;
 
@@ -197,8 +196,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
     /// </summary>
     internal override long GetTotalRecords()
     {
-      // Counting runs a full select to fill the total, which is only set when paging is active;
-      // otherwise the returned value stays at its previous value.
+      // Counting runs a full select to fill the total.
       Select(mInfoList);
       return mTotalRecords;
     }
