@@ -415,12 +415,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                         // AcceptChanges on it removes it physically, so a later merge or bulk
                         // insert will not treat it as a pending delete.
                         DataRow[] deletedRow = ((System.Data.DataSet)this.mData).Tables[pTabName].Select("", "", DataViewRowState.Deleted);
-                        if (deletedRow.Count() != 0)
+                        if (deletedRow.Count() != 0 && deleteAbleRow.RowState == DataRowState.Deleted)
                         {
-                            // Only the first deleted row found is committed. Because each pass
-                            // deletes one row and commits it right away, at most one row normally
-                            // waits in the Deleted state at this point.
-                            deletedRow[0].AcceptChanges();
+                            // Only the row deleted in this pass is committed. Other rows that
+                            // already wait in the Deleted state keep their pending delete.
+                            deleteAbleRow.AcceptChanges();
                         }
                     }
                     else
