@@ -1,6 +1,7 @@
 using zenlaVio.SDK.RD.Data;
 using zenlaVio.SDK.RD.Validating;
 using System;
+using System.Globalization;
 using System.Xml;
 using PriraFen;
 
@@ -11,6 +12,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
     /// </summary>
     public class ClientTransactionLine : XMLContractResource
     {
+        private static readonly NumberFormatInfo SampleNumberFormat = new NumberFormatInfo { NumberGroupSeparator = "'", NumberDecimalSeparator = "." };
         /// <summary>
         /// Use XML serializer to return a client.
         /// </summary>
@@ -61,25 +63,25 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 // The including-VAT, excluding-VAT and base/main currency amounts are all equal
                 // here. This matches the zero VAT amounts and zero rate written below for VAT code
                 // "Free".
-                pXmlWriter.WriteValue(Convert.ToDouble("1'000.05"));
+                pXmlWriter.WriteValue(Convert.ToDouble("1'000.05", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountInclVatMc");
-                pXmlWriter.WriteValue(Convert.ToDouble("1'000.05"));
+                pXmlWriter.WriteValue(Convert.ToDouble("1'000.05", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountExclVatBc");
-                pXmlWriter.WriteValue(Convert.ToDouble("1'000.05"));
+                pXmlWriter.WriteValue(Convert.ToDouble("1'000.05", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountExclVatMc");
-                pXmlWriter.WriteValue(Convert.ToDouble("1'000.05"));
+                pXmlWriter.WriteValue(Convert.ToDouble("1'000.05", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountVatBc");
-                pXmlWriter.WriteValue(Convert.ToDouble("0.00"));
+                pXmlWriter.WriteValue(Convert.ToDouble("0.00", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountVatMc");
-                pXmlWriter.WriteValue(Convert.ToDouble("0.00"));
+                pXmlWriter.WriteValue(Convert.ToDouble("0.00", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("VatRate");
-                pXmlWriter.WriteValue(Convert.ToDouble("0.00"));
+                pXmlWriter.WriteValue(Convert.ToDouble("0.00", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("KstCode");
                 pXmlWriter.WriteValue(Convert.ToString("Text"));
@@ -110,25 +112,25 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 pXmlWriter.WriteValue(Convert.ToString("Text"));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountInclVatBc");
-                pXmlWriter.WriteValue(Convert.ToDouble("2'000.05"));
+                pXmlWriter.WriteValue(Convert.ToDouble("2'000.05", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountInclVatMc");
-                pXmlWriter.WriteValue(Convert.ToDouble("2'000.05"));
+                pXmlWriter.WriteValue(Convert.ToDouble("2'000.05", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountExclVatBc");
-                pXmlWriter.WriteValue(Convert.ToDouble("2'000.05"));
+                pXmlWriter.WriteValue(Convert.ToDouble("2'000.05", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountExclVatMc");
-                pXmlWriter.WriteValue(Convert.ToDouble("2'000.05"));
+                pXmlWriter.WriteValue(Convert.ToDouble("2'000.05", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountVatBc");
-                pXmlWriter.WriteValue(Convert.ToDouble("0.00"));
+                pXmlWriter.WriteValue(Convert.ToDouble("0.00", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountVatMc");
-                pXmlWriter.WriteValue(Convert.ToDouble("0.00"));
+                pXmlWriter.WriteValue(Convert.ToDouble("0.00", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("VatRate");
-                pXmlWriter.WriteValue(Convert.ToDouble("0.00"));
+                pXmlWriter.WriteValue(Convert.ToDouble("0.00", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("KstCode");
                 pXmlWriter.WriteValue(Convert.ToString("Text"));
