@@ -79,11 +79,11 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 else
                     vRows = ((System.Data.DataSet)vDataSet).Tables[this.Name].Select("", "");
 
+                // The total is the row count before paging, so a caller can work out the
+                // number of pages.
+                this.mTotalRecords = vRows.Length;
                 if (mPaging != null)
                 {
-                    // The total is the row count before paging, so a caller can work out the
-                    // number of pages.
-                    this.mTotalRecords = vDataSet.Tables[this.Name].Rows.Count;
                     List<System.Data.DataRow> vListRows = new List<System.Data.DataRow>();
                     int vCount = 0;
                     if (mPaging.Count == null)
@@ -185,8 +185,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 
         internal override long GetTotalRecords()
         {
-            // Runs a full select, because the total is only set there, and only when paging is
-            // requested.
+            // Runs a full select, because the total is only set there.
             this.Select(this.mInfoList);
             return this.mTotalRecords;
         }
