@@ -359,14 +359,13 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                     {
                         vDataRowOrg.Delete();
                         DataRow[] vDelRow = ((System.Data.DataSet)this.mData).Tables[pTabName].Select("", "", DataViewRowState.Deleted);
-                        if (vDelRow.Count() != 0)
+                        if (vDelRow.Count() != 0 && vDataRowOrg.RowState == DataRowState.Deleted)
                         {
                             // Deleting the row only marks it Deleted; accepting that change at
                             // once removes it from the table, so the incoming row with the same
-                            // key can be merged without a key clash. If several rows are in the
-                            // Deleted state, only the first one Select returns is accepted, which
-                            // need not be the row just deleted.
-                            vDelRow[0].AcceptChanges(); // Delete gsleich akzeptieren, da bei Update weiter bend überschrieben wird!!!
+                            // key can be merged without a key clash. Only the row just deleted is
+                            // accepted; other rows in the Deleted state stay pending.
+                            vDataRowOrg.AcceptChanges(); // Delete gsleich akzeptieren, da bei Update weiter bend überschrieben wird!!!
                         }
                     }
                     else
