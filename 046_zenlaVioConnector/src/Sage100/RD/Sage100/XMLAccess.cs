@@ -1040,8 +1040,8 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
             if (!String.IsNullOrEmpty(mFilter) || !String.IsNullOrEmpty(mSort))
             {
                 // A filter with the XPathFilter prefix is not applied here. Without a filter,
-                // mFilter is null, and StartsWith throws when only a sort is set.
-                if (!mFilter.StartsWith(XPathFilter))
+                // only the sort is applied.
+                if (String.IsNullOrEmpty(mFilter) || !mFilter.StartsWith(XPathFilter))
                 {
                     //Teile dieser Abfrage vom Connector spezifisch vornehmen lassen (entspr. Character)
                     try
