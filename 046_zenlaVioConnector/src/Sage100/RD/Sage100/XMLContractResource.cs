@@ -287,7 +287,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
             {
                 if (!string.IsNullOrEmpty(tFilter))
                 {
-                    tFilter = tFilter + " and (" + mFilter + ")";
+                    tFilter = "(" + tFilter + ") and (" + mFilter + ")";
                 }
                 else
                 {
