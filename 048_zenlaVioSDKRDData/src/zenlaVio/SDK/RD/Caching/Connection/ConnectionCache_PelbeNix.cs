@@ -62,9 +62,19 @@ namespace zenlaVio.SDK.RD.Caching.Connection
 
         internal string GetComObjectKey(ConnectionPelbeNix pConnection)
         {
-            // The key is the five fields joined with no separator, and a null field counts as
-            // empty text, so connections whose joined text matches share one entry.
-            return pConnection.Dossier + pConnection.Folder + pConnection.User + pConnection.Password + pConnection.Path;
+            // The key is the five fields, each prefixed with its length, and a null field has its
+            // own marker, so only connections with equal fields share one entry.
+            return KeyPart(pConnection.Dossier) + KeyPart(pConnection.Folder) + KeyPart(pConnection.User) + KeyPart(pConnection.Password) + KeyPart(pConnection.Path);
+        }
+
+        private static string KeyPart(object pValue)
+        {
+            if (pValue == null)
+            {
+                return "~;";
+            }
+            string lText = pValue.ToString();
+            return lText.Length + ":" + lText + ";";
         }
 
         #endregion
