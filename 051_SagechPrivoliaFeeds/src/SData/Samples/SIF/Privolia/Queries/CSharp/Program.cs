@@ -134,7 +134,7 @@ namespace SData.Samples.SIF.Privolia.Queries.CSharp
           break;
         
         //Check to see if we are done, if we are break out of loop.
-        if (!(kontaktUri.StartIndex < kontakts.TotalResults))
+        if (!(kontaktUri.StartIndex <= kontakts.TotalResults))
           break;
       }
 
