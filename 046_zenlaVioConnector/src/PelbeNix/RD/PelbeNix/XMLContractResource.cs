@@ -317,7 +317,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
         }
         /// <summary>
         /// Builds "(key filter row 1) or (key filter row 2)..." over every loaded row, then ANDs
-        /// the user filter, e.g. "(A) or (B) and (F)".
+        /// the user filter, e.g. "((A) or (B)) and (F)".
         /// </summary>
         internal string GenFilterForAllRows(IDataSet pDataSet)
         {
@@ -339,7 +339,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             {
                 if (!string.IsNullOrEmpty(_sCtcId))
                 {
-                    _sCtcId += " and (" + mFilter + ")";
+                    _sCtcId = "(" + _sCtcId + ") and (" + mFilter + ")";
                 }
                 else
                 {
