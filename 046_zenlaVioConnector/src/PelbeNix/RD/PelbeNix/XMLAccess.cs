@@ -1399,10 +1399,10 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
 
             var connection = new ConnectionPelbeNix();
             connection = (ConnectionPelbeNix)connection.GetConnectionObject(this.ConnectionString);
-            // The cache key joins dossier, user, password and path with no separator. A successful
-            // or failed result is kept for the life of this instance, so a fixed password is only
-            // checked again by a new instance.
-            string connectionCacheId = connection.Dossier + connection.User + connection.Password + connection.Path;
+            // The cache key joins dossier, user, password and path, each prefixed with its length. A
+            // successful or failed result is kept for the life of this instance, so a fixed password
+            // is only checked again by a new instance.
+            string connectionCacheId = string.Concat(new[] { connection.Dossier, connection.User, connection.Password, connection.Path }.Select(s => s.Length + ":" + s + ";"));
 
             if (mLoginCache.ContainsKey(connectionCacheId))
             {

@@ -1205,10 +1205,9 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 
             ConnectionSage100 con = new ConnectionSage100();
             con = (ConnectionSage100)con.GetConnectionObject(ConnectionString);
-            // The cache key simply joins the values together, so different combinations can
-            // produce the same key. The result, success or failure, is kept for the lifetime of
-            // this instance.
-            string key = con.Dossier + con.User + con.Password + con.Path;
+            // The cache key joins the values, each prefixed with its length. The result, success or
+            // failure, is kept for the lifetime of this instance.
+            string key = string.Concat(new[] { con.Dossier, con.User, con.Password, con.Path }.Select(s => s.Length + ":" + s + ";"));
             if (mLoginCache.ContainsKey(key))
             {
                 return (mLoginCache[key]);
