@@ -24,6 +24,9 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
     /// </summary>
     public class FinancialTransaction : XMLHeaderSpecial
     {
+        private static readonly System.Globalization.NumberFormatInfo mAmountFormat =
+            new System.Globalization.NumberFormatInfo { NumberGroupSeparator = "'", NumberDecimalSeparator = "." };
+
         #region Internals
 
         /// <summary>
@@ -543,11 +546,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement("TotalInclVatBc");
             // The Bc and Mc amounts are equal and RateBc is 1.00, so base and foreign currency
             // match in this sample.
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("TotalInclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("Currency");
@@ -587,19 +590,19 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
@@ -652,19 +655,19 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
@@ -716,19 +719,19 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
@@ -778,11 +781,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("TotalInclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("TotalInclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("Currency");
@@ -822,19 +825,19 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
@@ -886,19 +889,19 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
@@ -950,19 +953,19 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountExclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");

@@ -22,6 +22,8 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 {
     public class FinancialTransaction  : XMLHeaderSpecial  
     {
+        private static readonly System.Globalization.NumberFormatInfo SampleNumberFormat = new System.Globalization.NumberFormatInfo { NumberGroupSeparator = "'", NumberDecimalSeparator = "." };
+
         internal override IDataSet GetParentTables()
         {
             return this.mData;
@@ -483,12 +485,12 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchungen"));
             pXmlWriter.WriteEndElement();
             pXmlWriter.WriteStartElement("TotalInclVatBc");
-            // The apostrophe as thousands separator parses only under cultures that use that
-            // separator. Under other cultures Convert throws a FormatException.
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            // The apostrophe as thousands separator is parsed with a fixed format, independent of
+            // the current culture.
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
             pXmlWriter.WriteEndElement();
             pXmlWriter.WriteStartElement("TotalInclVatMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
             pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("Currency");
 			pXmlWriter.WriteValue(Convert.ToString("CHF"));
@@ -518,16 +520,16 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 1000"));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
 			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
@@ -566,16 +568,16 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 1010"));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
 			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
@@ -614,16 +616,16 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 2000"));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
 			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
@@ -660,10 +662,10 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchungen"));
             pXmlWriter.WriteEndElement();
             pXmlWriter.WriteStartElement("TotalInclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
             pXmlWriter.WriteEndElement();
             pXmlWriter.WriteStartElement("TotalInclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
             pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("Currency");
 			pXmlWriter.WriteValue(Convert.ToString("CHF"));
@@ -693,16 +695,16 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 1000"));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
 			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
@@ -741,16 +743,16 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 1010"));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
 			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
@@ -789,16 +791,16 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 2000"));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountInclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("AmountExclVatMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
 			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
