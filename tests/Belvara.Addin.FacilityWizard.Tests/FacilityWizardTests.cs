@@ -254,5 +254,26 @@ namespace Belvara.Addin.FacilityWizard.Tests
                 Assert.Equal("Bank", ((TextBox)Private(dlg, "editBkonto")).Text);
             }
         }
+
+        [Fact]
+        public void NumberRangeDialogKeepsOkOffWhileTheOtherFieldIsTooLong()
+        {
+            module.Dal.Login(folder);
+            using (var dlg = new EditNbrKreisDlg(module.Dal))
+            {
+                var ok = (Button)Private(dlg, "btOK");
+                dlg.Kreisname = "ABCDEFGHIJKL";
+                Call(dlg, "editNameValidate", dlg, EventArgs.Empty);
+                dlg.BelegNr = "123";
+                Call(dlg, "editNrValidate", dlg, EventArgs.Empty);
+                Assert.False(ok.Enabled);
+
+                dlg.Kreisname = "ABC";
+                dlg.BelegNr = "12345678901";
+                Call(dlg, "editNrValidate", dlg, EventArgs.Empty);
+                Call(dlg, "editNameValidate", dlg, EventArgs.Empty);
+                Assert.False(ok.Enabled);
+            }
+        }
     }
 }

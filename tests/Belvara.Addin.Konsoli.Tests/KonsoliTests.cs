@@ -46,8 +46,8 @@ namespace Belvara.Addin.Konsoli.Tests
             return data;
         }
 
-        /// <summary>Saves the settings where MainDlg reads them, opens it and presses "Ausführen".</summary>
-        static string RunDialog(KonsData data, bool probe)
+        /// <summary>Saves the settings where MainDlg reads them, opens it, lets change edit it and presses "Ausführen".</summary>
+        static string RunDialog(KonsData data, bool probe, Action<MainDlg> change = null)
         {
             data.Save(MainDlg.AppDataFile);
             using (var dlg = new MainDlg())
@@ -56,6 +56,7 @@ namespace Belvara.Addin.Konsoli.Tests
                 Field<DateTimeEx>(dlg, "dateVon").Value = new DateTime(2024, 1, 1);
                 Field<DateTimeEx>(dlg, "dateBis").Value = new DateTime(2024, 12, 31);
                 Field<CheckBox>(dlg, "ckProbe").Checked = probe;
+                change?.Invoke(dlg);
                 typeof(MainDlg).GetMethod("butExec_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
                 return Field<TextBox>(dlg, "txtLog").Text;
             }
@@ -112,6 +113,20 @@ namespace Belvara.Addin.Konsoli.Tests
         }
 
         [Fact]
+        public void AnEmptyAccountListKeepsTheListsAndSetsAfterIt()
+        {
+            KonsData data = TwoSources(out _);
+            data.KtoLists.Insert(0, new KtoList { Name = "Leer" });
+            string file = System.IO.Path.Combine(co.Root, "k.xml");
+            data.Save(file);
+
+            var back = new KonsData();
+            back.Read(file);
+            Assert.Equal(new[] { "Leer", "Standard" }, back.KtoLists.Cast<KtoList>().Select(l => l.Name));
+            Assert.Equal("Gruppe", back.Items.Cast<KonsSet>().Single().Name);
+        }
+
+        [Fact]
         public void GeneratorListsTheSavedSourceCompanies()
         {
             KonsData data = TwoSources(out string target);
@@ -161,6 +176,37 @@ namespace Belvara.Addin.Konsoli.Tests
             Assert.Equal(8, store.Vouchers.Count);
             Assert.Contains(store.Bookings, b => b.KontoNr == "1000" && b.Datum.Date == new DateTime(2024, 2, 29) && b.Betrag == 20m);
             Assert.Contains(store.Bookings, b => b.KontoNr == "1000" && b.Datum.Date == new DateTime(2024, 1, 1) && b.Betrag == 20m);
+        }
+
+        [Fact]
+        public void ASetCheckedOnTheFirstTabIsRunByExecuteOnThatTab()
+        {
+            KonsData data = TwoSources(out string target);
+            ((KonsSet)data.Items[0]).Checked = false;
+            RunDialog(data, false, dlg => Field<CheckedListBox>(dlg, "listSets").SetItemChecked(0, true));
+            Assert.Equal(250m, Companies.Saldo(target, "1000"));
+        }
+
+        [Fact]
+        public void ARangeInsideTheYearIsBookedAtItsEndAndItsForeignSideBalances()
+        {
+            string target = co.Company("T", new[] { "1000", "9000", "9100" });
+            var store = Companies.Open(target);
+            store.Accounts.Single(a => a.KontoNr == "1000").FwID = "EUR";
+            store.Save();
+            var list = new KtoList { Name = "L" };
+            list.Add(new KtoItem("1000", "", 0));
+            var set = new KonsSet { Name = "S", ManPath = target, KtoIdE = "9000", KtoIdB = "9100" };
+            set.Items.Add(new KonsMan { Path = co.Company("B", new[] { "1000" }, (Feb5, "1000", false, 30m, 1), (new DateTime(2024, 3, 10), "1000", true, 10m, 2)), curId = "EUR", Rate = 2 });
+            var data = new KonsData();
+            data.KtoLists.Add(list);
+            data.Items.Add(set);
+            data.Options.Monthly = false;
+
+            RunDialog(data, false, dlg => Field<DateTimeEx>(dlg, "dateVon").Value = new DateTime(2024, 2, 1));
+            // 1000: debit 60 (30 EUR), credit 20 (10 EUR); 9100 takes the net 40 (20 EUR) at the end of the range
+            var closer = Companies.Open(target).Bookings.Single(b => b.KontoNr == "9100");
+            Assert.Equal(new object[] { new DateTime(2024, 12, 31), true, 40m, 20m }, new object[] { closer.Datum.Date, closer.IstHaben, closer.Betrag, closer.BetragFW });
         }
 
         [Fact]

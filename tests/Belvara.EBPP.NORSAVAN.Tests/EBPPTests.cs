@@ -106,6 +106,49 @@ namespace Belvara.EBPP.NORSAVAN.Tests
         }
 
         [Fact]
+        public void YellowBillInForeignCurrency_IsBookedWithItsNetAmount()
+        {
+            string dir = Company(s => s.Currencies.Add(new CurrencyRate { ID = "EUR" }));
+            File.WriteAllText(Data("yb_eur_sig.xml"), File.ReadAllText(Data("yb_sig.xml")).Replace("CHF", "EUR")
+                .Replace("<Rate>0</Rate>", "<Rate>7.7</Rate>").Replace(">50.00</Total", ">53.85</Total"));
+            IEBPPMessage msg = Load(dir, EBPP_Format.FORMAT_YELLOWBILL, "yb_eur_sig.xml");
+
+            Assert.True(msg.Create(true));
+            Booking[] lines = CompanyStore.Open(dir).Data.Bookings.Where(b => b.BelegNr == msg.BelegNr).ToArray();
+            Assert.Equal(50m, lines.Single(b => b.KontoNr == "4000" && b.SteuerID == "VSM77").Betrag);
+            Assert.Equal(3.85m, lines.Single(b => b.KontoNr == "1170").Betrag);
+        }
+
+        [Fact]
+        public void Dispose_RemovesTheUnpackedFiles_ButNotTheCallersOwn()
+        {
+            string dir = Company();
+            string own = dir + "\\own.pdf"; // the engine splits its paths at backslashes
+            File.WriteAllText(own, "");
+            foreach (var (format, file) in new[] { (EBPP_Format.FORMAT_PAYNET, "paynet.p7m"), (EBPP_Format.FORMAT_YELLOWBILL, "yb_sig.xml") })
+            {
+                var container = Load(dir, format, file).Container;
+                string pdf = container.Pdf;
+                container.Pdf = own;
+                container.Dispose();
+                Assert.False(File.Exists(pdf));
+                Assert.True(File.Exists(own));
+            }
+        }
+
+        [Fact]
+        public void PayNetParser_ReadsAnUnindentedInvoice_AndKeepsTheFolderOfItsInput()
+        {
+            string dir = Company();
+            IEBPPMessage msg = Load(dir, EBPP_Format.FORMAT_PAYNET, "paynet.p7m");
+            string file = Path.Combine(dir, "invoice.xml");
+            File.WriteAllText(file, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(msg.Container.Invoice), @">\s+<", "><"));
+
+            Assert.Equal("R-100", new PayNetParser().Parse(file, true).InvoiceReferenzNo);
+            Assert.True(File.Exists(file));
+        }
+
+        [Fact]
         public void PayNetRejection_IsWrittenAndSent()
         {
             string outbox = Path.Combine(Path.GetTempPath(), "CommSWX", "outbox", "tmp.PNOUT.S");

@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Cytarel.Center.Entities.Enums;
 using Cytarel.Center.Entities.Models.ViewData;
+using Cytarel.Core.Payment.BO.Model;
 using Cytarel.Core.Payment.Service.DTOs;
 using Xunit;
 using ViewDataExpense = Cytarel.Center.Entities.Models.ViewData.ViewDataExpense;
@@ -31,6 +33,16 @@ namespace Cytarel.Core.Payment.Service.Tests
 
             Assert.True(_service.DeleteItem(item));
             Assert.Empty(_store.Entities);
+        }
+
+        [Fact]
+        public async Task StoredExpenseIsReadBackAsItsDto()
+        {
+            Assert.True(_service.WritePoolData(TestDocuments.Stream(TestDocuments.Text("expense.json")), DocumentType.Text, null));
+            var id = _store.Entities.Keys.Single();
+
+            Assert.Equal("Bahnhofkiosk", _service.GetItem<PoolDataExpense>(id, null).ViewData.Single().PaidTo);
+            Assert.Equal(id, (await _service.GetItemAsync<IPoolDataExpense>(id)).Id);
         }
 
         [Fact]

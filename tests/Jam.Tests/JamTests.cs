@@ -111,5 +111,35 @@ namespace Jam.Tests
             Assert.False(File.Exists(file));
             Directory.Delete(dir, true);
         }
+
+        [Fact]
+        public void CheckerResultFileStillOpenByItsWriterWaitsForTheNextChange()
+        {
+            var channel = NewClient();
+            string dir = Path.Combine(Path.GetTempPath(), "jam-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "result.txt"), "OK");
+            var change = new FileSystemEventArgs(WatcherChangeTypes.Changed, dir, "result.txt");
+
+            using (new FileStream(change.FullPath, FileMode.Open, FileAccess.Write, FileShare.None))
+                Program._CheckerResultFileChanged(null, change);
+            Assert.Empty(channel.Items);
+            Program._CheckerResultFileChanged(null, change);
+
+            Assert.Equal("CUC_OK", channel.Items.OfType<EventTelemetry>().Single().Name);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void FlushThreadRunsAgainAfterItWasStopped()
+        {
+            SetStatic("CurPer", 60000);
+            for (int run = 0; run < 2; run++)   // as when Run is chosen twice from the menu
+            {
+                Call("_threadStart");
+                Assert.True(((System.Threading.Thread)GetStatic("_FlushThread")).IsAlive);
+                Call("_threadStop");
+            }
+        }
     }
 }

@@ -45,6 +45,17 @@ namespace Kalkulation.Tests
         }
 
         [Fact]
+        public void ChefUebersichtDlg_WithoutMandatRow_StartsAtThePickersLastDate()
+        {
+            Program.m_MandantInfo = "Muster AG{}Weg 1{}8000{}Zürich{}2026";
+            // No company here: Mandat gives no row, so the year picker takes its fallback; the
+            // dialog then stops at the currency read, which needs the database.
+            Assert.ThrowsAny<Exception>(() => new ChefUebersichtDlg());
+            Type umsatz = typeof(ChefUebersichtDlg).GetNestedType("Umsatz", BindingFlags.NonPublic);
+            Assert.Equal(new DateTimePicker().MaxDate, umsatz.GetField("PickedDate").GetValue(null));
+        }
+
+        [Fact]
         public void ArtikelSelectionDlg_OffersTheCodeConditions()
         {
             using (ArtikelSelectionDlg dlg = new ArtikelSelectionDlg())

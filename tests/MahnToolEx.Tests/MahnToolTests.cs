@@ -122,6 +122,25 @@ namespace MahnToolEx.Tests
         }
 
         [Fact]
+        public void PrintReminders_SplitsStreetsOfSeveralWordsFromTheHouseNumberInTheQRCode()
+        {
+            using (Company c = new Company())
+            {
+                FibuSDKStub.CompanyStore store = FibuSDKStub.CompanyStore.Open(c.Folder);
+                store.Data.Addresses[0].Strasse = "Rue du Lac 3";
+                store.Save();
+                c.Open().Data.Stellen.FindByStelle("Firma").Adresse_1 = "Route de Berne 12 a";
+                c.Click("btnNeueListe");
+
+                c.Click("btnMahnungendrucken");
+
+                string letter = File.ReadAllText(Path.Combine(c.Dao.VPath, "Output", "MVorlage.txt"));
+                Assert.Contains("~d010Route de Berne~d01012 a~d010", letter);
+                Assert.Contains("~d010Alpha GmbH~d010Rue du Lac~d0103~d010", letter);
+            }
+        }
+
+        [Fact]
         public void PrintList_WritesEveryReminderOfTheList()
         {
             using (Company c = new Company().Open())

@@ -98,6 +98,18 @@ namespace SData.Samples.SIF.Queries.VB.Sage.ch.Tests
         }
 
         [Fact]
+        public void FinancialTransactionsSample_UpdateOfATransactionThatIsNotThere_PrintsStatusAndStops()
+        {
+            Uri missing = new SDataUri(Helper.GetPelbeNixUrl()).AppendPath("FinancialTransactions('99')").Uri;
+
+            FinancialTransactionsSample.Update(missing);
+
+            string text = _output.ToString();
+            Assert.Contains("Response was NotFound", text);
+            Assert.DoesNotContain("successfully updated", text);
+        }
+
+        [Fact]
         public void FeedSampleWithErrorHandling_MapsEachDiagnosisToItsEntry()
         {
             Post("Accounts", new AccountFeedEntry { AccCode = "1000", VatRelation = 1 });

@@ -15,6 +15,8 @@ namespace TorroVel.Tools.UI.Tests
             {
                 foreach (Keys k in keys) OnKeyDown(new KeyEventArgs(k));
             }
+
+            public void LoseFocus() { OnLeave(System.EventArgs.Empty); }
         }
 
         private static TypedNumEdit Create(int decimals)
@@ -54,6 +56,33 @@ namespace TorroVel.Tools.UI.Tests
             Assert.Equal(2, e.GetValueInt());
             e.SetValue(1234567);
             Assert.Equal("1'234'567.0", e.Text);
+        }
+
+        [Fact]
+        public void EmptyControlLosesFocusAndTakesAMinus()
+        {
+            Create(0); // sets the test culture
+            TypedNumEdit e = new TypedNumEdit(); // default settings leave the text empty
+            e.LoseFocus();
+            Assert.Equal("", e.Text);
+            e.Type(Keys.OemMinus);
+            Assert.Equal("-0", e.Text);
+        }
+
+        [Fact]
+        public void WithoutDecimalsDeletedSelectionIsRemovedAndModifiedDigitsAreIgnored()
+        {
+            TypedNumEdit e = Create(0);
+            e.SetValue(123456);
+            e.Select(1, 3); // "23'" of "123'456"
+            e.Type(Keys.Delete);
+            Assert.Equal("1'456", e.Text);
+
+            e = Create(2);
+            e.SetValue(1.5m);
+            e.Select(2, 0);
+            e.Type(Keys.Shift | Keys.D7);
+            Assert.Equal(1.5m, e.GetValueDecimal());
         }
     }
 }

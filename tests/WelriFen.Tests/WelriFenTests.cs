@@ -115,6 +115,22 @@ namespace WelriFen.Tests
         }
 
         [Fact]
+        public void KeylessGridKeepsTheSelectedIndexOnReload()
+        {
+            using (Grid grid = new Grid())
+            {
+                DataTable dt = Anteile(1, 2, 3);
+                dt.PrimaryKey = new DataColumn[0];
+                grid.SetDataLoader(() => dt);
+                grid.Reload();
+                grid.Rows[1].Selected = true;
+
+                grid.Reload();
+                Assert.Equal(1, grid.ActiveRow.Index);
+            }
+        }
+
+        [Fact]
         public void SharesTurnIntoPercentagesAndAmountsSplitToTheCent()
         {
             Assert.Equal(12.5m, BABRechnung.Prozent(25, 200));

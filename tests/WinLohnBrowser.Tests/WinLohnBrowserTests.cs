@@ -222,6 +222,17 @@ namespace WinLohnBrowser.Tests
         }
 
         [Fact]
+        public void MissingClientRecordLeavesTheLoadedOne()
+        {
+            DBclass db = InitDB();
+            db.m_Mandant.abrechnungs_datum = 20261224;
+            File.Delete(Path.Combine(Program.m_MandantDir, "pl_mandant.dat"));
+            Assert.False(db.InitMandant());
+            Assert.Equal(20261224, db.m_Mandant.abrechnungs_datum);
+            db.Clean();
+        }
+
+        [Fact]
         public void OptionIsAddedThenRewritten()
         {
             DBclass db = InitDB();

@@ -138,6 +138,29 @@ namespace cytarel.elm.data.Tests
         }
 
         [Fact]
+        public void SchemaValidation_InvalidRequestsAreEachSavedOnce()
+        {
+            IClientMessageInspector inspector = new SchemaValidation.SchemaValidationMessageInspector(null);
+            // Without a -E folder on the command line the request goes to request.xml in the working directory.
+            string saved = Path.GetFullPath("request.xml");
+            try
+            {
+                foreach (string id in new[] { "first", "second" })
+                {
+                    // an unknown child at two levels: two validation events for one request
+                    Message request = Soap("<GetStatusFromDeclareSalary xmlns='" + Sdst + "'><c:RequestContext xmlns:c='" + Sdc + "'><Id>" + id +
+                        "</Id></c:RequestContext><Other/></GetStatusFromDeclareSalary>");
+                    inspector.BeforeSendRequest(ref request, null);
+                    Assert.Contains(id, File.ReadAllText(saved));
+                }
+            }
+            finally
+            {
+                File.Delete(saved);
+            }
+        }
+
+        [Fact]
         public void Helpers_SerializeExtractAndParse()
         {
             var context = new RequestContextType { RequestID = "R7", TransmissionDate = new DateTime(2024, 1, 31) };

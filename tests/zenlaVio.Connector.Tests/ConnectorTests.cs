@@ -195,6 +195,27 @@ namespace zenlaVio.Connector.Tests
         }
 
         [Fact]
+        public void CompanyListCountsTheCompaniesThatPassTheFilter()
+        {
+            Environment.SetEnvironmentVariable("OBSANEX_COMPANIES", mFolder);
+            try
+            {
+                foreach (BaseResource list in new BaseResource[] { new DossierList(), new zenlaVio.Connector.Sage100.RD.Sage100.DossierList() })
+                {
+                    IDataSet data = new zenlaVio.SDK.RD.Data.Sage100(mInfos);
+                    list.Execute(Operation.Count, mConnection, data, "Dossier = 'Other'", null, new Paging { Start = 0, Count = 10 }, null, mInfos);
+                    Assert.Equal(0, list.TotalRecords);
+                    list.Execute(Operation.Count, mConnection, data, null, null, null, null, mInfos);
+                    Assert.Equal(1, list.TotalRecords);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("OBSANEX_COMPANIES", null);
+            }
+        }
+
+        [Fact]
         public void DocumentIsStoredWithItsLines()
         {
             IDataSet data;
@@ -230,6 +251,28 @@ namespace zenlaVio.Connector.Tests
             DataRow row = Table(data, "Supplier").Rows.Cast<DataRow>().Single();
             Assert.Equal(2L, row["Code"]);
             Assert.Equal("http://tempuri.org/Sage100.xsd", ((System.Data.DataSet)data).Namespace);
+        }
+
+        [Fact]
+        public void OlderSage100ConnectorSortsWithoutAFilter()
+        {
+            IDataSet data;
+            Supplier supplier = Open<Supplier>(out data);
+            InsertSuppliers(supplier, data, "Berger", "Alpha");
+
+            var older = Open<zenlaVio.Connector.Sage100.RD.Sage100.Supplier>(out data);
+            older.Execute(Operation.Select, mConnection, data, null, "Name", null, null, mInfos);
+
+            Assert.Equal(new[] { "Alpha", "Berger" }, Names(data));
+        }
+
+        [Fact]
+        public void LoginToAnotherDossierOnTheSameResourceIsCheckedAgain()
+        {
+            Supplier supplier = new Supplier();
+            Assert.True(supplier.CheckLogin(mInfos, mConnection));
+
+            Assert.False(supplier.CheckLogin(mInfos, new Connection("Folder=" + mFolder + ";Dossier=Demoa;User=dmin;Password=secret")));
         }
 
         [Fact]

@@ -32,6 +32,15 @@ namespace zenlaVio.SDK.RD.Data.Tests
         }
 
         [Fact]
+        public void CacheKeepsConnectionsApartWhoseFieldsJoinToTheSameText()
+        {
+            var cache = new ConnectionCache_PelbeNix();
+            cache.AddConnection(new object(), Connection("Folder=/c;Dossier=Demo;User=admin;Password=secret"));
+
+            Assert.Null(cache.GetConnection(Connection("Folder=/c;Dossier=Demo;User=admins;Password=ecret")));
+        }
+
+        [Fact]
         public void SchemaReadBuildsSdkTablesAndRows()
         {
             var set = new DataSet();
