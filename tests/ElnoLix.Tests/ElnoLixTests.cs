@@ -68,6 +68,22 @@ namespace ElnoLix.Tests
         }
 
         [Fact]
+        public void RecordSetHeldWhileWalkingWritesTheCurrentAddress()
+        {
+            string folder = Company.Create();
+            var access = new DataAccess { CallingApp = Apps.WaWi, WaWiMandant = folder };
+            DataObj data = access.DataObject(DBTableTyp.Adresse_sync);
+            DataObjRecSet rec = data.RecSet();
+            Assert.Equal(0, data.First());
+            Assert.Contains("Muster AG", rec.DataAsXML);
+            Assert.Equal(0, data.Next());
+            Assert.Equal(0, rec.Write(rec.DataAsXML.Replace("Gasse 2", "Gasse 3")));
+            DataTable addresses = OrderStore.Open(folder).Table("Adresse");
+            Assert.Equal(new[] { "Muster AG|Weg 1", "Beispiel GmbH|Gasse 3" },
+                addresses.Rows.Cast<DataRow>().Select(r => r["Firma"] + "|" + r["Strasse"]));
+        }
+
+        [Fact]
         public void RecordLockedByOneUserIsReportedToAnother()
         {
             string folder = Company.Create();
@@ -132,6 +148,32 @@ namespace ElnoLix.Tests
 
             Assert.True(gen.GenerateSQLCode(false, ref k));
             Assert.StartsWith("SELECT Autom_ArtikelNr, ArtikelNr", k.KonfigView.GRID.DATASET.COMPLETESTATEMENT);
+        }
+
+        [Fact]
+        public void DatePlaceholderInTheWhereStatementIsCountedAsADate()
+        {
+            string folder = Company.Create();
+            WaWiData data = new WaWiData(folder);
+            var gen = new SqlCmdGenerator(ref data);
+            BrowserKonfig k = Konfig(folder);
+            k.TableName = "HEAD";
+            k.FilterField = "";
+            k.WhereStatement = "WHERE (DokDat < £Datum(03.03.2026))";
+            Assert.Equal(2, gen.GetTotalRecords(k));
+        }
+
+        [Fact]
+        public void BrowserTakesTheDatabaseTypeFromItsOwnCompany()
+        {
+            string first = Company.Create(), second = Company.Create();
+            File.WriteAllText(Path.Combine(first, "Mandant.ini"), "[Active DB]\nName=Pervasive ODBC\n");
+            File.WriteAllText(Path.Combine(second, "Mandant.ini"), "[Active DB]\nName=.\\SQLEXPRESS\n");
+            Assert.Equal("Pervasive ODBC", Common.MandantIniEntry(first, "Active DB", "Name", ""));
+
+            var model = new ModelDataBrowser { browserKonfig = Konfig(second), waWiData = new WaWiData(second) };
+            model.runBrowserKonfig(Apps.WaWi);
+            Assert.Equal(ElnoLix.DataBrowser.DbType.SQLExpress, model.browserKonfig.ActiveDbType);
         }
 
         private static ObjDataBrowser ArticleBrowser(Action<Form, UltraGrid> user)
