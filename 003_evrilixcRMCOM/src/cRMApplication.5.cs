@@ -1,8 +1,0 @@
-using System;
-
-namespace evrilix.cRM.COM
-{
-    public partial class cRMApplication : IDisposable
-    {
-    }
-}
