@@ -242,7 +242,7 @@ namespace ElnoLix.DataBrowser
                 }
                 PresenterDataBrowser presenter = new PresenterDataBrowser(new FrmDataBrowser(), model, m_CallerApp);
                 presenter.InitBrwDialog();
-                // #7 close db-connection
+                // close db-connection
                 model.closeWaWiData();
             }
             catch (Exception)
