@@ -54,7 +54,7 @@ namespace ElnoLix.DataBrowser
                 {
                     return -2;
                 }
-            // Dialog legt seine Eigentümerschaft fest (siehe #8)!
+            // Dialog legt seine Eigentümerschaft fest!
 	        switch (m_View.ShowDialog(oparent))
 		    { 
 				case DialogResult.OK:
