@@ -38,7 +38,7 @@ namespace Jam
         static LogRedirector redir;
 
         // used for CheckerResult
-        private static Thread _FlushThread = new Thread(new ThreadStart(_FlushThreadLoop));
+        private static Thread _FlushThread;
         private static FileSystemWatcher _checkerResultWatcher = new FileSystemWatcher();
 
         static private Settings g_Settings;
