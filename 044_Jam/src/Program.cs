@@ -342,8 +342,6 @@ namespace Jam
         {
             // Convert xml received into a property
 
-            byte[] bytes = Encoding.UTF8.GetBytes(xmlOptions);
-            xmlOptions = System.Text.Encoding.UTF8.GetString(bytes);
             XmlDocument doc = new XmlDocument();
             // No resolver, so external entities and DTDs in received XML are not fetched.
             doc.XmlResolver = null;
