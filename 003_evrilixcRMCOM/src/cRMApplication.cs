@@ -93,11 +93,11 @@ namespace evrilix.cRM.COM
                 currentObject = Marshal.GetActiveObject(progID);
                 if (currentObject != null)
                 {
-                    object[] samplePara = new object[1] { processID };
+                    object[] args = new object[1] { processID };
                     object objResult = currentObject.GetType().InvokeMember(
                             "GetcRMByProcessID",
                             System.Reflection.BindingFlags.InvokeMethod,
-                            null, currentObject, samplePara);
+                            null, currentObject, args);
 
                     if (objResult != null)
                     {
