@@ -458,7 +458,7 @@ namespace Jam
                                 {
                                     case "PipeClose":
                                         // A matching key ends the session and the receive loop.
-                                        if (XArgsTokens.Item2 == g_CommandLineParameters.PipeKey.ToString())
+                                        if (XArgsTokens.Item2 == g_CommandLineParameters.PipeKey)
                                         {
                                             IaLogOut();
                                             WriteLine("Key ok, see you later, alligators...");
@@ -484,7 +484,7 @@ namespace Jam
                             {
                                 if (XArgsTokens.Item1 == "PipeOpen")
                                 {
-                                    if (g_CommandLineParameters != null && g_CommandLineParameters.PipeKey != null && XArgsTokens.Item2 == g_CommandLineParameters.PipeKey.ToString())
+                                    if (g_CommandLineParameters != null && g_CommandLineParameters.PipeKey != null && XArgsTokens.Item2 == g_CommandLineParameters.PipeKey)
                                     {
                                         SafePipe = true;
                                         WriteLine("Key validated, pipe is safe and ready to use..");
