@@ -182,14 +182,14 @@ namespace evrilix.cRM.COM
 			{
             	// CurrentProject is invoked as a method; a null result means no project is open
             	// and yields null, not an empty Project.
-            	object g = application.GetType().InvokeMember("CurrentProject", System.Reflection.BindingFlags.InvokeMethod, null, application, null);
-				if (g == null)
+            	object project = application.GetType().InvokeMember("CurrentProject", System.Reflection.BindingFlags.InvokeMethod, null, application, null);
+				if (project == null)
 				{	
 					return null;
 				}
 				else
 				{
-					return (new Project(g));
+					return (new Project(project));
 				}
 			}
 		}
