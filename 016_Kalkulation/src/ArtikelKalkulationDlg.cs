@@ -138,7 +138,7 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
-					cmd.CommandText = string.Format("select ID, Name, Einkaufspreis, Artikelpreis, VPTypen, IndivPreise, Preislisten, FormelID from WS_ARTPREISSCHEMAS where ID = "+ m_iSchemaID.ToString());
+					cmd.CommandText = "select ID, Name, Einkaufspreis, Artikelpreis, VPTypen, IndivPreise, Preislisten, FormelID from WS_ARTPREISSCHEMAS where ID = "+ m_iSchemaID.ToString();
 					using (OleDbDataReader rd = cmd.ExecuteReader()) 
 					{
 						// If several rows match, the last one wins. If none match, SchemaRec keeps
@@ -490,7 +490,7 @@ namespace Kalkulation
 			// fields.
 			combo.Add(new CComBo((short)0, ""));
 
-			string sql = string.Format("select * from WS_ARTPREISFORMEL");
+			string sql = "select * from WS_ARTPREISFORMEL";
 
 			using (OleDbConnection conn = Program.g_SesamAMandant.GetConnection())
 			{
@@ -638,30 +638,30 @@ namespace Kalkulation
 					object oKey = rec.ArtikelID;
 					if(SchemaRec.Artikelpreis == 1)
 					{
-						cmd.CommandText = string.Format("UPDATE Artikel SET VP1=? WHERE Autom_ArtikelNr=?");
+						cmd.CommandText = "UPDATE Artikel SET VP1=? WHERE Autom_ArtikelNr=?";
 					}
 					if(SchemaRec.Artikelpreis == 2)
 					{
-						cmd.CommandText = string.Format("UPDATE Artikel SET VP2=? WHERE Autom_ArtikelNr=?");
+						cmd.CommandText = "UPDATE Artikel SET VP2=? WHERE Autom_ArtikelNr=?";
 					}
 					if(SchemaRec.IndivPreise > 0)
 					{
-						cmd.CommandText = string.Format("UPDATE ILagrPreis SET VP=? WHERE ArtNr=?");
+						cmd.CommandText = "UPDATE ILagrPreis SET VP=? WHERE ArtNr=?";
 						oKey = rec.ArtikelNr;
 					}
 					if(SchemaRec.VPTypen > 0)
 					{
-						cmd.CommandText = string.Format("UPDATE ArtikelVPs SET VP=? WHERE ArtNr=?");
+						cmd.CommandText = "UPDATE ArtikelVPs SET VP=? WHERE ArtNr=?";
 						oKey = rec.ArtikelNr;
 					}
 					if(SchemaRec.Preislisten  == 1)
 					{
-						cmd.CommandText = string.Format("UPDATE Preisliste_Artikel SET PL_VP1=? WHERE Autom_ArtikelNr=?");
+						cmd.CommandText = "UPDATE Preisliste_Artikel SET PL_VP1=? WHERE Autom_ArtikelNr=?";
 						oKey = rec.ArtikelID;
 					}
 					if(SchemaRec.Preislisten  == 2)
 					{
-						cmd.CommandText = string.Format("UPDATE Preisliste_Artikel SET PL_VP2=? WHERE Autom_ArtikelNr=?");
+						cmd.CommandText = "UPDATE Preisliste_Artikel SET PL_VP2=? WHERE Autom_ArtikelNr=?";
 						oKey = rec.ArtikelID;
 					}
 					// Parameter order must match SET ? then WHERE ?.
@@ -747,7 +747,7 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
-					cmd.CommandText = string.Format("select EPInklaktuell, EPExklaktuell from ArtikelLieferant where ArtikelID = "+ ArtikelID.ToString() +" and PKKrediID="+ PKKrediID.ToString() +"");
+					cmd.CommandText = "select EPInklaktuell, EPExklaktuell from ArtikelLieferant where ArtikelID = "+ ArtikelID.ToString() +" and PKKrediID="+ PKKrediID.ToString() +"";
 
 					using (OleDbDataReader rd = cmd.ExecuteReader())
 					{
@@ -778,7 +778,7 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
-					cmd.CommandText = string.Format("select EPbewertet, EPaktuell, EPmix from Artikel where Autom_ArtikelNr = "+ ArtikelID.ToString());
+					cmd.CommandText = "select EPbewertet, EPaktuell, EPmix from Artikel where Autom_ArtikelNr = "+ ArtikelID.ToString();
 
 					using (OleDbDataReader rd = cmd.ExecuteReader())
 					{
@@ -813,7 +813,7 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
-					cmd.CommandText = string.Format("select VP1, VP2 from Artikel where Autom_ArtikelNr = "+ ArtikelID.ToString());
+					cmd.CommandText = "select VP1, VP2 from Artikel where Autom_ArtikelNr = "+ ArtikelID.ToString();
 
 					using (OleDbDataReader rd = cmd.ExecuteReader())
 					{
@@ -845,7 +845,7 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
-					cmd.CommandText = string.Format("select VP from ArtikelVPs where ArtNr = ? and VPTyp=?");
+					cmd.CommandText = "select VP from ArtikelVPs where ArtNr = ? and VPTyp=?";
 					cmd.Parameters.AddWithValue("?", ArtikelNr);
 					cmd.Parameters.AddWithValue("?", Tools.GetVPTypen()[SchemaRec.VPTypen].Bez);
 
@@ -868,7 +868,7 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
-					cmd.CommandText = string.Format("select VP from ILagrPreis where ArtNr = ?");
+					cmd.CommandText = "select VP from ILagrPreis where ArtNr = ?";
 					cmd.Parameters.AddWithValue("?", ArtikelNr);
 
 					using (OleDbDataReader rd = cmd.ExecuteReader())
@@ -894,7 +894,7 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
-					cmd.CommandText = string.Format("select PL_VP1, PL_VP2 from Preisliste_Artikel where Autom_ArtikelNr = "+ ArtikelID.ToString());
+					cmd.CommandText = "select PL_VP1, PL_VP2 from Preisliste_Artikel where Autom_ArtikelNr = "+ ArtikelID.ToString();
 
 					using (OleDbDataReader rd = cmd.ExecuteReader())
 					{
@@ -1371,7 +1371,7 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
-					cmd.CommandText = string.Format("select * from WS_ARTPREISFORMEL where ID=" + ((CComBo)m_CFormel.SelectedItem).Wert.ToString());
+					cmd.CommandText = "select * from WS_ARTPREISFORMEL where ID=" + ((CComBo)m_CFormel.SelectedItem).Wert.ToString();
 					using (OleDbDataReader rd = cmd.ExecuteReader())
 					{
 						while (rd.Read())
