@@ -656,45 +656,45 @@ namespace ElnoLix.DataBrowser
 
         private string ReplaceDatumFormat(string source)
         {
-            int index, index2, length;
-            int num4 = "£Datum(".Length;
-            for (index2 = source.IndexOf("£Datum("); index2 != -1; index2 = source.IndexOf("£Datum("))
+            int closeIndex, tokenStart, length;
+            int prefixLength = "£Datum(".Length;
+            for (tokenStart = source.IndexOf("£Datum("); tokenStart != -1; tokenStart = source.IndexOf("£Datum("))
             {
-                int num2 = index2 + num4;
-                string str = source.Substring(num2, 10);
-                int num3 = 0;
-                if ((this.m_DbType == DbType.SQLExpress) && (source.Substring(num2 + 10, 1) != ")"))
+                int dateStart = tokenStart + prefixLength;
+                string str = source.Substring(dateStart, 10);
+                int extraLength = 0;
+                if ((this.m_DbType == DbType.SQLExpress) && (source.Substring(dateStart + 10, 1) != ")"))
                 {
-                    index = source.IndexOf(")", num2);
-                    if (index != -1)
+                    closeIndex = source.IndexOf(")", dateStart);
+                    if (closeIndex != -1)
                     {
-                        num3 = index - num2 - 10;
-                        if (num3 < 0)
+                        extraLength = closeIndex - dateStart - 10;
+                        if (extraLength < 0)
                         {
-                            num3 = 0;
+                            extraLength = 0;
                         }
                     }
                 }
-                source = source.Remove(index2, (num4 + 11) + num3);
+                source = source.Remove(tokenStart, (prefixLength + 11) + extraLength);
                 if (!string.IsNullOrEmpty(str))
                 {
-                    string str2 = str.Substring(0, 2);
-                    string str5 = str.Substring(3, 2);
-                    string str6 = str.Substring(6, 4);
+                    string day = str.Substring(0, 2);
+                    string month = str.Substring(3, 2);
+                    string year = str.Substring(6, 4);
                     if (this.m_DbType == DbType.Pervasive)
                     {
-                        str = "\"" + str6 + "-" + str5 + "-" + str2 + "\"";
+                        str = "\"" + year + "-" + month + "-" + day + "\"";
                     }
                     if (this.m_DbType == DbType.SQLExpress)
                     {
-                        str = "CONVERT(date,\"" + str2 + "." + str5 + "." + str6 + "\",104)";
+                        str = "CONVERT(date,\"" + day + "." + month + "." + year + "\",104)";
                     }
                 }
                 else
                 {
                     str = "NULL";
                 }
-                source = source.Insert(index2, str);
+                source = source.Insert(tokenStart, str);
             }
 
             return source;
