@@ -641,7 +641,7 @@ namespace Jam
 
                     if (checkerResult.HasValue()) g_CommandLineParameters.CheckerResultFullPath = checkerResult.Value();
 
-                    return (int)1;
+                    return 1;
                 });
 
                 //Parse the incoming args and 
