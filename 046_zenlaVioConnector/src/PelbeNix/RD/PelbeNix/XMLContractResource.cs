@@ -321,34 +321,34 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
         /// </summary>
         internal string GenFilterForAllRows(IDataSet pDataSet)
         {
-            string _sCtcId = string.Empty;
+            string _sFilter = string.Empty;
             var _cFields = AddKeyFieldsToList(new List<string>());
 
             foreach (DataRow _oRow in mData.Tables[Name].Rows)
             {
-                _sCtcId += "(";
-                _sCtcId += GenFilterFromRow2(Name, _oRow, _cFields.ToArray());
-                _sCtcId += ") or ";
+                _sFilter += "(";
+                _sFilter += GenFilterFromRow2(Name, _oRow, _cFields.ToArray());
+                _sFilter += ") or ";
             }
-            if (!string.IsNullOrEmpty(_sCtcId))
+            if (!string.IsNullOrEmpty(_sFilter))
             {
                 // Cuts at the last " or ", dropping the trailing separator left by the loop.
-                _sCtcId = _sCtcId.Remove(_sCtcId.LastIndexOf(" or "));
+                _sFilter = _sFilter.Remove(_sFilter.LastIndexOf(" or "));
             }
             if (!string.IsNullOrEmpty(mFilter))
             {
-                if (!string.IsNullOrEmpty(_sCtcId))
+                if (!string.IsNullOrEmpty(_sFilter))
                 {
-                    _sCtcId = "(" + _sCtcId + ") and (" + mFilter + ")";
+                    _sFilter = "(" + _sFilter + ") and (" + mFilter + ")";
                 }
                 else
                 {
                     // With no rows loaded the result is just mFilter, or empty when that is empty
                     // too.
-                    _sCtcId += mFilter;
+                    _sFilter += mFilter;
                 }
             }
-            return _sCtcId;
+            return _sFilter;
         }
     }
 }
