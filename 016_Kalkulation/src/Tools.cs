@@ -96,7 +96,7 @@ namespace Kalkulation
             {
                 using (var sqlCmd = sqlCon.CreateCommand())
                 {
-                    sqlCmd.CommandText = string.Format($@"select * from VPTypen");
+                    sqlCmd.CommandText = @"select * from VPTypen";
                     using (var rd = sqlCmd.ExecuteReader())
                     {
                         while (rd.Read())
@@ -192,7 +192,7 @@ namespace Kalkulation
                 {
                     // begin/end ties the create and the alter to the existence check, so the
                     // foreign key is added only once, on first creation.
-                    sqlCmd.CommandText = string.Format($@"if not exists 
+                    sqlCmd.CommandText = @"if not exists 
                             (select 1 from  sysobjects where  id = object_id('WS_ARTPREISSCHEMAS') and   type = 'U')
                             begin
                             create table WS_ARTPREISSCHEMAS (
@@ -208,7 +208,7 @@ namespace Kalkulation
                             alter table WS_ARTPREISSCHEMAS
                                 add constraint FK_WS_ARTPR_REFERENCE_WS_ARTPR foreign key (FormelID)
                                 references WS_ARTPREISFORMEL (ID)
-                            end");
+                            end";
                     try
                     {
                         sqlCmd.ExecuteNonQuery();
@@ -227,7 +227,7 @@ namespace Kalkulation
                 using (var sqlCmd = sqlCon.CreateCommand())
                 {
                     // One statement follows the if, so no begin/end is needed.
-                    sqlCmd.CommandText = string.Format($@"if not exists 
+                    sqlCmd.CommandText = @"if not exists 
                             (select 1 from  sysobjects where  id = object_id('WS_ARTPREISFORMEL') and   type = 'U')
                             create table WS_ARTPREISFORMEL (
                                 ID                   int                  identity,
@@ -245,7 +245,7 @@ namespace Kalkulation
                                 Fld_7_1              decimal              null,
                                 Fld_8_1              decimal              null,
                                 Fld_8_2              decimal              null,
-                                constraint PK_WS_ARTPREISFORMEL primary key  (ID))");
+                                constraint PK_WS_ARTPREISFORMEL primary key  (ID))";
                     try
                     {
                         sqlCmd.ExecuteNonQuery();
