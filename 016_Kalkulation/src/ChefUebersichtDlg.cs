@@ -214,7 +214,7 @@ namespace Kalkulation
 			{
 				using (global::System.Data.OleDb.OleDbCommand oleDbCommand = oleDbConnection.CreateCommand())
 				{
-					oleDbCommand.CommandText = string.Format("SELECT ID, Kurs, Einheit FROM Waehrung ");
+					oleDbCommand.CommandText = "SELECT ID, Kurs, Einheit FROM Waehrung ";
 					dsWaehrung = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand.ExecuteReader(),"Header");
 				}
 			}
@@ -253,7 +253,7 @@ namespace Kalkulation
 					// Only sales documents of BuchTyp 2 or 3 are read. The range starts one day
 					// after the point three years back and ends at the picked date, matching the
 					// three half-open year windows used below.
-					oleDbCommand.CommandText = string.Format(" SELECT TotalPosLW, TotalDokLW, bezahlt, Saldo, DokDat, Waehrung, Kurs, MWStArt, TotalSteuerLw FROM VHEAD WHERE (BuchTyp = 2 OR BuchTyp = 3) AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY DokDat ASC");
+					oleDbCommand.CommandText = " SELECT TotalPosLW, TotalDokLW, bezahlt, Saldo, DokDat, Waehrung, Kurs, MWStArt, TotalSteuerLw FROM VHEAD WHERE (BuchTyp = 2 OR BuchTyp = 3) AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY DokDat ASC";
 					// Example: picked date 31.12.2023 gives a range from 01.01.2021 to 31.12.2023.
 					oleDbCommand.Parameters.AddWithValue("@Von", dateTime3.AddDays(1.0).Date);
 					oleDbCommand.Parameters.AddWithValue("@Bis", d.Date);
@@ -358,7 +358,7 @@ namespace Kalkulation
 			{
 				using (global::System.Data.OleDb.OleDbCommand oleDbCommand = oleDbConnection.CreateCommand())
 				{
-					oleDbCommand.CommandText = string.Format(" SELECT Datum,  TotalLW, MWSTBetragLW, MWStArt, Waehrung, Kurs, Verbucht FROM VLiefOP WHERE Datum BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY Datum ASC");
+					oleDbCommand.CommandText = " SELECT Datum,  TotalLW, MWSTBetragLW, MWStArt, Waehrung, Kurs, Verbucht FROM VLiefOP WHERE Datum BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY Datum ASC";
 					oleDbCommand.Parameters.AddWithValue("@Von", dateTime3.AddDays(1.0).Date);
 					oleDbCommand.Parameters.AddWithValue("@Bis", d.Date);
 					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand.ExecuteReader(),"Header");
@@ -434,7 +434,7 @@ namespace Kalkulation
 					// Only order documents (BuchTyp 1) of types with Verrechnen 'False' are read.
 					// MAX(HistoryNr) with the GROUP BY folds history rows that share every grouped
 					// value into one row.
-					oleDbCommand.CommandText = string.Format(" SELECT HistoryNr=MAX(HHEAD.HistoryNr), HHEAD.DokDat, HHEAD.LiefDat, HHEAD.TotalPosLW, HHEAD.Waehrung, HHEAD.Kurs, HHEAD.MWStArt, HHEAD.TotalSteuerLw FROM HHEAD LEFT JOIN DOKUMENTE ON (HHEAD.DokTyp = DOKUMENTE.Bezeichnung) WHERE HHEAD.BuchTyp = 1 AND DOKUMENTE.Verrechnen = 'False' AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) GROUP BY HHEAD.DokDat, HHEAD.LiefDat, HHEAD.TotalPosLW, HHEAD.Waehrung, HHEAD.Kurs, HHEAD.MWStArt, HHEAD.TotalSteuerLw ORDER BY DokDat ASC");
+					oleDbCommand.CommandText = " SELECT HistoryNr=MAX(HHEAD.HistoryNr), HHEAD.DokDat, HHEAD.LiefDat, HHEAD.TotalPosLW, HHEAD.Waehrung, HHEAD.Kurs, HHEAD.MWStArt, HHEAD.TotalSteuerLw FROM HHEAD LEFT JOIN DOKUMENTE ON (HHEAD.DokTyp = DOKUMENTE.Bezeichnung) WHERE HHEAD.BuchTyp = 1 AND DOKUMENTE.Verrechnen = 'False' AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) GROUP BY HHEAD.DokDat, HHEAD.LiefDat, HHEAD.TotalPosLW, HHEAD.Waehrung, HHEAD.Kurs, HHEAD.MWStArt, HHEAD.TotalSteuerLw ORDER BY DokDat ASC";
 					oleDbCommand.Parameters.AddWithValue("@Von", dateTime3.AddDays(1.0).Date);
 					oleDbCommand.Parameters.AddWithValue("@Bis", d.Date);
 					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand.ExecuteReader(),"Header");
@@ -493,7 +493,7 @@ namespace Kalkulation
 			{
 				using (global::System.Data.OleDb.OleDbCommand oleDbCommand2 = oleDbConnection2.CreateCommand())
 				{
-					oleDbCommand2.CommandText = string.Format(" SELECT DokDat, LiefDat, TotalDokLW, Waehrung, Kurs FROM HEAD WHERE BuchTyp = 1 AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY DokDat ASC");
+					oleDbCommand2.CommandText = " SELECT DokDat, LiefDat, TotalDokLW, Waehrung, Kurs FROM HEAD WHERE BuchTyp = 1 AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY DokDat ASC";
 					oleDbCommand2.Parameters.AddWithValue("@Von", dateTime3.AddDays(1.0).Date);
 					oleDbCommand2.Parameters.AddWithValue("@Bis", d.Date);
 					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand2.ExecuteReader(),"Header");
@@ -524,7 +524,7 @@ namespace Kalkulation
 				{
 					// Quotes (buchtyp 0) are read for one year only. The join on Vorgangsnr
 					// attaches an order confirmation from HEAD when one exists.
-					oleDbCommand.CommandText = string.Format(" SELECT HistoryNr=MAX(HHEAD.HistoryNr), HHEAD.Vorgangsnr, HHEAD.DokDat AS DokDat, HHEAD.TotalPosLW, HHEAD.TotalSteuerLw, HHEAD.MWStArt, HEAD.Vorgangsnr AS AufBestVorgangsnr, HEAD.DokDat AS AufBestDokDat FROM HHEAD LEFT JOIN HEAD ON (HHEAD.Vorgangsnr = HEAD.Vorgangsnr) LEFT JOIN DOKUMENTE ON (HHEAD.DokTyp = DOKUMENTE.Bezeichnung) WHERE HHEAD.buchtyp = 0 AND DOKUMENTE.Verrechnen = 'False' AND HHEAD.DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) GROUP BY HHEAD.Vorgangsnr, HHEAD.DokDat, HHEAD.TotalPosLW, HHEAD.TotalSteuerLw, HHEAD.MWStArt, HEAD.Vorgangsnr, HEAD.DokDat ORDER BY DokDat ASC");
+					oleDbCommand.CommandText = " SELECT HistoryNr=MAX(HHEAD.HistoryNr), HHEAD.Vorgangsnr, HHEAD.DokDat AS DokDat, HHEAD.TotalPosLW, HHEAD.TotalSteuerLw, HHEAD.MWStArt, HEAD.Vorgangsnr AS AufBestVorgangsnr, HEAD.DokDat AS AufBestDokDat FROM HHEAD LEFT JOIN HEAD ON (HHEAD.Vorgangsnr = HEAD.Vorgangsnr) LEFT JOIN DOKUMENTE ON (HHEAD.DokTyp = DOKUMENTE.Bezeichnung) WHERE HHEAD.buchtyp = 0 AND DOKUMENTE.Verrechnen = 'False' AND HHEAD.DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) GROUP BY HHEAD.Vorgangsnr, HHEAD.DokDat, HHEAD.TotalPosLW, HHEAD.TotalSteuerLw, HHEAD.MWStArt, HEAD.Vorgangsnr, HEAD.DokDat ORDER BY DokDat ASC";
 					oleDbCommand.Parameters.AddWithValue("@Von", d2.AddDays(1.0).Date);
 					oleDbCommand.Parameters.AddWithValue("@Bis", d.Date);
 					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand.ExecuteReader(),"Header");
