@@ -103,7 +103,7 @@ namespace Kalkulation
                         // The sysobjects check (type 'U' = user table) wraps both the create and
                         // the foreign key in begin…end. An existing table is left exactly as it
                         // is, and missing columns are not added.
-                        string myCreateTableScript = string.Format(@"if not exists (select 
+                        string myCreateTableScript = @"if not exists (select 
 		                                            1 
 	                                            from 
 		                                            sysobjects 
@@ -126,7 +126,7 @@ namespace Kalkulation
                                             alter table WS_ARTPREISSCHEMAS
                                                add constraint FK_WS_ARTPR_REFERENCE_WS_ARTPR foreign key (FormelID)
                                                   references WS_ARTPREISFORMEL (ID)
-                                        end");
+                                        end";
 
                         cmd.CommandText = myCreateTableScript;
                         
@@ -159,7 +159,7 @@ namespace Kalkulation
                 {
                     // Without begin…end, the if guards only this single create table statement. An
                     // existing table keeps its current columns.
-                    string myCreateTableScript = string.Format(@"if not exists (select 1 
+                    string myCreateTableScript = @"if not exists (select 1 
 													from  sysobjects 
 													where  id = object_id('WS_ARTPREISFORMEL') 
 													and   type = 'U') 
@@ -180,7 +180,7 @@ namespace Kalkulation
 													   Fld_8_1              decimal              null,
 													   Fld_8_2              decimal              null,
 													   constraint PK_WS_ARTPREISFORMEL primary key  (ID)
-												)");
+												)";
 
                     cmd.CommandText = myCreateTableScript;
                     
