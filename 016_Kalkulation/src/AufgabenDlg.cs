@@ -195,9 +195,7 @@ namespace Kalkulation
                         " SELECT Autom_ArtikelNr, ArtikelNr, BezeichnungD1, PhysLagerbestand, Mindestbestand, ArtikelTyp FROM Artikel " +
                         " WHERE aktiv = 1 AND PhysLagerbestand < Mindestbestand " +
                         " ORDER BY ArtikelNr ASC";
-                    // string.Format with no arguments returns the text unchanged as long as it
-                    // contains no braces.
-                    cmd1.CommandText = string.Format(regelwerkSelect1);
+                    cmd1.CommandText = regelwerkSelect1;
 
                     // No Open call is made here, so GetConnection must return an already open
                     // connection for ExecuteReader to work.
@@ -232,7 +230,7 @@ namespace Kalkulation
                             " WHERE Stkliste.StklistID = " + MyArtId.ToString() + " " +
                             " GROUP BY Stkliste.ID, Stkliste.StklistID, Stkliste.links, Stkliste.rechts, Stkliste.ArtikelID, Artikel.ArtikelNr, Artikel.BezeichnungD1, Artikel.PhysLagerbestand, Artikel.Mindestbestand, Artikel.ArtikelTyp " +
                             " ORDER BY Stkliste.links";
-                        cmd1.CommandText = string.Format(regelwerkSelect1);
+                        cmd1.CommandText = regelwerkSelect1;
 
                         ds2 = ConvertDataReaderToDataSet(cmd1.ExecuteReader(), "Temp");
                     }
@@ -418,7 +416,7 @@ namespace Kalkulation
                         " AND ((TerminDatum IS NOT NULL AND TerminDatum <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME)) " + 
                         " OR (TerminDatum IS NULL AND Datum <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME))) " +
                         " ORDER BY BestNr ASC";
-                    cmd1.CommandText = string.Format(regelwerkSelect1);
+                    cmd1.CommandText = regelwerkSelect1;
 
                     ds = ConvertDataReaderToDataSet(cmd1.ExecuteReader(), "Header");
                 }
@@ -444,7 +442,7 @@ namespace Kalkulation
                             " INNER JOIN ArtikelLieferant ON (ArtikelLieferant.ArtikelID = Artikel.Autom_ArtikelNr AND ArtikelLieferant.PKKrediID = BestPosi.LieferantID) " +
                             " WHERE BestPosi.BestID = " + MyID.ToString() + " " +
                             " ORDER BY BestPosi.ID ASC";
-                        cmd1.CommandText = string.Format(regelwerkSelect1);
+                        cmd1.CommandText = regelwerkSelect1;
 
                         OleDbDataReader dr2 = cmd1.ExecuteReader();
 
@@ -560,7 +558,7 @@ namespace Kalkulation
                         " AND ((LiefDat IS NOT NULL AND LiefDat <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME)) " + 
                         " OR (LiefDat IS NULL AND DokDat <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME))) " +
                         " ORDER BY DokNr ASC";
-                    cmd1.CommandText = string.Format(regelwerkSelect1);
+                    cmd1.CommandText = regelwerkSelect1;
 
                     ds = ConvertDataReaderToDataSet(cmd1.ExecuteReader(), "Header");
                 }
@@ -582,7 +580,7 @@ namespace Kalkulation
                             " SELECT PosiNr, ArtNr, ArtBez, Anz FROM POSI " +
                             " WHERE HeadNr = " + MyID.ToString() + " AND ArtNr IS NOT NULL " +
                             " ORDER BY PosiNr ASC";
-                        cmd1.CommandText = string.Format(regelwerkSelect1);
+                        cmd1.CommandText = regelwerkSelect1;
 
                         OleDbDataReader dr2 = cmd1.ExecuteReader();
 
@@ -679,7 +677,7 @@ namespace Kalkulation
                         " AND ((Faellig IS NOT NULL AND Faellig <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME)) " + 
                         " OR (Faellig IS NULL AND DATEADD(day, Zahlbed.TageNetto, Datum) <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME))) " +
                         " ORDER BY OPNr ASC";
-                    cmd1.CommandText = string.Format(regelwerkSelect1);
+                    cmd1.CommandText = regelwerkSelect1;
 
                     ds = ConvertDataReaderToDataSet(cmd1.ExecuteReader(), "Header");
                 }
@@ -718,7 +716,7 @@ namespace Kalkulation
                             " INNER JOIN ArtikelLieferant ON (ArtikelLieferant.ArtikelID = Artikel.Autom_ArtikelNr AND ArtikelLieferant.PKKrediID = LiefOPPosi.LieferantID) " +
                             " WHERE LiefOPID = " + MyID.ToString() + " AND LiefOPPosi.ArtikelID IS NOT NULL" +
                             " ORDER BY LiefOPPosi.ID ASC";
-                        cmd1.CommandText = string.Format(regelwerkSelect1);
+                        cmd1.CommandText = regelwerkSelect1;
 
                         OleDbDataReader dr2 = cmd1.ExecuteReader();
 
@@ -818,7 +816,7 @@ namespace Kalkulation
                         " AND ((Faellig IS NOT NULL AND Faellig <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME)) " + 
                         " OR (Faellig IS NULL AND DATEADD(day, Zahlbed.TageNetto, DokDat) <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME))) " +
                         " ORDER BY DokNr ASC";
-                    cmd1.CommandText = string.Format(regelwerkSelect1);
+                    cmd1.CommandText = regelwerkSelect1;
 
                     ds = ConvertDataReaderToDataSet(cmd1.ExecuteReader(), "Header");
                 }
@@ -849,7 +847,7 @@ namespace Kalkulation
                             " SELECT PosiNr, ArtNr, ArtBez, Anz FROM VPOSI " +
                             " WHERE HeadNr = " + MyID.ToString() + "AND ArtNr IS NOT NULL" +
                             " ORDER BY PosiNr ASC";
-                        cmd1.CommandText = string.Format(regelwerkSelect1);
+                        cmd1.CommandText = regelwerkSelect1;
 
                         OleDbDataReader dr2 = cmd1.ExecuteReader();
 
@@ -952,7 +950,7 @@ namespace Kalkulation
                         " INNER JOIN Abo_DokVorlage ON (Abo_DokVorlage.Auto_DokVorlageNr = Abo_Adresse.Auto_DokVorlageNr) " +
                         " WHERE Abo_Adresse.Aktiv = 1 AND Abo_Adresse.Rechnung_Naechste IS NOT NULL AND Rechnung_Naechste <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME) " +
                         " ORDER BY Abo_Adresse.AboNr";
-                    cmd1.CommandText = string.Format(regelwerkSelect1);
+                    cmd1.CommandText = regelwerkSelect1;
 
                     ds = ConvertDataReaderToDataSet(cmd1.ExecuteReader(), "Header");
                 }
@@ -975,7 +973,7 @@ namespace Kalkulation
                                 " SELECT ArtNr, ArtBez, Anz, VP, PosiTot, PosiTotLW FROM Abo_DokVorlageDetail" +
                                 " WHERE Abo_DokVorlageDetail.Auto_DokVorlageNr = " + MyDocTemplateNo.ToString() + " AND Abo_DokVorlageDetail.PosiTyp <> 'T' " +
                                 " ORDER BY Abo_DokVorlageDetail.Zeilennummer";
-                            cmd1.CommandText = string.Format(regelwerkSelect1);
+                            cmd1.CommandText = regelwerkSelect1;
 
                             ds2 = ConvertDataReaderToDataSet(cmd1.ExecuteReader(), "Temp");
                         }
