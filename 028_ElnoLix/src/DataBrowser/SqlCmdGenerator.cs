@@ -702,144 +702,144 @@ namespace ElnoLix.DataBrowser
 
         private string ReplaceTextDelimiter(string source, string strOld, string strNew)
         {
-            int num, num3, num4, num5, num6;
-            bool nix = false;
-            bool flag2, flag3;
+            int state, afterLastParen, pos, valuesIndex, lastIndex;
+            bool valuesHandled = false;
+            bool copyChar, quoteSeen;
             string str = "";
-            string str2;
+            string replacement;
             if ((source.IndexOf("VALUES", StringComparison.OrdinalIgnoreCase) != -1) && (source.IndexOf("ALTER TABLE", StringComparison.OrdinalIgnoreCase) == -1))
             {
-                num4 = 0;
-                num5 = source.IndexOf("VALUES", StringComparison.OrdinalIgnoreCase);
-                num3 = source.Length - Tools.ReverseString(source).IndexOf(")");
-                while (num4 <= num5)
+                pos = 0;
+                valuesIndex = source.IndexOf("VALUES", StringComparison.OrdinalIgnoreCase);
+                afterLastParen = source.Length - Tools.ReverseString(source).IndexOf(")");
+                while (pos <= valuesIndex)
                 {
-                    str += source[num4].ToString();
-                    num4++;
+                    str += source[pos].ToString();
+                    pos++;
                 }
-                num = 0;
-                num6 = source.Length - 1;
-                flag2 = true;
-                flag3 = false;
-                str2 = "";
-                while (num4 <= num6)
+                state = 0;
+                lastIndex = source.Length - 1;
+                copyChar = true;
+                quoteSeen = false;
+                replacement = "";
+                while (pos <= lastIndex)
                 {
-                    if (num == 0)
+                    if (state == 0)
                     {
-                        if (source[num4].Equals('('))
+                        if (source[pos].Equals('('))
                         {
-                            num = 1;
+                            state = 1;
 
                         }
                     }
 
-                    if (num == 1)
+                    if (state == 1)
                     {
-                        flag2 = true;
-                        if (source[num4].ToString().Equals(strOld))
+                        copyChar = true;
+                        if (source[pos].ToString().Equals(strOld))
                         {
-                            flag3 = true;
-                            num = 2;
-                            str2 = "¦";
+                            quoteSeen = true;
+                            state = 2;
+                            replacement = "¦";
                         }
-                        if (source[num4].Equals(' '))
+                        if (source[pos].Equals(' '))
                         {
-                            flag2 = false;
+                            copyChar = false;
                         }
                     }
-                    if (num == 2)
+                    if (state == 2)
                     {
-                        flag2 = true;
-                        if (flag3)
+                        copyChar = true;
+                        if (quoteSeen)
                         {
-                            if (source[num4].Equals(','))
+                            if (source[pos].Equals(','))
                             {
-                                str2 = "|";
+                                replacement = "|";
                             }
-                            if (source[num4].ToString().Equals(strOld))
+                            if (source[pos].ToString().Equals(strOld))
                             {
-                                num = 3;
+                                state = 3;
                             }
                         }
                         else
                         {
-                            if (source[num4].Equals(','))
+                            if (source[pos].Equals(','))
                             {
-                                num = 4;
+                                state = 4;
                             }
-                            if (source[num4].Equals(')'))
+                            if (source[pos].Equals(')'))
                             {
-                                num = 5;
+                                state = 5;
                             }
                         }
                     }
-                    if (num == 3)
+                    if (state == 3)
                     {
-                        flag2 = true;
-                        if (source[num4].Equals(','))
+                        copyChar = true;
+                        if (source[pos].Equals(','))
                         {
-                            if (source[num4 - 1].ToString().Equals(strOld))
+                            if (source[pos - 1].ToString().Equals(strOld))
                             {
-                                num = 4;
+                                state = 4;
                                 str = str.Substring(0, str.Length - 1) + "¦";
                             }
                         }
-                        if (source[num4].Equals(' '))
+                        if (source[pos].Equals(' '))
                         {
-                            if (source[num4 + 1].Equals(','))
+                            if (source[pos + 1].Equals(','))
                             {
-                                flag2 = false;
-                                num = 4;
+                                copyChar = false;
+                                state = 4;
                                 str = str.Substring(0, str.Length - 1) + "¦";
                             }
                         }
-                        if (source[num4].Equals(')'))
+                        if (source[pos].Equals(')'))
                         {
-                            if (source[num4 - 1].ToString().Equals(strOld))
+                            if (source[pos - 1].ToString().Equals(strOld))
                             {
-                                num = 5;
+                                state = 5;
                                 str = str.Substring(0, str.Length - 1) + "¦";
                             }
                         }
-                        if ((source[num4] == ' ') && (source[num4 + 1] == ')') && (num3 == (num4 + 1)))
+                        if ((source[pos] == ' ') && (source[pos + 1] == ')') && (afterLastParen == (pos + 1)))
                         {
-                            flag2 = false;
-                            num = 5;
+                            copyChar = false;
+                            state = 5;
                         }
                     }
-                    if (num == 4)
+                    if (state == 4)
                     {
-                        num = 1;
+                        state = 1;
                     }
-                    if (num == 5)
+                    if (state == 5)
                     {
-                        flag2 = true;
+                        copyChar = true;
                     }
-                    if (flag2)
+                    if (copyChar)
                     {
-                        if (str2 != "")
+                        if (replacement != "")
                         {
-                            str += str2;
+                            str += replacement;
                         }
                         else
                         {
-                            str += source[num4].ToString();
+                            str += source[pos].ToString();
                         }
                     }
-                    str2 = "";
-                    num4++;
+                    replacement = "";
+                    pos++;
                 }
                 str = str.Replace('|', ',');
-                str2 = strNew + strNew;
-                str = str.Replace(strNew, str2);
+                replacement = strNew + strNew;
+                str = str.Replace(strNew, replacement);
                 str = str.Replace("¦", strNew);
                 str = str.Replace('§', '"');
                 str = str.Replace('Ð', ',');
-                str2 = "''";
-                str = str.Replace("¿", str2);
-                nix = true;
+                replacement = "''";
+                str = str.Replace("¿", replacement);
+                valuesHandled = true;
             }
-            if (nix)
+            if (valuesHandled)
             {
                 return str;
             }
@@ -866,8 +866,8 @@ namespace ElnoLix.DataBrowser
             }
             if (str.IndexOf('¿') != -1)
             {
-                str2 = "''";
-                str = str.Replace("¿", str2);
+                replacement = "''";
+                str = str.Replace("¿", replacement);
             }
             return str;
         }
