@@ -67,12 +67,12 @@ public class KonsMan {
     // writes none.
     if (!Tool.IsZero(Rate-1))
       writer.WriteElem("rate", Rate);
-    writer.WriteElem("list", (float)KtoListIdx);
+    writer.WriteElem("list", KtoListIdx);
     writer.WriteElem("btext", BookText);
     writer.WriteElem("bgrp", BookGrp);
     if (IntGrp!=string.Empty) writer.WriteElem("intgrp", IntGrp);
-    if (IntBlgVon!=0) writer.WriteElem("intblgv", (float)IntBlgVon);
-    if (IntBlgBis!=0) writer.WriteElem("intblgb", (float)IntBlgBis);
+    if (IntBlgVon!=0) writer.WriteElem("intblgv", IntBlgVon);
+    if (IntBlgBis!=0) writer.WriteElem("intblgb", IntBlgBis);
     writer.WriteEndElement();
   }
 }
