@@ -77,10 +77,7 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
             }
         }
 
-        /// <summary>
-        /// The misspelled name is used by both parsers; renaming it means changing every caller.
-        /// </summary>
-        public string FunctiopnFlag
+        public string FunctionFlag
         {
             get
             {

@@ -21,7 +21,7 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
         public IEBPPDocu Parse(string strFile, bool bCleanUpFiles)
         {
             PayNetDoc oInvoice = new PayNetDoc() ;
-            oInvoice.FunctiopnFlag = "?" ;
+            oInvoice.FunctionFlag = "?" ;
 
             // create container & get the home-dir off the container
             string invoiceXML = "" ;
@@ -72,11 +72,11 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
                                 else if (nName == "FUNCTION-FLAGS")
                                 {
                                     if(reader.Name == "Confirmation-Flag")
-                                        oInvoice.FunctiopnFlag = "Confirmation";
+                                        oInvoice.FunctionFlag = "Confirmation";
                                     else if(reader.Name == "Duplicate-Flag")
-                                        oInvoice.FunctiopnFlag = "Duplicate";
+                                        oInvoice.FunctionFlag = "Duplicate";
                                     else if(reader.Name == "Cancellation-Flag")
-                                        oInvoice.FunctiopnFlag = "Cancellation";
+                                        oInvoice.FunctionFlag = "Cancellation";
                                 }
                                 else if (reader.Name == "REFERENCE-DATE")
                                 {

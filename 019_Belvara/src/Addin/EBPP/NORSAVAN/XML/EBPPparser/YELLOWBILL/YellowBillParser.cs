@@ -23,7 +23,7 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.YELLOWBILL
             PAYNET.PayNetDoc oInvoice = new PAYNET.PayNetDoc();
             // "?" marks that no function flag exists in this format; PayNetParser starts from the
             // same value.
-            oInvoice.FunctiopnFlag = "?" ;
+            oInvoice.FunctionFlag = "?" ;
 
             // create container & get the home-dir off the container
             IEBPPContainer ebppCont = EBPPFormatProvider.CreateContainer(EBPP_Format.FORMAT_YELLOWBILL, strFile, true);
@@ -93,7 +93,7 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.YELLOWBILL
             catch(Exception ex)
             {
                 // Parse errors are only written to the console; the caller gets a partly filled
-                // document with defaults such as FunctiopnFlag "?".
+                // document with defaults such as FunctionFlag "?".
                 Console.WriteLine(ex.ToString());
             }
             finally
