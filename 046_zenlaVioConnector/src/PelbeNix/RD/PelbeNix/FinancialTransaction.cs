@@ -399,9 +399,9 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                 {
                     object[] keysArray = new object[((System.Data.DataSet) pInDataDS).Tables[pTabName].PrimaryKey.Count()];
                     int counter = 0;
-                    foreach (DataColumn collumn in ((System.Data.DataSet) pInDataDS).Tables[pTabName].PrimaryKey)
+                    foreach (DataColumn column in ((System.Data.DataSet) pInDataDS).Tables[pTabName].PrimaryKey)
                     {
-                        keysArray[counter] = pRow[collumn];
+                        keysArray[counter] = pRow[column];
                         counter++;
                     }
 
@@ -449,13 +449,13 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                     {
                         string filter = string.Empty;
                         int j = 0;
-                        foreach (DataColumn collumn in relation.ParentColumns)
+                        foreach (DataColumn column in relation.ParentColumns)
                         {
                             string filterChar = string.Empty;
                             // The filter pairs each child column with the parent value and does
                             // not quote it. Like the HeaderId filters, it expects numeric key
                             // columns.
-                            filter += "(" + relation.ChildColumns[j].ColumnName + "=" + filterChar + pRow[collumn.ColumnName].ToString() +
+                            filter += "(" + relation.ChildColumns[j].ColumnName + "=" + filterChar + pRow[column.ColumnName].ToString() +
                                       filterChar + ") and ";
                         }
                         // This removes the trailing "and " left by the loop. With a parent key
