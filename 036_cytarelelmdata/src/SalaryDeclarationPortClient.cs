@@ -757,14 +757,14 @@ namespace cytarel.elm.data.proxy {
         /// </summary>
         private static string GetCommonName(X509Certificate2 certificate)
         {
-            string text = certificate.SubjectName.Name;
-            int num = text.IndexOf("CN=", StringComparison.Ordinal) + 3;
-            int num2 = text.IndexOf(",", num, StringComparison.Ordinal);
-            if (num2 == -1)
+            string subject = certificate.SubjectName.Name;
+            int start = subject.IndexOf("CN=", StringComparison.Ordinal) + 3;
+            int end = subject.IndexOf(",", start, StringComparison.Ordinal);
+            if (end == -1)
             {
-                num2 = text.Length;
+                end = subject.Length;
             }
-            return text.Substring(num, num2 - num);
+            return subject.Substring(start, end - start);
         }
 
         /// <summary>
