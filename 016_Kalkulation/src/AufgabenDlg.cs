@@ -486,7 +486,7 @@ namespace Kalkulation
                                 // ConvertDataReaderToDataSet applies to header rows.
                                 if (drTarget[i + 2].GetType() == typeof(string))
                                 {
-                                    drTarget[i + 2] = CvtRtfString2Txt((string)drTarget[i + 2].ToString());
+                                    drTarget[i + 2] = CvtRtfString2Txt(drTarget[i + 2].ToString());
                                 }
                             }
                             ds.Tables["Details"].Rows.Add(drTarget);
@@ -616,7 +616,7 @@ namespace Kalkulation
                                 drTarget[i + 2] = dr2.GetValue(i);
                                 if (drTarget[i + 2].GetType() == typeof(string))
                                 {
-                                    drTarget[i + 2] = CvtRtfString2Txt((string)drTarget[i + 2].ToString());
+                                    drTarget[i + 2] = CvtRtfString2Txt(drTarget[i + 2].ToString());
                                 }
                             }
                             ds.Tables["Details"].Rows.Add(drTarget);
@@ -752,7 +752,7 @@ namespace Kalkulation
                                 drTarget[i + 2] = dr2.GetValue(i);
                                 if (drTarget[i + 2].GetType() == typeof(string))
                                 {
-                                    drTarget[i + 2] = CvtRtfString2Txt((string)drTarget[i + 2].ToString());
+                                    drTarget[i + 2] = CvtRtfString2Txt(drTarget[i + 2].ToString());
                                 }
                             }
 
@@ -883,7 +883,7 @@ namespace Kalkulation
                                 drTarget[i + 2] = dr2.GetValue(i);
                                 if (drTarget[i + 2].GetType() == typeof(string))
                                 {
-                                    drTarget[i + 2] = CvtRtfString2Txt((string)drTarget[i + 2].ToString());
+                                    drTarget[i + 2] = CvtRtfString2Txt(drTarget[i + 2].ToString());
                                 }
                             }
 
@@ -1015,7 +1015,7 @@ namespace Kalkulation
                             // ToString turns DBNull into text and numbers into culture-formatted
                             // text. Only cells that contain a placeholder are rewritten; all
                             // others keep their original typed value.
-                            string MyTmpString = (string)dr2[j].ToString();
+                            string MyTmpString = dr2[j].ToString();
 
                             // This is else-if, so a cell holding both placeholders gets only
                             // "$AboNummer" replaced.
@@ -1304,7 +1304,7 @@ namespace Kalkulation
                             dataRow[i] = reader.GetValue(i);
                             if (dataRow[i].GetType() == typeof(string))
                             {
-                                dataRow[i] = CvtRtfString2Txt((string)dataRow[i].ToString());
+                                dataRow[i] = CvtRtfString2Txt(dataRow[i].ToString());
                             }
                         }
 
