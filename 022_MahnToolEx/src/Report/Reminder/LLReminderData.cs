@@ -195,8 +195,8 @@ namespace MahnToolEx.Report.Reminder
             // With no reminders left, CurrentPK and CurrentOP keep their previous values.
             if (Reminders.Length != 0)
             {
-                CurrentPK = (int) Reminders[0].PKID;
-                CurrentOP = (string) Reminders[0].ID;
+                CurrentPK = Reminders[0].PKID;
+                CurrentOP = Reminders[0].ID;
             }
         }
 
