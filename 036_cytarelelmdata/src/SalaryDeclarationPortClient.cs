@@ -776,9 +776,9 @@ namespace cytarel.elm.data.proxy {
         public string? GetGeneratedXmlFile(bool isResponse)
         {
             string baseName = isResponse ? ResponseFilename : RequestFilename;
-            string path2 = Path.GetDirectoryName(baseName) ?? string.Empty;
+            string directory = Path.GetDirectoryName(baseName) ?? string.Empty;
             string withoutExtension = Path.GetFileNameWithoutExtension(baseName);
-            var files = new DirectoryInfo(path2)
+            var files = new DirectoryInfo(directory)
                 .GetFiles(withoutExtension + "*.xml", SearchOption.TopDirectoryOnly)
                 .OrderBy(f => f.CreationTime).ToList();
             if (files.Count > 0)
