@@ -28,7 +28,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix {
     /// <summary>
     /// Rebuilds mData from the XML returned by the command; nothing is loaded for insert or delete.
     /// </summary>
-    internal override void LoadReturnDataInResultDataSet(XMLAccess.CommandType pCommandType,string pReturnData,string pInData,bool pCommadSuccessfully) {
+    internal override void LoadReturnDataInResultDataSet(XMLAccess.CommandType pCommandType,string pReturnData,string pInData,bool pCommandSuccessfully) {
       try {
         // Cloning the template gives an empty dataset with the expected schema, so the reply can
         // be read without touching mData.
@@ -49,7 +49,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix {
             AcceptChangesInclChilds(this.Name);
           break;
           // A failed update leaves the current data untouched rather than loading the error reply.
-          case XMLAccess.CommandType.Update  : if (pCommadSuccessfully==true) {
+          case XMLAccess.CommandType.Update  : if (pCommandSuccessfully==true) {
             this.EmptyTableInclChild(this.Name);
             ((System.Data.DataSet)(object)this.mData).Merge( _lDataSet, false,MissingSchemaAction.Ignore);
             AcceptChangesInclChilds(this.Name);

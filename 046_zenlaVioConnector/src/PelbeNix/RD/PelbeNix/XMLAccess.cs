@@ -740,7 +740,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
         }
 
         internal virtual void LoadReturnDataInResultDataSet(CommandType pCommandType, string pReturnData, string pInData,
-                                                            bool pCommadSuccessfully)
+                                                            bool pCommandSuccessfully)
         {
             try
             {
@@ -764,7 +764,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                 switch (pCommandType)
                 {
                     case CommandType.Insert:
-                        if (pCommadSuccessfully)
+                        if (pCommandSuccessfully)
                         {
                             DataTable delDt = null;
                             // The deleted rows are taken before the merge, because the merge and
@@ -828,7 +828,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                         ((System.Data.DataSet)mData).Merge(readDataDS, true, MissingSchemaAction.Ignore);
                         break;
                     case CommandType.Update:
-                        if (pCommadSuccessfully)
+                        if (pCommandSuccessfully)
                         {
                             DataTable delDt = null;
                             if (this.GetType().Name != "FinancialTransactionLine")
@@ -864,7 +864,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                         }
                         break;
                     case CommandType.Delete:
-                        if (pCommadSuccessfully)
+                        if (pCommandSuccessfully)
                         {
                             DataTable delDt = null;
                             if (this.GetType().Name != "FinancialTransactionLine")

@@ -470,8 +470,8 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
         /// <param name="pCommandType">XMLAccess.CommandType</param>
         /// <param name="pReturnData">string</param>
         /// <param name="pInData">string</param>
-        /// <param name="pCommadSuccessfully">bool</param>
-        internal override void LoadReturnDataInResultDataSet(XMLAccess.CommandType pCommandType, string pReturnData, string pInData, bool pCommadSuccessfully)
+        /// <param name="pCommandSuccessfully">bool</param>
+        internal override void LoadReturnDataInResultDataSet(XMLAccess.CommandType pCommandType, string pReturnData, string pInData, bool pCommandSuccessfully)
         {
             try
             {
@@ -500,7 +500,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                     case XMLAccess.CommandType.Update:
                         // A failed update leaves mData untouched, so the caller's pending changes
                         // stay in place.
-                        if (pCommadSuccessfully)
+                        if (pCommandSuccessfully)
                         {
                             EmptyTableInclChild(this.Name);
                             ((System.Data.DataSet)mData).Merge((System.Data.DataSet)resData, false, MissingSchemaAction.Ignore);

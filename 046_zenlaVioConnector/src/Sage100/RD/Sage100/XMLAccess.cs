@@ -717,7 +717,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
             return result;
         }
 
-        internal virtual void LoadReturnDataInResultDataSet(CommandType pCommandType, string pReturnData, string pInData, bool pCommadSuccessfully)
+        internal virtual void LoadReturnDataInResultDataSet(CommandType pCommandType, string pReturnData, string pInData, bool pCommandSuccessfully)
         {
             try
             {
@@ -741,7 +741,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 switch (pCommandType)
                 {
                     case CommandType.Insert:
-                        if (pCommadSuccessfully)
+                        if (pCommandSuccessfully)
                         {
                             DataTable deletedRowsInsert = null;
                             // Pending deletions are saved before the merge, because merging and
@@ -771,7 +771,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                         ((System.Data.DataSet)mData).Merge((System.Data.DataSet)returnedDataDS, true, MissingSchemaAction.Ignore);
                         break;
                     case CommandType.Update:
-                        if (pCommadSuccessfully)
+                        if (pCommandSuccessfully)
                         {
                             DataTable deletedRowsUpdate = null;
                             if (GetType().Name != "FinancialTransactionLine")
@@ -796,7 +796,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                         }
                         break;
                     case CommandType.Delete:
-                        if (pCommadSuccessfully)
+                        if (pCommandSuccessfully)
                         {
                             DataTable deletedRowsDelete = null;
                             if (GetType().Name != "FinancialTransactionLine")
