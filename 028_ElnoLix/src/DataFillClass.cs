@@ -248,12 +248,12 @@ namespace ElnoLix
             XmlDocument SesamDocument = new XmlDocument();
             SesamDocument.LoadXml("<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?><PARSE></PARSE>");
 
-            string tmk = "\"";
+            string quote = "\"";
 
-            XML = "<?xml version=" + tmk + "1.0" + tmk +
-                " encoding=" + tmk + "ISO-8859-1" + tmk +
-                " standalone=" + tmk + "yes" + tmk + "?>\n" +
-                "<DATAPACKET Version=" + tmk + "2.0" + tmk + ">\n" +
+            XML = "<?xml version=" + quote + "1.0" + quote +
+                " encoding=" + quote + "ISO-8859-1" + quote +
+                " standalone=" + quote + "yes" + quote + "?>\n" +
+                "<DATAPACKET Version=" + quote + "2.0" + quote + ">\n" +
                 "    <METADATA>\n" +
                 "        <FIELDS>\n";
             //get each column 
@@ -280,40 +280,40 @@ namespace ElnoLix
                     TagLine = "            <FIELD attrname=";
                     if (dc.DataType.Equals(typeof(string)))
                     {
-                        TagLine = TagLine + tmk + Fld + tmk +
-                            " fieldtype=" + tmk + "string" + tmk +
-                            " WIDTH=" + tmk + dc.MaxLength + tmk +
+                        TagLine = TagLine + quote + Fld + quote +
+                            " fieldtype=" + quote + "string" + quote +
+                            " WIDTH=" + quote + dc.MaxLength + quote +
                             " />\n";
                     }
                     else if (dc.DataType.Equals(typeof(int)))
                     {
-                        TagLine = TagLine + tmk + Fld + tmk +
-                            " fieldtype=" + tmk + "i4" + tmk +
+                        TagLine = TagLine + quote + Fld + quote +
+                            " fieldtype=" + quote + "i4" + quote +
                             " />\n";
                     }
                     else if (dc.DataType.Equals(typeof(double)))
                     {
-                        TagLine = TagLine + tmk + Fld + tmk +
-                            " fieldtype=" + tmk + "r8" + tmk +
+                        TagLine = TagLine + quote + Fld + quote +
+                            " fieldtype=" + quote + "r8" + quote +
                             " />\n";
                     }
                     else if (dc.DataType.Equals(typeof(DateTime)))
                     {
-                        TagLine = TagLine + tmk + Fld + tmk +
-                            " fieldtype=" + tmk + "date" + tmk +
+                        TagLine = TagLine + quote + Fld + quote +
+                            " fieldtype=" + quote + "date" + quote +
                             " />\n";
                     }
                     else if (dc.DataType.Equals(typeof(bool)))
                     {
-                        TagLine = TagLine + tmk + Fld + tmk +
-                            " fieldtype=" + tmk + "boolean" + tmk +
+                        TagLine = TagLine + quote + Fld + quote +
+                            " fieldtype=" + quote + "boolean" + quote +
                             " />\n";
                     }
                     else
                     {
-                        TagLine = TagLine + tmk + Fld + tmk +
-                            " fieldtype=" + tmk + "string" + tmk +
-                            " WIDTH=" + tmk + dc.MaxLength + tmk +
+                        TagLine = TagLine + quote + Fld + quote +
+                            " fieldtype=" + quote + "string" + quote +
+                            " WIDTH=" + quote + dc.MaxLength + quote +
                             " />\n";
                     }
                     XML = XML + TagLine;
@@ -322,7 +322,7 @@ namespace ElnoLix
 
             XML = XML +
                 "        </FIELDS>\n" +
-                "        <PARAMS CHANGE_LOG=" + tmk + "1 0 4" + tmk + "/>\n" +
+                "        <PARAMS CHANGE_LOG=" + quote + "1 0 4" + quote + "/>\n" +
                 "    </METADATA>\n";
 
             //
@@ -333,7 +333,7 @@ namespace ElnoLix
             {
                 foreach (DataRow dr in DataSet.PDataSet.Tables[0].Rows)
                 {
-                    TagLine = "        <ROW RowState=" + tmk + "4" + tmk;
+                    TagLine = "        <ROW RowState=" + quote + "4" + quote;
 
                     foreach (DataColumn dc in DataSet.PDataSet.Tables[0].Columns)
                     {
@@ -362,11 +362,11 @@ namespace ElnoLix
                                 // 6-7 day.
                                 if (((DateTime)dr[dc]).ToString("yyyyMMdd") != "18991230")
                                 {
-                                    TagLine = TagLine + " " + Fld + "=" + tmk + ((DateTime)dr[dc]).ToString("yyyyMMdd") + tmk;
+                                    TagLine = TagLine + " " + Fld + "=" + quote + ((DateTime)dr[dc]).ToString("yyyyMMdd") + quote;
                                 }
                                 else
                                 {
-                                    TagLine = TagLine + " " + Fld + "=" + tmk + tmk;
+                                    TagLine = TagLine + " " + Fld + "=" + quote + quote;
                                 }
                             }
                             else
@@ -388,7 +388,7 @@ namespace ElnoLix
                                 DBStr = SesamDocument.SelectSingleNode("/PARSE").InnerXml;
                                 DBStr = DBStr.Replace("&#x0;", "&quot;");
 
-                                TagLine = TagLine + " " + Fld + "=" + tmk + DBStr + tmk;
+                                TagLine = TagLine + " " + Fld + "=" + quote + DBStr + quote;
                             }
                         }
                     }
@@ -399,7 +399,7 @@ namespace ElnoLix
             {
                 // Without data, a single ROW is written with every mapped field present but empty,
                 // so the reader still finds each attribute.
-                TagLine = "        <ROW RowState=" + tmk + "4" + tmk;
+                TagLine = "        <ROW RowState=" + quote + "4" + quote;
                 foreach (DataColumn dc in DataSet.PDataSet.Tables[0].Columns)
                 {
                     switch (DataSet.PDataObj.PDataAccess.CallingApp)
@@ -418,7 +418,7 @@ namespace ElnoLix
                     }
                     if (Fld != "")
                     {
-                        TagLine = TagLine + " " + Fld + "=" + tmk + tmk;
+                        TagLine = TagLine + " " + Fld + "=" + quote + quote;
                     }
                 }
                 XML = XML + TagLine + "/>\n";
