@@ -988,7 +988,7 @@ namespace ElnoLix {
                         catch (Exception exception)
                         {
                             ErrorStack.PutNewError(exception, "DataObj.Read.PKDebi_sync.Apps.WaWi",  -1);
-                            WaWiRes = _E_FAIL;;
+                            WaWiRes = _E_FAIL;
                         }
                     }
                     if (WriteToApp(Apps.ReWe))
