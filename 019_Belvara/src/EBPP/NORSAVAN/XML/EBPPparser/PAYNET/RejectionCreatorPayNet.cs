@@ -31,8 +31,8 @@ namespace Belvara.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
             recjectionObj.Rejection.MessageReference.ReferenceDate.Date.Value = payNetDoc.MessageReferenzDte;
             recjectionObj.Rejection.MessageReference.ReferenceDate.Date.Format = "CCYYMMDD";
 
-            recjectionObj.Rejection.InvoiceReference.ReferenceDate.ReferenceNo = payNetDoc.InvoiceRrejectionReferenzNo;
-            recjectionObj.Rejection.InvoiceReference.ReferenceDate.Date.Value = payNetDoc.InvoiceRrejectionReferenzDte;
+            recjectionObj.Rejection.InvoiceReference.ReferenceDate.ReferenceNo = payNetDoc.InvoiceRejectionReferenzNo;
+            recjectionObj.Rejection.InvoiceReference.ReferenceDate.Date.Value = payNetDoc.InvoiceRejectionReferenzDte;
             recjectionObj.Rejection.InvoiceReference.ReferenceDate.Date.Format = "CCYYMMDD";
 
             recjectionObj.Rejection.Biller.PartyId.Pid = payNetDoc.SenderPid;

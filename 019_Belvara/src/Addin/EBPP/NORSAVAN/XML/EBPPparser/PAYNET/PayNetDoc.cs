@@ -25,9 +25,9 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
         private System.DateTime strMessageReferenzDte;
         private string strInvoiceReferenzNo="";
         private System.DateTime strInvoiceReferenzDte;
-        private string strInvoiceRrejectionReferenzNo="";
-        private System.DateTime strInvoiceRrejectionReferenzDte;
-        private string strInvoiceRrejectionCode="";
+        private string strInvoiceRejectionReferenzNo="";
+        private System.DateTime strInvoiceRejectionReferenzDte;
+        private string strInvoiceRejectionCode="";
         private string strInvoiceRejectionText="";
         private string strUrl="";
         private string strICRef = "";
@@ -137,27 +137,27 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
             }
         }
 
-        public string InvoiceRrejectionReferenzNo
+        public string InvoiceRejectionReferenzNo
         {
             get
             {
-                return this.strInvoiceRrejectionReferenzNo;
+                return this.strInvoiceRejectionReferenzNo;
             }
             set
             {
-                this.strInvoiceRrejectionReferenzNo = value;
+                this.strInvoiceRejectionReferenzNo = value;
             }
         }
 
-        public System.DateTime InvoiceRrejectionReferenzDte
+        public System.DateTime InvoiceRejectionReferenzDte
         {
             get
             {
-                return this.strInvoiceRrejectionReferenzDte;
+                return this.strInvoiceRejectionReferenzDte;
             }
             set
             {
-                this.strInvoiceRrejectionReferenzDte = value;
+                this.strInvoiceRejectionReferenzDte = value;
             }
         }
 
@@ -165,11 +165,11 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
         {
             get
             {
-                return this.strInvoiceRrejectionCode;
+                return this.strInvoiceRejectionCode;
             }
             set
             {
-                this.strInvoiceRrejectionCode = value;
+                this.strInvoiceRejectionCode = value;
             }
         }
 

@@ -100,9 +100,9 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
                                     }
                                     else if(nName == "INVOICE-REJECTION")
                                     {
-                                        oInvoice.InvoiceRrejectionReferenzNo = reader.ReadElementString();
+                                        oInvoice.InvoiceRejectionReferenzNo = reader.ReadElementString();
                                         reader.MoveToContent();
-                                        oInvoice.InvoiceRrejectionReferenzDte = BelvaraTools.ParseTimeValueYMD(reader.ReadElementString());
+                                        oInvoice.InvoiceRejectionReferenzDte = BelvaraTools.ParseTimeValueYMD(reader.ReadElementString());
                                     }
                                 }
                                 else if (nName == "REJECTION-INFO")
