@@ -396,7 +396,7 @@ namespace Kalkulation
             DataSet ds = null;
             int iHeader = 0;
             int MyDays = Cvt2Int32(numericUpDown_Bestellungen.Value);
-            decimal MyTotal = (decimal)0.00;
+            decimal MyTotal = 0m;
 
             Cursor.Current = Cursors.WaitCursor;
 
@@ -543,7 +543,7 @@ namespace Kalkulation
             DataSet ds = null;
             int iHeader = 0;
             int MyDays = Cvt2Int32(numericUpDown_Auftraege.Value);
-            decimal MyTotal = (decimal)0.00;
+            decimal MyTotal = 0m;
 
             Cursor.Current = Cursors.WaitCursor;
 
@@ -661,7 +661,7 @@ namespace Kalkulation
             DataSet ds = null;
             int iHeader = 0;
             int MyDays = Cvt2Int32(numericUpDown_Eingangsrechnungen.Value);
-            decimal MyTotal = (decimal)0.00;
+            decimal MyTotal = 0m;
 
             Cursor.Current = Cursors.WaitCursor;
 
@@ -800,7 +800,7 @@ namespace Kalkulation
             DataSet ds = null;
             int iHeader = 0;
             int MyDays = Cvt2Int32(numericUpDown_Ausgangsrechnungen.Value);
-            decimal MyTotal = (decimal)0.00;
+            decimal MyTotal = 0m;
 
             Cursor.Current = Cursors.WaitCursor;
 
@@ -934,7 +934,7 @@ namespace Kalkulation
             DataSet ds2 = null;
             int iHeader = 0;
             int MyDays = Cvt2Int32(numericUpDown_Abonnemente.Value);
-            decimal MyTotal = (decimal)0.00;
+            decimal MyTotal = 0m;
             int MyTblIdx = 0;
 
             Cursor.Current = Cursors.WaitCursor;
