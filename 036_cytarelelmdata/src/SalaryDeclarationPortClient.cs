@@ -801,11 +801,11 @@ namespace cytarel.elm.data.proxy {
                         {
                             byte[] arrByteFileFullPath = new byte[fileFullPathLen];
                             accessor.ReadArray(4, arrByteFileFullPath, 0, fileFullPathLen);
-                            string fileFullPathOfPrinterOrders = Encoding.UTF8.GetString(arrByteFileFullPath);
+                            string requestFileFullPath = Encoding.UTF8.GetString(arrByteFileFullPath);
                             accessor.Write(0, 0);
                             byte[] arrByte = new byte[fileFullPathLen];
                             accessor.WriteArray(4, arrByte, 0, fileFullPathLen);
-                            return fileFullPathOfPrinterOrders;
+                            return requestFileFullPath;
                         }
                     }
                 }
