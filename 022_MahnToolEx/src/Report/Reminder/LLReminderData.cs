@@ -238,7 +238,6 @@ namespace MahnToolEx.Report.Reminder
             {
                 lineNo = line;
                 noteLang = lang;
-                object pkid = Reminders[lineNo].PKID;
                 vr = this._mahnData.Verfahren.FindByID(Reminders[lineNo].RemPolicyID);
                 sr = this._mahnData.Stufen.FindByIDStufe(vr.ID, Reminders[lineNo].Level);
             }
