@@ -901,58 +901,58 @@ namespace ElnoLix.DataBrowser
                         }
                         if (((dBFieldType == typeof(int)) || (dBFieldType == typeof(short))) || ((dBFieldType == typeof(decimal)) || (dBFieldType == typeof(byte))))
                         {
-                            int num;
+                            int intValue;
                             try
                             {
-                                num = Convert.ToInt32(param_value);
+                                intValue = Convert.ToInt32(param_value);
                             }
                             catch (Exception)
                             {
-                                num = 0;
+                                intValue = 0;
                             }
-                            this.InterpreteParams(param_name, num.ToString(), ref strSQL);
+                            this.InterpreteParams(param_name, intValue.ToString(), ref strSQL);
                             return strSQL;
                         }
                         if (dBFieldType == typeof(long))
                         {
-                            long num2;
+                            long longValue;
                             try
                             {
-                                num2 = Convert.ToInt64(param_value);
+                                longValue = Convert.ToInt64(param_value);
                             }
                             catch (Exception)
                             {
-                                num2 = 0L;
+                                longValue = 0L;
                             }
-                            this.InterpreteParams(param_name, num2.ToString(), ref strSQL);
+                            this.InterpreteParams(param_name, longValue.ToString(), ref strSQL);
                             return strSQL;
                         }
                         if (dBFieldType == typeof(double))
                         {
-                            double num3;
+                            double doubleValue;
                             try
                             {
-                                num3 = Convert.ToDouble(param_value);
+                                doubleValue = Convert.ToDouble(param_value);
                             }
                             catch (Exception)
                             {
-                                num3 = 0.0;
+                                doubleValue = 0.0;
                             }
-                            this.InterpreteParams(param_name, num3.ToString(), ref strSQL);
+                            this.InterpreteParams(param_name, doubleValue.ToString(), ref strSQL);
                             return strSQL;
                         }
                         if (dBFieldType == typeof(float))
                         {
-                            float num4;
+                            float floatValue;
                             try
                             {
-                                num4 = Convert.ToSingle(param_value);
+                                floatValue = Convert.ToSingle(param_value);
                             }
                             catch (Exception)
                             {
-                                num4 = 0f;
+                                floatValue = 0f;
                             }
-                            this.InterpreteParams(param_name, num4.ToString(), ref strSQL);
+                            this.InterpreteParams(param_name, floatValue.ToString(), ref strSQL);
                             return strSQL;
                         }
                         if (dBFieldType == typeof(DateTime))
