@@ -29,22 +29,22 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteStartElement("ClientTransactionLine");
       pXmlWriter.WriteStartElement("LineId");
       // Lines carry HeaderId 1, matching the HeaderId written by the header sample.
-      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteValue(1);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("HeaderId");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteValue(1);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CounterAccount");
-      pXmlWriter.WriteValue(System.Convert.ToString("3000"));
+      pXmlWriter.WriteValue("3000");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VatCode");
-      pXmlWriter.WriteValue(System.Convert.ToString("Free"));
+      pXmlWriter.WriteValue("Free");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("IsTurnover");
-      pXmlWriter.WriteValue(System.Convert.ToBoolean("false"));
+      pXmlWriter.WriteValue(false);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("Text");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatBc");
       // The apostrophe separated amount is parsed with a fixed format, independent of the
@@ -70,29 +70,29 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("KstCode");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteEndElement();
       // Second sample line; its amount 2'000.05 plus the first line's 1'000.05 gives the header
       // total 3'000.10.
       pXmlWriter.WriteStartElement("ClientTransactionLine"); // Children
       pXmlWriter.WriteStartElement("LineId");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("2"));
+      pXmlWriter.WriteValue(2);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("HeaderId");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteValue(1);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CounterAccount");
-      pXmlWriter.WriteValue(System.Convert.ToString("3000"));
+      pXmlWriter.WriteValue("3000");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VatCode");
-      pXmlWriter.WriteValue(System.Convert.ToString("Free"));
+      pXmlWriter.WriteValue("Free");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("IsTurnover");
-      pXmlWriter.WriteValue(System.Convert.ToBoolean("false"));
+      pXmlWriter.WriteValue(false);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("Text");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatBc");
       pXmlWriter.WriteValue(ToAmount("2'000.05"));
@@ -116,7 +116,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("KstCode");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteEndElement();
     }
@@ -129,13 +129,13 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       // Header sample only; children are added by the insert path.
       pXmlWriter.WriteStartElement(this.Name);
       pXmlWriter.WriteStartElement("HeaderId");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteValue(1);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VoucherNbr");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteValue(1);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("DocumentNbr");
-      pXmlWriter.WriteValue(System.Convert.ToString("3000"));
+      pXmlWriter.WriteValue("3000");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VoucherDate");
       // The date string is in day.month.year form, so conversion relies on the current culture
@@ -143,31 +143,31 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToDateTime("01.01.2010"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("ClientNbr");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteValue(1);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("Currency");
-      pXmlWriter.WriteValue(System.Convert.ToString("CHF"));
+      pXmlWriter.WriteValue("CHF");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CurrencyRate");
       // Apostrophe grouped value; parsed with a fixed format independent of the current culture.
       pXmlWriter.WriteValue(ToAmount("1'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CollectiveAccount");
-      pXmlWriter.WriteValue(System.Convert.ToString("1100"));
+      pXmlWriter.WriteValue("1100");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("Duedate");
       pXmlWriter.WriteValue(System.Convert.ToDateTime("01.01.2010"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("Comment");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("BankPostAccountCode");
-      pXmlWriter.WriteValue(System.Convert.ToString("01"));
+      pXmlWriter.WriteValue("01");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("EsrRefNbr");
       // An empty reference string is still written, giving an empty element rather than omitting
       // it.
-      pXmlWriter.WriteValue(System.Convert.ToString(""));
+      pXmlWriter.WriteValue("");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("TotalInclVatBc");
       // Totals equal the sum of the two sample lines: 1'000.05 + 2'000.05 = 3'000.10, with zero
@@ -193,7 +193,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToDateTime("01.01.2010"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CreatedBy");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("100"));
+      pXmlWriter.WriteValue(100);
       pXmlWriter.WriteEndElement();
       // Zero balance in both currencies for the sample.
       pXmlWriter.WriteStartElement("BalanceBc");
@@ -203,10 +203,10 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VoucherText");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VoucherType");
-      pXmlWriter.WriteValue(System.Convert.ToString("R"));
+      pXmlWriter.WriteValue("R");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteEndElement();
     }
