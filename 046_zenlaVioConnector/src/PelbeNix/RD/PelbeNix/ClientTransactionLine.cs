@@ -39,22 +39,22 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteStartElement("LineId");
       // Values are converted from strings so the writer emits typed XML content rather than plain
       // text.
-      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteValue(1);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("HeaderId");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteValue(1);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CounterAccount");
-      pXmlWriter.WriteValue(System.Convert.ToString("3000"));
+      pXmlWriter.WriteValue("3000");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VatCode");
-      pXmlWriter.WriteValue(System.Convert.ToString("Free"));
+      pXmlWriter.WriteValue("Free");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("IsTurnover");
-      pXmlWriter.WriteValue(System.Convert.ToBoolean("false"));
+      pXmlWriter.WriteValue(false);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("Text");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatBc");
       // The amount string contains an apostrophe group separator, so it is parsed with a fixed
@@ -82,28 +82,28 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("KstCode");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteEndElement();
       // Second line shares HeaderId 1 with the first, tying both to the same transaction header.
       pXmlWriter.WriteStartElement(this.Name); // Children
       pXmlWriter.WriteStartElement("LineId");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("2"));
+      pXmlWriter.WriteValue(2);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("HeaderId");
-      pXmlWriter.WriteValue(System.Convert.ToInt32("1"));
+      pXmlWriter.WriteValue(1);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CounterAccount");
-      pXmlWriter.WriteValue(System.Convert.ToString("3000"));
+      pXmlWriter.WriteValue("3000");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VatCode");
-      pXmlWriter.WriteValue(System.Convert.ToString("Free"));
+      pXmlWriter.WriteValue("Free");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("IsTurnover");
-      pXmlWriter.WriteValue(System.Convert.ToBoolean("false"));
+      pXmlWriter.WriteValue(false);
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("Text");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountInclVatBc");
       pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05", mAmountFormat));
@@ -127,7 +127,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("KstCode");
-      pXmlWriter.WriteValue(System.Convert.ToString("Text"));
+      pXmlWriter.WriteValue("Text");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteEndElement();
     }
