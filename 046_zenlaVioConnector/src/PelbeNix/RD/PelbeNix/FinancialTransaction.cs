@@ -528,7 +528,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement("HeaderId");
             // HeaderId on each line must equal this header value, because lines are linked to
             // their header only through that value.
-            pXmlWriter.WriteValue(Convert.ToInt32(1));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("ValutaDate");
@@ -536,11 +536,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VoucherNbr");
-            pXmlWriter.WriteValue((int) Convert.ToInt16(1));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("HeaderText");
-            pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchungen"));
+            pXmlWriter.WriteValue("Eröffnungsbuchungen");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("TotalInclVatBc");
@@ -554,11 +554,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("Currency");
-            pXmlWriter.WriteValue(Convert.ToString("CHF"));
+            pXmlWriter.WriteValue("CHF");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("CreatedBy");
-            pXmlWriter.WriteValue((int) Convert.ToInt16("100"));
+            pXmlWriter.WriteValue(100);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("RateBc");
@@ -570,23 +570,23 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement("FinancialTransactionLine");
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineId");
-            pXmlWriter.WriteValue(Convert.ToInt32(1));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("HeaderId");
-            pXmlWriter.WriteValue(Convert.ToInt32(1));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCode");
-            pXmlWriter.WriteValue(Convert.ToString("1000"));
+            pXmlWriter.WriteValue("1000");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCurrency");
-            pXmlWriter.WriteValue(Convert.ToString("CHF"));
+            pXmlWriter.WriteValue("CHF");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineText");
-            pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 1000"));
+            pXmlWriter.WriteValue("Eröffnungsbuchung 1000");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
@@ -619,7 +619,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
-            pXmlWriter.WriteValue(Convert.ToInt32("1"));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
@@ -635,23 +635,23 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement("FinancialTransactionLine");
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineId");
-            pXmlWriter.WriteValue(Convert.ToInt32(2));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("HeaderId");
-            pXmlWriter.WriteValue(Convert.ToInt32(1));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCode");
-            pXmlWriter.WriteValue(Convert.ToString("1010"));
+            pXmlWriter.WriteValue("1010");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCurrency");
-            pXmlWriter.WriteValue(Convert.ToString("CHF"));
+            pXmlWriter.WriteValue("CHF");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineText");
-            pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 1010"));
+            pXmlWriter.WriteValue("Eröffnungsbuchung 1010");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
@@ -683,7 +683,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
-            pXmlWriter.WriteValue(Convert.ToInt32("1"));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
@@ -699,23 +699,23 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement("FinancialTransactionLine");
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineId");
-            pXmlWriter.WriteValue(Convert.ToInt32(3));
+            pXmlWriter.WriteValue(3);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("HeaderId");
-            pXmlWriter.WriteValue(Convert.ToInt32(1));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCode");
-            pXmlWriter.WriteValue(Convert.ToString("2000"));
+            pXmlWriter.WriteValue("2000");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCurrency");
-            pXmlWriter.WriteValue(Convert.ToString("CHF"));
+            pXmlWriter.WriteValue("CHF");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineText");
-            pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 2000"));
+            pXmlWriter.WriteValue("Eröffnungsbuchung 2000");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
@@ -747,7 +747,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
-            pXmlWriter.WriteValue(Convert.ToInt32("2"));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
@@ -765,7 +765,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement("HeaderId");
             // The second entry repeats the first under HeaderId 2, so that filtering and paging
             // have more than one header to work with.
-            pXmlWriter.WriteValue(Convert.ToInt32(2));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("ValutaDate");
@@ -773,11 +773,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VoucherNbr");
-            pXmlWriter.WriteValue((int) Convert.ToInt16(1));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("HeaderText");
-            pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchungen"));
+            pXmlWriter.WriteValue("Eröffnungsbuchungen");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("TotalInclVatBc");
@@ -789,11 +789,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("Currency");
-            pXmlWriter.WriteValue(Convert.ToString("CHF"));
+            pXmlWriter.WriteValue("CHF");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("CreatedBy");
-            pXmlWriter.WriteValue((int) Convert.ToInt16("100"));
+            pXmlWriter.WriteValue(100);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("RateBc");
@@ -805,23 +805,23 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement("FinancialTransactionLine");
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineId");
-            pXmlWriter.WriteValue(Convert.ToInt32(1));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("HeaderId");
-            pXmlWriter.WriteValue(Convert.ToInt32(2));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCode");
-            pXmlWriter.WriteValue(Convert.ToString("1000"));
+            pXmlWriter.WriteValue("1000");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCurrency");
-            pXmlWriter.WriteValue(Convert.ToString("CHF"));
+            pXmlWriter.WriteValue("CHF");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineText");
-            pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 1000"));
+            pXmlWriter.WriteValue("Eröffnungsbuchung 1000");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
@@ -853,7 +853,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
-            pXmlWriter.WriteValue(Convert.ToInt32("1"));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
@@ -869,23 +869,23 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement("FinancialTransactionLine");
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineId");
-            pXmlWriter.WriteValue(Convert.ToInt32(2));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("HeaderId");
-            pXmlWriter.WriteValue(Convert.ToInt32(2));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCode");
-            pXmlWriter.WriteValue(Convert.ToString("1010"));
+            pXmlWriter.WriteValue("1010");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCurrency");
-            pXmlWriter.WriteValue(Convert.ToString("CHF"));
+            pXmlWriter.WriteValue("CHF");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineText");
-            pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 1010"));
+            pXmlWriter.WriteValue("Eröffnungsbuchung 1010");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
@@ -917,7 +917,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
-            pXmlWriter.WriteValue(Convert.ToInt32("1"));
+            pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
@@ -933,23 +933,23 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement("FinancialTransactionLine");
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineId");
-            pXmlWriter.WriteValue(Convert.ToInt32(3));
+            pXmlWriter.WriteValue(3);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("HeaderId");
-            pXmlWriter.WriteValue(Convert.ToInt32(2));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCode");
-            pXmlWriter.WriteValue(Convert.ToString("2000"));
+            pXmlWriter.WriteValue("2000");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AccountCurrency");
-            pXmlWriter.WriteValue(Convert.ToString("CHF"));
+            pXmlWriter.WriteValue("CHF");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("LineText");
-            pXmlWriter.WriteValue(Convert.ToString("Eröffnungsbuchung 2000"));
+            pXmlWriter.WriteValue("Eröffnungsbuchung 2000");
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("AmountInclVatBc");
@@ -981,7 +981,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
-            pXmlWriter.WriteValue(Convert.ToInt32("2"));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
