@@ -1495,7 +1495,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteStartElement(Name);
             pXmlWriter.WriteStartElement("Count");
             // The sample count value is always 2.
-            pXmlWriter.WriteValue(Convert.ToInt32("2"));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             pXmlWriter.WriteEndElement();
         }
