@@ -41,23 +41,23 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 // LineId is unique per line (1 and 2), while both lines share HeaderId 1, so they
                 // read as two lines of one transaction.
                 pXmlWriter.WriteStartElement("LineId");
-                pXmlWriter.WriteValue(Convert.ToInt32(1));
+                pXmlWriter.WriteValue(1);
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("HeaderId");
-                pXmlWriter.WriteValue(Convert.ToInt32(1));
+                pXmlWriter.WriteValue(1);
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("CounterAccount");
                 // The counter account is kept as a string, not a number, so it is written as text.
-                pXmlWriter.WriteValue(Convert.ToString("3000"));
+                pXmlWriter.WriteValue("3000");
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("VatCode");
-                pXmlWriter.WriteValue(Convert.ToString("Free"));
+                pXmlWriter.WriteValue("Free");
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("IsTurnover");
-                pXmlWriter.WriteValue(Convert.ToBoolean("false"));
+                pXmlWriter.WriteValue(false);
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("Text");
-                pXmlWriter.WriteValue(Convert.ToString("Text"));
+                pXmlWriter.WriteValue("Text");
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountInclVatBc");
                 // The including-VAT, excluding-VAT and base/main currency amounts are all equal
@@ -84,7 +84,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 pXmlWriter.WriteValue(Convert.ToDouble("0.00", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("KstCode");
-                pXmlWriter.WriteValue(Convert.ToString("Text"));
+                pXmlWriter.WriteValue("Text");
                 pXmlWriter.WriteEndElement();
             }
             pXmlWriter.WriteEndElement();
@@ -94,22 +94,22 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
             pXmlWriter.WriteStartElement(Name);
             {
                 pXmlWriter.WriteStartElement("LineId");
-                pXmlWriter.WriteValue(Convert.ToInt32(2));
+                pXmlWriter.WriteValue(2);
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("HeaderId");
-                pXmlWriter.WriteValue(Convert.ToInt32(1));
+                pXmlWriter.WriteValue(1);
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("CounterAccount");
-                pXmlWriter.WriteValue(Convert.ToString("3000"));
+                pXmlWriter.WriteValue("3000");
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("VatCode");
-                pXmlWriter.WriteValue(Convert.ToString("Free"));
+                pXmlWriter.WriteValue("Free");
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("IsTurnover");
-                pXmlWriter.WriteValue(Convert.ToBoolean("false"));
+                pXmlWriter.WriteValue(false);
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("Text");
-                pXmlWriter.WriteValue(Convert.ToString("Text"));
+                pXmlWriter.WriteValue("Text");
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("AmmountInclVatBc");
                 pXmlWriter.WriteValue(Convert.ToDouble("2'000.05", SampleNumberFormat));
@@ -133,7 +133,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 pXmlWriter.WriteValue(Convert.ToDouble("0.00", SampleNumberFormat));
                 pXmlWriter.WriteEndElement();
                 pXmlWriter.WriteStartElement("KstCode");
-                pXmlWriter.WriteValue(Convert.ToString("Text"));
+                pXmlWriter.WriteValue("Text");
                 pXmlWriter.WriteEndElement();
             }
             pXmlWriter.WriteEndElement();
