@@ -1287,7 +1287,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
         {
             pXmlWriter.WriteStartElement(Name);
             pXmlWriter.WriteStartElement("Count");
-            pXmlWriter.WriteValue(Convert.ToInt32("2"));
+            pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             pXmlWriter.WriteEndElement();
         }
