@@ -300,7 +300,7 @@ namespace MahnToolEx.Report.Reminder
                     bank = this._mahnData.Banken.FindByInternalID(vr.StellenRow.BankId);
                     string esrRef = String.Empty;
                     string fieldOCR;
-                    string formattedReferenceNr;
+                    string formattedAmount;
                     if (bank != null)
                     {
                         // When no separate ESR account is stored, the OCR account is formatted
@@ -375,8 +375,8 @@ namespace MahnToolEx.Report.Reminder
                     // 345.50".
                     NumberFormatInfo formatInfo = (NumberFormatInfo) CultureInfo.InvariantCulture.NumberFormat.Clone();
                     formatInfo.NumberGroupSeparator = " ";
-                    formattedReferenceNr = (_pkTotalDueAmount + _pkTotalFeeAmount + _pkTotalInterestAmount).ToString("#,0.00", formatInfo);
-                    this.reportProcessor.AddVariableFromString("Betrag.Amount", formattedReferenceNr);
+                    formattedAmount = (_pkTotalDueAmount + _pkTotalFeeAmount + _pkTotalInterestAmount).ToString("#,0.00", formatInfo);
+                    this.reportProcessor.AddVariableFromString("Betrag.Amount", formattedAmount);
                 }
                 else
                 {
