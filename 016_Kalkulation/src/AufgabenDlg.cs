@@ -1190,7 +1190,7 @@ namespace Kalkulation
         private Decimal Cvt2Decimal(object x)
         {
             if (x is System.DBNull)
-                return (decimal)0.00;
+                return 0m;
             else
                 return System.Convert.ToDecimal(x);
         }
