@@ -1046,13 +1046,13 @@ namespace ElnoLix.DataBrowser
                     }
                     if ((num != 1) && (this.m_WaWiData.ColCount > 0))
                     {
-                        string str2 = "";
+                        string colName = "";
                         for (num = 0; num < this.m_WaWiData.ColCount; num++)
                         {
-                            str2 = this.m_WaWiData.ColName(num);
-                            if (Tools.ReverseString(fieldname).IndexOf(Tools.ReverseString(str2), StringComparison.OrdinalIgnoreCase) == 0)
+                            colName = this.m_WaWiData.ColName(num);
+                            if (Tools.ReverseString(fieldname).IndexOf(Tools.ReverseString(colName), StringComparison.OrdinalIgnoreCase) == 0)
                             {
-                                if (fieldname.IndexOf(str2, StringComparison.OrdinalIgnoreCase) == 0 || fieldname.IndexOf("." + str2, StringComparison.OrdinalIgnoreCase) > 0)
+                                if (fieldname.IndexOf(colName, StringComparison.OrdinalIgnoreCase) == 0 || fieldname.IndexOf("." + colName, StringComparison.OrdinalIgnoreCase) > 0)
                                 {
                                     type = this.m_WaWiData.ColDataType(num);
                                     this.m_WaWiData.Close();
