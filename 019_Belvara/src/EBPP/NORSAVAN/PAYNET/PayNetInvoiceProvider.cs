@@ -348,7 +348,7 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 					}
 					decimal gbetrag = 0;
 					decimal sbetrag = 0;
-					decimal fbatrag = 0;
+					decimal fbetrag = 0;
 					decimal fsbetrag = 0;
 					string text = li.Description[0].Text;
 					foreach(ExtendedAmount ea in li.Amount)
@@ -382,7 +382,7 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 					}
 					if(kurs != null)
 					{
-						fbatrag = gbetrag * (decimal)kurs.Einheit / (decimal)kurs.Kurs;
+						fbetrag = gbetrag * (decimal)kurs.Einheit / (decimal)kurs.Kurs;
 						fsbetrag = sbetrag * (decimal)kurs.Einheit / (decimal)kurs.Kurs;
 					}
 					if(st != null)
@@ -391,7 +391,7 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 						{
 							// With a foreign currency, the foreign net amount, the local net
 							// amount and the foreign tax are passed separately.
-							beleg.BuchenSt(datum, isGutschrift, konto, "", text, fbatrag, gbetrag, fsbetrag, st);
+							beleg.BuchenSt(datum, isGutschrift, konto, "", text, fbetrag, gbetrag, fsbetrag, st);
 						}
 						else
 						{
@@ -402,7 +402,7 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 					{
 						if(kurs != null)
 						{
-							beleg.Buchen2(datum, isGutschrift, konto, "", text, fbatrag, gbetrag);
+							beleg.Buchen2(datum, isGutschrift, konto, "", text, fbetrag, gbetrag);
 						}
 						else
 						{
