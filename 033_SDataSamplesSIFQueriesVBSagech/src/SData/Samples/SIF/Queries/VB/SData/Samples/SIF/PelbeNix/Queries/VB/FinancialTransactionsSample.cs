@@ -211,9 +211,6 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
         
         public static void Update(Uri pUri) {
             Console.WriteLine("Update an existing FiancialTransaction...");
-            SDataUri uri = new SDataUri(Helper.GetPelbeNixUrl());
-            uri.AppendPath(new string[] {
-                        "FiancialTransactions"});
             FinancialTransactionFeedEntry oEntry = new FinancialTransactionFeedEntry();
             SDataRequest oRequest = new SDataRequest(pUri, RequestVerb.GET);
             oRequest.RequestFeedEntry<FinancialTransactionFeedEntry>(oEntry);
@@ -263,9 +260,6 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
         
         public static void Delete(Uri pUri) {
             Console.WriteLine("Delete an existing FinancialTransaction...");
-            SDataUri uri = new SDataUri(Helper.GetPelbeNixUrl());
-            uri.AppendPath(new string[] {
-                        "FiancialTransactions"});
             SDataRequest oRequest = new SDataRequest(pUri, RequestVerb.DELETE);
             oRequest.Send();
             if (oRequest.IsStatusValidForVerb) {
