@@ -16,17 +16,17 @@ namespace MahnToolEx.Model
 
             MahnData mahnData = mahnung.Table.DataSet as MahnData;
 
-            MahnData.RemindersArchiveRow[] mahnlaufungendungen;
+            MahnData.RemindersArchiveRow[] vorigeMahnungen;
             // Single quotes are doubled so the ID cannot break the filter expression.
             string expr = "ID='" + (mahnung.ID + "").Replace("'", "''") + "' AND ";
             expr += "Level = " + level;
             string sort = "ReminderDate asc";
-            mahnlaufungendungen = mahnData.RemindersArchive.Select(expr, sort) as MahnData.RemindersArchiveRow[];
-            if (mahnlaufungendungen != null)
-                if (mahnlaufungendungen.Length > 0)
+            vorigeMahnungen = mahnData.RemindersArchive.Select(expr, sort) as MahnData.RemindersArchiveRow[];
+            if (vorigeMahnungen != null)
+                if (vorigeMahnungen.Length > 0)
                 {
                     // Rows are sorted ascending, so the last one is the latest.
-                    MahnData.RemindersArchiveRow letzteMahnung = mahnlaufungendungen[mahnlaufungendungen.Length - 1];
+                    MahnData.RemindersArchiveRow letzteMahnung = vorigeMahnungen[vorigeMahnungen.Length - 1];
                     datumLetzterMahnung = letzteMahnung.ReminderDate.Date;
                 }
 
