@@ -23,11 +23,11 @@ namespace Kalkulation
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
 		private TorroVel.Tools.UI.IGDataGrid m_CGrid_Artikel;
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-		private Infragistics.Win.Appearance appearance0;
+		private Infragistics.Win.Appearance defaultAppearance;
 		private Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-		private Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
-		private Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
-		private Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+		private Infragistics.Win.Appearance errorAppearance = new Infragistics.Win.Appearance();
+		private Infragistics.Win.Appearance takenPriceAppearance = new Infragistics.Win.Appearance();
+		private Infragistics.Win.Appearance savedAppearance = new Infragistics.Win.Appearance();
 		private System.Windows.Forms.Button m_CClose;
 		private System.Windows.Forms.Button m_CSpeichern;
 		private System.Windows.Forms.CheckBox m_CSelectAll;
@@ -452,9 +452,9 @@ namespace Kalkulation
 				m_CGrid_Artikel_PositionChanged(null, null);
 			}
 
-			// Copy of the default look, used to reset rows. appearance2 marks price ≤ 0,
-			// appearance3 a manually taken price, appearance4 a saved row.
-			appearance0 = m_CGrid_Artikel.DisplayLayout.Appearance.Clone();
+			// Copy of the default look, used to reset rows. errorAppearance marks price ≤ 0,
+			// takenPriceAppearance a manually taken price, savedAppearance a saved row.
+			defaultAppearance = m_CGrid_Artikel.DisplayLayout.Appearance.Clone();
 
 			appearance1.BackColor = System.Drawing.Color.Lavender;
 			appearance1.BackColor2 = System.Drawing.Color.FromArgb(((System.Byte)(168)), ((System.Byte)(167)), ((System.Byte)(191)));
@@ -463,17 +463,17 @@ namespace Kalkulation
 			appearance1.FontData.Name = "Arial";
 			appearance1.ForeColor = System.Drawing.Color.Navy;
 
-			appearance2.BackColor = System.Drawing.Color.White;
-			appearance2.BackColor2 = System.Drawing.Color.LightCoral;
-			appearance2.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+			errorAppearance.BackColor = System.Drawing.Color.White;
+			errorAppearance.BackColor2 = System.Drawing.Color.LightCoral;
+			errorAppearance.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
 
-			appearance3.BackColor = System.Drawing.Color.White;
-			appearance3.BackColor2 = System.Drawing.Color.DarkCyan;
-			appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.ForwardDiagonal;
+			takenPriceAppearance.BackColor = System.Drawing.Color.White;
+			takenPriceAppearance.BackColor2 = System.Drawing.Color.DarkCyan;
+			takenPriceAppearance.BackGradientStyle = Infragistics.Win.GradientStyle.ForwardDiagonal;
 
-			appearance4.BackColor = System.Drawing.Color.White;
-			appearance4.BackColor2 = System.Drawing.Color.MediumAquamarine;
-			appearance4.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+			savedAppearance.BackColor = System.Drawing.Color.White;
+			savedAppearance.BackColor2 = System.Drawing.Color.MediumAquamarine;
+			savedAppearance.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
 
 			m_CFormel.DataSource = GetFormelCombo();
 			m_CFormel.DisplayMember = "Bez";
@@ -591,7 +591,7 @@ namespace Kalkulation
 					if(m_bUpdateOk)
 					{
 						row.Cells["UpdatePrice"].Value = false;
-						row.Appearance = appearance4;
+						row.Appearance = savedAppearance;
 						row.Refresh();
 						m_CUpdated.SetValue(++iUpdated);
 					}
@@ -982,14 +982,14 @@ namespace Kalkulation
 				row.Tag = "";
 				row.Cells["NeuerVP"].Value = CalcNewVP();
 				row.Tag = "";
-				row.Appearance = appearance0;
-				row.Cells["NeuerVP"].Appearance = appearance0;
+				row.Appearance = defaultAppearance;
+				row.Cells["NeuerVP"].Appearance = defaultAppearance;
 
 				if(Convert.ToDecimal(row.Cells["NeuerVP"].Value) <= 0)
 				{
 					// The "Error" tag is what the error-only filter looks for.
 					row.Tag = "Error";
-					row.Appearance = appearance2;
+					row.Appearance = errorAppearance;
 					m_CError.SetValue(++iError);
 				}
 				
@@ -1291,13 +1291,13 @@ namespace Kalkulation
 			UltraGridRow activeRow = m_CGrid_Artikel.ActiveRow;
 			activeRow.Cells["NeuerVP"].Value = m_CBruttoverkauf.GetValueDecimal();
 			activeRow.Tag = "";
-			activeRow.Appearance = appearance0;
-			activeRow.Cells["NeuerVP"].Appearance = appearance3;
+			activeRow.Appearance = defaultAppearance;
+			activeRow.Cells["NeuerVP"].Appearance = takenPriceAppearance;
 			if(Convert.ToDecimal(activeRow.Cells["NeuerVP"].Value) <= 0)
 			{
 				activeRow.Tag = "Error";
-				activeRow.Appearance = appearance2;
-				activeRow.Cells["NeuerVP"].Appearance = appearance2;
+				activeRow.Appearance = errorAppearance;
+				activeRow.Cells["NeuerVP"].Appearance = errorAppearance;
 			}
 			m_CGrid_Artikel.Refresh();
 		}
