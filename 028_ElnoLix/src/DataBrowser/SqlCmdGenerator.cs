@@ -618,8 +618,7 @@ namespace ElnoLix.DataBrowser
                 if (index != -1)
                 {
                     oldValue = str.Substring(index, 9);
-                    string str4 = "CAST(CONVERT(CHAR(8),CURRENT_TIMESTAMP,112) AS DATETIME)";
-                    str = str.Replace(oldValue, str4);
+                    str = str.Replace(oldValue, "CAST(CONVERT(CHAR(8),CURRENT_TIMESTAMP,112) AS DATETIME)");
                     flag = true;
                 }
 
@@ -628,8 +627,7 @@ namespace ElnoLix.DataBrowser
                 if (index != -1)
                 {
                     oldValue = str.Substring(index, 6);
-                    string str5 = "ISNULL";
-                    str = str.Replace(oldValue, str5);
+                    str = str.Replace(oldValue, "ISNULL");
                     flag = true;
                 }
                 if (flag)
