@@ -165,7 +165,7 @@ namespace MahnToolEx.Report.Helper
 
             if (noOfRem < remindersLength && reminder != null && reminder.FWID == "")
             {
-                // PCR #1016     Gesamtbetrag immer auf 5 Rappen runden
+                // Gesamtbetrag immer auf 5 Rappen runden
                 amount = Math.Round(Math.Round(amount * 20, MidpointRounding.AwayFromZero) / 20, 2);
             }
 
