@@ -417,8 +417,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                         // After Delete the row is still in the table with the Deleted state.
                         // AcceptChanges on it removes it physically, so a later merge or bulk
                         // insert will not treat it as a pending delete.
-                        DataRow[] deletedRow = ((System.Data.DataSet)this.mData).Tables[pTabName].Select("", "", DataViewRowState.Deleted);
-                        if (deletedRow.Count() != 0 && deleteAbleRow.RowState == DataRowState.Deleted)
+                        if (deleteAbleRow.RowState == DataRowState.Deleted)
                         {
                             // Only the row deleted in this pass is committed. Other rows that
                             // already wait in the Deleted state keep their pending delete.
