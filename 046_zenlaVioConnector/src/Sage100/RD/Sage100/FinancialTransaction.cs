@@ -360,8 +360,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                     if (vDataRowOrg != null)
                     {
                         vDataRowOrg.Delete();
-                        DataRow[] vDelRow = ((System.Data.DataSet)this.mData).Tables[pTabName].Select("", "", DataViewRowState.Deleted);
-                        if (vDelRow.Count() != 0 && vDataRowOrg.RowState == DataRowState.Deleted)
+                        if (vDataRowOrg.RowState == DataRowState.Deleted)
                         {
                             // Deleting the row only marks it Deleted; accepting that change at
                             // once removes it from the table, so the incoming row with the same
