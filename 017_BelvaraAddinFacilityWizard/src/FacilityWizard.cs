@@ -129,14 +129,14 @@ namespace Belvara.Addin.FacilityWizard
 			// The controls must exist before spinKto can be used below.
 			InitializeComponent();
 
-            KontoSpinView kantoview = new KontoSpinView(m_Mandate);
+            KontoSpinView kontoView = new KontoSpinView(m_Mandate);
             // The spinner handlers read this view back from Tag, so it must be set before any spin
             // or browse happens.
-            spinKto.Tag = kantoview;
-            kantoview.ReadRel(Belvara.DAL.Btrieve.ReadRelCode.FirstIfEmpty);
+            spinKto.Tag = kontoView;
+            kontoView.ReadRel(Belvara.DAL.Btrieve.ReadRelCode.FirstIfEmpty);
             // The offset account starts on the record the view is positioned on after
             // FirstIfEmpty.
-            GkontoNr = ((Konto)kantoview.Current).AccId;
+            GkontoNr = ((Konto)kontoView.Current).AccId;
 		}
         protected override void OnLoad(System.EventArgs e)
         {
