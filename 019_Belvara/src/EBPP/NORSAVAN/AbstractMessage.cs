@@ -34,7 +34,7 @@ namespace Belvara.EBPP.NORSAVAN
 
         protected decimal relevanterBetrag = 0;
 
-        protected decimal auslgeichBetrag = 0;
+        protected decimal ausgleichBetrag = 0;
 
         protected int belegNr = 0;
 
@@ -98,8 +98,8 @@ namespace Belvara.EBPP.NORSAVAN
         {
             get
             {
-                if (auslgeichBetrag != 0)
-                    return auslgeichBetrag;
+                if (ausgleichBetrag != 0)
+                    return ausgleichBetrag;
                 else
                     return 0;
             }
@@ -468,7 +468,7 @@ namespace Belvara.EBPP.NORSAVAN
 
 
                         // E.g. billed 100.00 and booked 95.00 leave a difference of 5.00.
-                        auslgeichBetrag = betrag - tempBu.Betrag;
+                        ausgleichBetrag = betrag - tempBu.Betrag;
 
                         matchingOp = tempOP;
 

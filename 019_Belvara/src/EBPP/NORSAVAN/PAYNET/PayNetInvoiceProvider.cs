@@ -377,8 +377,8 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 					// to the last item.
 					if(li == lineItems[lineItems.Length -1])
 					{
-						auslgeichBetrag = balance - (gsumme + ssumme);
-						gbetrag += auslgeichBetrag;
+						ausgleichBetrag = balance - (gsumme + ssumme);
+						gbetrag += ausgleichBetrag;
 					}
 					if(kurs != null)
 					{

@@ -474,25 +474,25 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
                     // last element.
                     if (lineItemCount == lineItems.Length)
                     {
-                        decimal itemAuslgeichBetrag = 0.0m;
-                        decimal itemAuslgeichBetragInFremd = 0.0m;
+                        decimal itemAusgleichBetrag = 0.0m;
+                        decimal itemAusgleichBetragInFremd = 0.0m;
 
                         // Example: a gross of 108.15 with lines of 100 net and 8.10 tax leaves
                         // 0.05 to book as rounding.
-                        auslgeichBetrag = AmountInclTax - (totalAmount + totalSteuerAmount);
-                        itemAuslgeichBetrag = auslgeichBetrag;
+                        ausgleichBetrag = AmountInclTax - (totalAmount + totalSteuerAmount);
+                        itemAusgleichBetrag = ausgleichBetrag;
 
                         if (kurs != null)
                         {
-                            itemAuslgeichBetragInFremd = itemAuslgeichBetrag * (decimal)kurs.Einheit / (decimal)kurs.Kurs;
+                            itemAusgleichBetragInFremd = itemAusgleichBetrag * (decimal)kurs.Einheit / (decimal)kurs.Kurs;
                         }
                         if (kurs != null)
                         {
-                            beleg.Buchen2(datum, isGutschrift, konto, "", Properties.Resources.RoundingAmt, itemAuslgeichBetragInFremd, itemAuslgeichBetrag);
+                            beleg.Buchen2(datum, isGutschrift, konto, "", Properties.Resources.RoundingAmt, itemAusgleichBetragInFremd, itemAusgleichBetrag);
                         }
                         else
                         {
-                            beleg.Buchen(datum, isGutschrift, konto, Properties.Resources.RoundingAmt, itemAuslgeichBetrag);
+                            beleg.Buchen(datum, isGutschrift, konto, Properties.Resources.RoundingAmt, itemAusgleichBetrag);
                         }
                     }
                 }//for
