@@ -29,11 +29,11 @@ namespace ElnoLix.DataBrowser
             List<string> fieldName = new List<string>();
             List<string> fieldAlias = new List<string>();
             string orgFieldName = "";
-            string str2 = "";
+            string fieldList = "";
             string primeKey = "";
             string str4 = "";
             string str5 = "";
-            string str6 = "";
+            string separator = "";
             try
             {
                 this.m_DbType = brwConfig.ActiveDbType;
@@ -56,11 +56,11 @@ namespace ElnoLix.DataBrowser
                                 str4 = str4.Substring(location + 1);
                             }
                         }
-                        foreach (string str7 in str4.Split(new char[] { ',' }))
+                        foreach (string field in str4.Split(new char[] { ',' }))
                         {
-                            if (((str7.Trim() != "") && (str7.Trim() != "*")) && (str7.IndexOf(".*") == -1))
+                            if (((field.Trim() != "") && (field.Trim() != "*")) && (field.IndexOf(".*") == -1))
                             {
-                                fieldName.Add(str7.Trim());
+                                fieldName.Add(field.Trim());
                                 fieldAlias.Add("");
                             }
                         }
@@ -124,21 +124,21 @@ namespace ElnoLix.DataBrowser
                                 }
                                 if (found)
                                 {
-                                    str2 = orgFieldName + str6 + str2;
+                                    fieldList = orgFieldName + separator + fieldList;
                                 }
                                 else
                                 {
-                                    str2 = str2 + str6 + orgFieldName;
+                                    fieldList = fieldList + separator + orgFieldName;
                                 }
-                                str6 = ", ";
+                                separator = ", ";
                             }
                         }
                     }
                     else
                     {
-                        str2 = brwConfig.FieldList;
+                        fieldList = brwConfig.FieldList;
                     }
-                    if (!str2.Equals("*"))
+                    if (!fieldList.Equals("*"))
                     {
                         primeKey = brwConfig.KonfigView.GRID.PRIMEKEY;
                         location = -1;
@@ -156,14 +156,14 @@ namespace ElnoLix.DataBrowser
                             }
                             primeKey = primeKey.Trim();
                         }
-                        if (str2.Trim().Length > 0)
+                        if (fieldList.Trim().Length > 0)
                         {
                             found = false;
-                            if (str2.IndexOf(primeKey, StringComparison.OrdinalIgnoreCase) == 0)
+                            if (fieldList.IndexOf(primeKey, StringComparison.OrdinalIgnoreCase) == 0)
                             {
-                                if (str2.Length > primeKey.Length)
+                                if (fieldList.Length > primeKey.Length)
                                 {
-                                    if (str2[primeKey.Length].Equals(',') || str2[primeKey.Length].Equals(' '))
+                                    if (fieldList[primeKey.Length].Equals(',') || fieldList[primeKey.Length].Equals(' '))
                                     {
                                         found = true;
                                     }
@@ -175,15 +175,15 @@ namespace ElnoLix.DataBrowser
                             }
                             if (!found)
                             {
-                                str2 = primeKey + ", " + str2;
+                                fieldList = primeKey + ", " + fieldList;
                             }
                         }
                         else
                         {
-                            str2 = primeKey;
+                            fieldList = primeKey;
                         }
                     }
-                    brwConfig.KonfigView.GRID.DATASET.FIELDLIST = str2;
+                    brwConfig.KonfigView.GRID.DATASET.FIELDLIST = fieldList;
                     return true;
                 }
                 return false;
