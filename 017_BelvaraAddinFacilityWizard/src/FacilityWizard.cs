@@ -13,12 +13,7 @@ using System.Drawing;
 
 namespace Belvara.Addin.FacilityWizard
 {	
-	using System;	
-	using Belvara.Components;	
-	using System.Windows.Forms;	
-	using System.Runtime.InteropServices;
 	using Belvara.DAL.Btrieve;
-	using System.Reflection;
 	using Belvara.DAL.Btrieve.SpinView;
 	using Belvara.Controls;
 
