@@ -32,7 +32,6 @@ namespace ElnoLix.DataBrowser
             string fieldList = "";
             string primeKey = "";
             string str4 = "";
-            string str5 = "";
             string separator = "";
             try
             {
