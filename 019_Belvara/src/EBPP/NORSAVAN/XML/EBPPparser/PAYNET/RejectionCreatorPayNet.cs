@@ -8,7 +8,7 @@ namespace Belvara.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
 {
     public class RejectionCreatorPayNet : IEBPPXmlRejectionXML
     {
-        private XmlRejection recjectionObj = new XmlRejection();
+        private XmlRejection rejectionObj = new XmlRejection();
         private PayNetDoc payNetDoc;
         private string strTmpFileName = "";
 
@@ -23,38 +23,38 @@ namespace Belvara.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
             strTmpFileName = System.IO.Path.GetTempFileName();
             strTmpFileName = strTmpFileName.Replace(".tmp", ".PNOUT.S");
 
-            recjectionObj.Interchange.Sender.Pid = payNetDoc.ReceiverPid;
-            recjectionObj.Interchange.Receiver.Pid = payNetDoc.SenderPid;
-            recjectionObj.Interchange.Reference = payNetDoc.ICRef;
+            rejectionObj.Interchange.Sender.Pid = payNetDoc.ReceiverPid;
+            rejectionObj.Interchange.Receiver.Pid = payNetDoc.SenderPid;
+            rejectionObj.Interchange.Reference = payNetDoc.ICRef;
 
-            recjectionObj.Rejection.MessageReference.ReferenceDate.ReferenceNo = payNetDoc.MessageReferenzNo;
-            recjectionObj.Rejection.MessageReference.ReferenceDate.Date.Value = payNetDoc.MessageReferenzDte;
-            recjectionObj.Rejection.MessageReference.ReferenceDate.Date.Format = "CCYYMMDD";
+            rejectionObj.Rejection.MessageReference.ReferenceDate.ReferenceNo = payNetDoc.MessageReferenzNo;
+            rejectionObj.Rejection.MessageReference.ReferenceDate.Date.Value = payNetDoc.MessageReferenzDte;
+            rejectionObj.Rejection.MessageReference.ReferenceDate.Date.Format = "CCYYMMDD";
 
-            recjectionObj.Rejection.InvoiceReference.ReferenceDate.ReferenceNo = payNetDoc.InvoiceRejectionReferenzNo;
-            recjectionObj.Rejection.InvoiceReference.ReferenceDate.Date.Value = payNetDoc.InvoiceRejectionReferenzDte;
-            recjectionObj.Rejection.InvoiceReference.ReferenceDate.Date.Format = "CCYYMMDD";
+            rejectionObj.Rejection.InvoiceReference.ReferenceDate.ReferenceNo = payNetDoc.InvoiceRejectionReferenzNo;
+            rejectionObj.Rejection.InvoiceReference.ReferenceDate.Date.Value = payNetDoc.InvoiceRejectionReferenzDte;
+            rejectionObj.Rejection.InvoiceReference.ReferenceDate.Date.Format = "CCYYMMDD";
 
-            recjectionObj.Rejection.Biller.PartyId.Pid = payNetDoc.SenderPid;
+            rejectionObj.Rejection.Biller.PartyId.Pid = payNetDoc.SenderPid;
 
-            recjectionObj.Rejection.Payer.PartyId.PartyId = payNetDoc.ReceiverPid;
-            recjectionObj.Rejection.Payer.NameAddress.Name.Text = payNetDoc.ReceiverName;
-            recjectionObj.Rejection.Payer.NameAddress.Street.Lines[0] = payNetDoc.ReceiverStreet;
-            recjectionObj.Rejection.Payer.NameAddress.City = payNetDoc.ReceiverCity;
-            recjectionObj.Rejection.Payer.NameAddress.Zip = payNetDoc.ReceiverZip;
+            rejectionObj.Rejection.Payer.PartyId.PartyId = payNetDoc.ReceiverPid;
+            rejectionObj.Rejection.Payer.NameAddress.Name.Text = payNetDoc.ReceiverName;
+            rejectionObj.Rejection.Payer.NameAddress.Street.Lines[0] = payNetDoc.ReceiverStreet;
+            rejectionObj.Rejection.Payer.NameAddress.City = payNetDoc.ReceiverCity;
+            rejectionObj.Rejection.Payer.NameAddress.Zip = payNetDoc.ReceiverZip;
 
-            recjectionObj.Rejection.Biller.NameAddress.Name.Text = payNetDoc.SenderName;
-            recjectionObj.Rejection.Biller.NameAddress.Street.Lines[0] = payNetDoc.SenderStreet;
-            recjectionObj.Rejection.Biller.NameAddress.City = payNetDoc.SenderCity;
-            recjectionObj.Rejection.Biller.NameAddress.Zip = payNetDoc.SenderZip;
+            rejectionObj.Rejection.Biller.NameAddress.Name.Text = payNetDoc.SenderName;
+            rejectionObj.Rejection.Biller.NameAddress.Street.Lines[0] = payNetDoc.SenderStreet;
+            rejectionObj.Rejection.Biller.NameAddress.City = payNetDoc.SenderCity;
+            rejectionObj.Rejection.Biller.NameAddress.Zip = payNetDoc.SenderZip;
 
-            recjectionObj.Rejection.Info.Code = "??? wie generieren ??? ";
-            recjectionObj.Rejection.Info.Text = rejectionText;
+            rejectionObj.Rejection.Info.Code = "??? wie generieren ??? ";
+            rejectionObj.Rejection.Info.Text = rejectionText;
 
             using (System.IO.TextWriter writer = new System.IO.StreamWriter(strTmpFileName))
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(XmlRejection));
-                xmlSerializer.Serialize(writer, recjectionObj);
+                xmlSerializer.Serialize(writer, rejectionObj);
             }
 
             return strTmpFileName;
