@@ -184,7 +184,7 @@ namespace RalviVik.SAPConnector.Barcode
 			            // Return code 243 marks a docId the ERP could not match. Int32.Parse
 			            // throws if Number is null or not numeric.
 			            if (Int32.Parse(SapReturn.Number) == 243) {
-			            	 failedDocIds.Add(Int32.Parse(row["docId"].ToString()));
+			            	 failedDocIds.Add(Int32.Parse(row[Constants.DOCID].ToString()));
 			            }
 	            }
             }
