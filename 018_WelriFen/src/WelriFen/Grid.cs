@@ -28,7 +28,7 @@ namespace WelriFen
         public delegate void SelectedRowChange(DataRow row);
         public event SelectedRowChange SelectedRowChanged;
 
-        private UltraGridRow m_NewActiveRow;
+        private UltraGridRow m_LastSelectedRow;
         private GridColumnStyle[] m_ColumnStyle;
 
         public void SetDataLoader(ReloadData dataLoader)
@@ -100,15 +100,15 @@ namespace WelriFen
 
         private void RememberPrimaryKeys()
         {
-            if (m_NewActiveRow == null)
+            if (m_LastSelectedRow == null)
                 return;
 
-            if (m_NewActiveRow.ListObject == null)
+            if (m_LastSelectedRow.ListObject == null)
                 return;
 
             // A reload keeps the last selected row, not the ActiveRow.
-            m_RememberedRowIndex = m_NewActiveRow.Index;
-            DataRow rememberedRow = ((DataRowView)m_NewActiveRow.ListObject).Row;
+            m_RememberedRowIndex = m_LastSelectedRow.Index;
+            DataRow rememberedRow = ((DataRowView)m_LastSelectedRow.ListObject).Row;
 
             if (rememberedRow == null)
                 return;
@@ -206,14 +206,14 @@ namespace WelriFen
         {
             base.OnAfterSelectChange(e);
             // Only row selections are passed on. With nothing selected the handler gets null,
-            // while m_NewActiveRow keeps the last row.
+            // while m_LastSelectedRow keeps the last row.
             if (e.Type.Name != "UltraGridRow")
                 return;
             DataRow dr = null;
             if (this.Selected.Rows.Count > 0)
             {
-                m_NewActiveRow = this.Selected.Rows[0];
-                dr = ((DataRowView)m_NewActiveRow.ListObject).Row;
+                m_LastSelectedRow = this.Selected.Rows[0];
+                dr = ((DataRowView)m_LastSelectedRow.ListObject).Row;
             }
             if (SelectedRowChanged != null)
                 SelectedRowChanged(dr);
