@@ -353,27 +353,27 @@ namespace ElnoLix.DataBrowser
         private void CheckCompleteStatementFieldlist(ref CONFIGGRIDDATASET DataSet)
         {
             int location = 0;
-            int num2 = 0;
+            int statementIndex = 0;
             bool found = false;
-            List<string> list = new List<string>();
-            List<string> list2 = new List<string>();
-            string str = "";
+            List<string> configFields = new List<string>();
+            List<string> statementFields = new List<string>();
+            string selectPart = "";
             string item = "";
-            string str3 = "";
+            string fromPart = "";
             string str4 = "";
             try
             {
                 if (!string.IsNullOrEmpty(DataSet.FIELDLIST))
                 {
                     str4 = DataSet.FIELDLIST.Trim();
-                    foreach (string str5 in str4.Split(new char[] { ',' }))
+                    foreach (string field in str4.Split(new char[] { ',' }))
                     {
-                        if (((str5.Trim() != "") && (str5.Trim() != "*")) && (str5.IndexOf(".*") == -1))
+                        if (((field.Trim() != "") && (field.Trim() != "*")) && (field.IndexOf(".*") == -1))
                         {
-                            list.Add(str5.Trim());
+                            configFields.Add(field.Trim());
                         }
                     }
-                    if (list.Count <= 0)
+                    if (configFields.Count <= 0)
                     {
                         return;
                     }
@@ -381,11 +381,11 @@ namespace ElnoLix.DataBrowser
                     if (location != -1)
                     {
                         item = DataSet.COMPLETESTATEMENT.Substring(0, location);
-                        str3 = DataSet.COMPLETESTATEMENT.Substring(location);
+                        fromPart = DataSet.COMPLETESTATEMENT.Substring(location);
                         location = item.IndexOf("SELECT ", StringComparison.OrdinalIgnoreCase);
                         if (location != -1)
                         {
-                            str = item.Substring(0, location + 7);
+                            selectPart = item.Substring(0, location + 7);
                             item = item.Substring(location + 7);
                         }
                     }
@@ -398,22 +398,22 @@ namespace ElnoLix.DataBrowser
                         return;
                     }
                     str4 = item.Trim();
-                    foreach (string str6 in str4.Split(new char[] { ',' }))
+                    foreach (string field in str4.Split(new char[] { ',' }))
                     {
-                        list2.Add(str6.Trim());
+                        statementFields.Add(field.Trim());
                     }
-                    if (list2.Count <= 0)
+                    if (statementFields.Count <= 0)
                     {
                         return;
                     }
                     str4 = "";
-                    for (location = 0; location < list.Count; location++)
+                    for (location = 0; location < configFields.Count; location++)
                     {
                         found = false;
-                        for (num2 = 0; num2 < list2.Count; num2++)
+                        for (statementIndex = 0; statementIndex < statementFields.Count; statementIndex++)
                         {
-                            if ((list[location].IndexOf(list2[num2].ToString(), StringComparison.OrdinalIgnoreCase) == 0) &&
-                                (list[location].Length == list2[num2].ToString().Length))
+                            if ((configFields[location].IndexOf(statementFields[statementIndex].ToString(), StringComparison.OrdinalIgnoreCase) == 0) &&
+                                (configFields[location].Length == statementFields[statementIndex].ToString().Length))
                             {
                                 found = true;
                                 break;
@@ -421,12 +421,12 @@ namespace ElnoLix.DataBrowser
                         }
                         if (!found)
                         {
-                            str4 = str4 + ", " + list[location].ToString();
+                            str4 = str4 + ", " + configFields[location].ToString();
                         }
                     }
                     if (!string.IsNullOrEmpty(str4))
                     {
-                        DataSet.COMPLETESTATEMENT = str + item + str4 + str3;
+                        DataSet.COMPLETESTATEMENT = selectPart + item + str4 + fromPart;
                     }
                 }
             }
