@@ -230,7 +230,7 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
         /// </summary>
         private OpSet CreateOP(Body invBody, decimal betrag, PkSet pk, OMandant man)
         {
-            OpSet op = (OpSet)man.NeuOP();
+            OpSet op = man.NeuOP();
             op.Initialisieren(pk.PkNr);
             // Without a document id, the next free number is searched from the stored start value
             // in setting (300, 1), and the found number is written back as the new start.
@@ -359,7 +359,7 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
             {
                 currency = invBody.Bill.Header.Currency;
             }
-            Waehrung kurs = (Waehrung)man.NeuWaehrung();
+            Waehrung kurs = man.NeuWaehrung();
             // Both CHF and a currency that cannot be read are booked without exchange rate.
             if (currency.Equals("CHF") ||
                 kurs.Lesen(currency) != 0)
@@ -520,7 +520,7 @@ namespace Belvara.EBPP.NORSAVAN.YELLOWBILL
             get
             {
                 List<IMatching> matchList = new List<IMatching>();
-                OpSet op = (OpSet)currentMan.NeuOP();
+                OpSet op = currentMan.NeuOP();
                 Dauerauftrag da = (Dauerauftrag)currentMan.NeuObjekt(27);
                 int pknr = PkNummer;
 
