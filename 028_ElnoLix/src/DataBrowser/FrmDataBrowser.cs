@@ -145,7 +145,7 @@ public PresenterDataBrowser Presenter
 		}
 		BrowserKonfig brwKonfig = m_Presenter.GetBrowserKonfig();
 		int num = 0;
-		int num2 = 0;
+		int visibleCount = 0;
 		((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].ColumnFilters.ClearAllFilters();
 		ColumnEnumerator enumerator = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.GetEnumerator();
 		try
@@ -200,7 +200,7 @@ public PresenterDataBrowser Presenter
 				// Any VISIBLE value other than "false" shows the column.
 				if (!(brwKonfig.KonfigView.GRID.COLUMNS[i].VISIBLE == "false"))
 				{
-					num2++;
+					visibleCount++;
 					((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[num].Header.Caption = brwKonfig.KonfigView.GRID.COLUMNS[i].NAME;
 					((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[num].Hidden = false;
 					((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[num].Width = int.Parse(brwKonfig.KonfigView.GRID.COLUMNS[i].WIDTH);
@@ -213,17 +213,17 @@ public PresenterDataBrowser Presenter
 				{
 					((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[num].Hidden = true;
 				}
-				int num3 = int.Parse(brwKonfig.KonfigView.GRID.COLUMNS[i].sordid);
+				int sortPosition = int.Parse(brwKonfig.KonfigView.GRID.COLUMNS[i].sordid);
 				// A negative sordid leaves the column where it is.
-				if (((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[num].Header.VisiblePosition != num3 && num3 >= 0)
+				if (((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[num].Header.VisiblePosition != sortPosition && sortPosition >= 0)
 				{
-					((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[num].Header.VisiblePosition = num3;
+					((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[num].Header.VisiblePosition = sortPosition;
 				}
 			}
 		}
 		// No config entry made a column visible, so every column is shown rather than an empty
 		// grid.
-		if (num2 == 0)
+		if (visibleCount == 0)
 		{
 			enumerator = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.GetEnumerator();
 			try
@@ -1409,13 +1409,13 @@ public FrmDataBrowser()
 					// only when the key has no dot.
 					if (num == -1)
 					{
-						int num2 = key.IndexOf(".");
-						if (num2 != -1)
+						int dotIndex = key.IndexOf(".");
+						if (dotIndex != -1)
 						{
-							key = key.Substring(num2 + 1);
+							key = key.Substring(dotIndex + 1);
 							num = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.IndexOf(key);
 						}
-						if (num == -1 && num2 == -1)
+						if (num == -1 && dotIndex == -1)
 						{
 							key = browserKonfig.PrimeKey;
 							num = findColumnID(key);
@@ -1977,24 +1977,24 @@ public FrmDataBrowser()
 					}
 					else if (embeddableEditorBase.SelectionStart == 0)
 					{
-						string text2 = embeddableEditorBase.Value.ToString();
-						text2 = text2.Substring(embeddableEditorBase.SelectionLength);
-						embeddableEditorBase.Value = m_KeyPressBuffer + text2;
+						string text = embeddableEditorBase.Value.ToString();
+						text = text.Substring(embeddableEditorBase.SelectionLength);
+						embeddableEditorBase.Value = m_KeyPressBuffer + text;
 						selectionStart = m_KeyPressBuffer.Length;
 					}
 					else
 					{
-						string text3 = embeddableEditorBase.Value.ToString() + m_KeyPressBuffer;
-						embeddableEditorBase.Value = text3;
-						selectionStart = text3.Length;
+						string text = embeddableEditorBase.Value.ToString() + m_KeyPressBuffer;
+						embeddableEditorBase.Value = text;
+						selectionStart = text.Length;
 					}
 				}
 				else if (embeddableEditorBase.SelectionStart < embeddableEditorBase.TextLength)
 				{
-					string text4 = embeddableEditorBase.Value.ToString();
-					text4 = text4.Insert(embeddableEditorBase.SelectionStart, m_KeyPressBuffer);
+					string text = embeddableEditorBase.Value.ToString();
+					text = text.Insert(embeddableEditorBase.SelectionStart, m_KeyPressBuffer);
 					selectionStart = embeddableEditorBase.SelectionStart + m_KeyPressBuffer.Length;
-					embeddableEditorBase.Value = text4;
+					embeddableEditorBase.Value = text;
 				}
 				else
 				{
