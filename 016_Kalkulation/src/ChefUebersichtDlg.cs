@@ -159,19 +159,19 @@ namespace Kalkulation
 				DataObj dataObj = new DataObjClass();
 				dataObj.SQL = "SELECT Bis FROM Mandat";
 				dataObj.Open();
-				int num = dataObj.GoFirst();
+				int readResult = dataObj.GoFirst();
 				// If Mandat has no row or the read fails, the picker falls back to
 				// its own maximum date.
-				DateTime dateTime = dateTimePicker_GeschJahr.MaxDate;
-				if (num == 0 && dataObj.RecordCount > 0)
+				DateTime businessYearEnd = dateTimePicker_GeschJahr.MaxDate;
+				if (readResult == 0 && dataObj.RecordCount > 0)
 				{
 					object Value = null;
 					int Index = 0;
 					dataObj.GetField("Bis", ref Value, ref Index);
 					// This cast requires Bis to be a non-null date. A DBNull value throws here.
-					dateTime = (DateTime)Value;
+					businessYearEnd = (DateTime)Value;
 				}
-				dateTimePicker_GeschJahr.Value = dateTime;
+				dateTimePicker_GeschJahr.Value = businessYearEnd;
 				Umsatz.PickedDate = dateTimePicker_GeschJahr.Value;
 				Einkauf.PickedDate = dateTimePicker_GeschJahr.Value;
 				Auftrag.PickedDate = dateTimePicker_GeschJahr.Value;
@@ -184,22 +184,22 @@ namespace Kalkulation
 			dateTimePicker_GeschJahr.ValueChanged += dateTimePicker_GeschJahr_ValueChanged;
 			// Each setting must hold at least three ';'-separated parts. Fewer parts throw when
 			// indexed.
-			string[] array = Settings.Default.Chefuebersicht1Charttyp.Split(';');
-			Umsatz.Options[0] = Cvt2Int32(array[0]);
-			Umsatz.Options[1] = Cvt2Int32(array[1]);
-			Umsatz.Options[2] = Cvt2Int32(array[2]);
-			array = Settings.Default.Chefuebersicht2Charttyp.Split(';');
-			Einkauf.Options[0] = Cvt2Int32(array[0]);
-			Einkauf.Options[1] = Cvt2Int32(array[1]);
-			Einkauf.Options[2] = Cvt2Int32(array[2]);
-			array = Settings.Default.Chefuebersicht3Charttyp.Split(';');
-			Auftrag.Options[0] = Cvt2Int32(array[0]);
-			Auftrag.Options[1] = Cvt2Int32(array[1]);
-			Auftrag.Options[2] = Cvt2Int32(array[2]);
-			array = Settings.Default.Chefuebersicht4Charttyp.Split(';');
-			Offerte.Options[0] = Cvt2Int32(array[0]);
-			Offerte.Options[1] = Cvt2Int32(array[1]);
-			Offerte.Options[2] = Cvt2Int32(array[2]);
+			string[] settingParts = Settings.Default.Chefuebersicht1Charttyp.Split(';');
+			Umsatz.Options[0] = Cvt2Int32(settingParts[0]);
+			Umsatz.Options[1] = Cvt2Int32(settingParts[1]);
+			Umsatz.Options[2] = Cvt2Int32(settingParts[2]);
+			settingParts = Settings.Default.Chefuebersicht2Charttyp.Split(';');
+			Einkauf.Options[0] = Cvt2Int32(settingParts[0]);
+			Einkauf.Options[1] = Cvt2Int32(settingParts[1]);
+			Einkauf.Options[2] = Cvt2Int32(settingParts[2]);
+			settingParts = Settings.Default.Chefuebersicht3Charttyp.Split(';');
+			Auftrag.Options[0] = Cvt2Int32(settingParts[0]);
+			Auftrag.Options[1] = Cvt2Int32(settingParts[1]);
+			Auftrag.Options[2] = Cvt2Int32(settingParts[2]);
+			settingParts = Settings.Default.Chefuebersicht4Charttyp.Split(';');
+			Offerte.Options[0] = Cvt2Int32(settingParts[0]);
+			Offerte.Options[1] = Cvt2Int32(settingParts[1]);
+			Offerte.Options[2] = Cvt2Int32(settingParts[2]);
 			string[] items = Resources.Str_ChartTyp.Split(";".ToCharArray());
 			comboBox_Charttyp.Items.AddRange(items);
 			// The combo boxes show the options of the sales tab because that tab is selected first
@@ -243,9 +243,9 @@ namespace Kalkulation
 			DataSet dataSet = null;
 			DataTable dataTable = new DataTable("Umsatz", "UmsatzTable");
 			DateTime d = dateTimePicker_GeschJahr.Value;
-			DateTime dateTime = d.AddYears(-1);
-			DateTime dateTime2 = d.AddYears(-2);
-			DateTime dateTime3 = d.AddYears(-3);
+			DateTime oneYearBack = d.AddYears(-1);
+			DateTime twoYearsBack = d.AddYears(-2);
+			DateTime threeYearsBack = d.AddYears(-3);
 			using (global::System.Data.OleDb.OleDbConnection oleDbConnection = Program.g_SesamAMandant.GetConnection())
 			{
 				using (global::System.Data.OleDb.OleDbCommand oleDbCommand = oleDbConnection.CreateCommand())
@@ -255,14 +255,14 @@ namespace Kalkulation
 					// three half-open year windows used below.
 					oleDbCommand.CommandText = " SELECT TotalPosLW, TotalDokLW, bezahlt, Saldo, DokDat, Waehrung, Kurs, MWStArt, TotalSteuerLw FROM VHEAD WHERE (BuchTyp = 2 OR BuchTyp = 3) AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY DokDat ASC";
 					// Example: picked date 31.12.2023 gives a range from 01.01.2021 to 31.12.2023.
-					oleDbCommand.Parameters.AddWithValue("@Von", dateTime3.AddDays(1.0).Date);
+					oleDbCommand.Parameters.AddWithValue("@Von", threeYearsBack.AddDays(1.0).Date);
 					oleDbCommand.Parameters.AddWithValue("@Bis", d.Date);
 					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand.ExecuteReader(),"Header");
 				}
 			}
 			Umsatz.Name[0] = Resources.Str_Bis + d.ToShortDateString();
-			Umsatz.Name[1] = Resources.Str_Bis + dateTime.ToShortDateString();
-			Umsatz.Name[2] = Resources.Str_Bis + dateTime2.ToShortDateString();
+			Umsatz.Name[1] = Resources.Str_Bis + oneYearBack.ToShortDateString();
+			Umsatz.Name[2] = Resources.Str_Bis + twoYearsBack.ToShortDateString();
 			// All totals, month arrays and the axis maximum are reset first, because this method
 			// runs again whenever the picked date changes and the sums must not build on the
 			// previous run.
@@ -278,69 +278,69 @@ namespace Kalkulation
 			// affect the open amount in Wert[3].
 			foreach (DataRow row in dataSet.Tables[0].Rows)
 			{
-				DateTime dateTime4 = Cvt2DateTime(row["DokDat"]);
-				string text = row["bezahlt"].ToString();
+				DateTime docDate = Cvt2DateTime(row["DokDat"]);
+				string paidFlag = row["bezahlt"].ToString();
 				// An empty paid flag counts the whole document total as open. "nein" or "teil"
 				// counts the remaining Saldo instead. Any other value adds nothing to the open
 				// amount. The comparison is case-sensitive.
-				if (string.IsNullOrEmpty(text))
+				if (string.IsNullOrEmpty(paidFlag))
 				{
 					Umsatz.Wert[3] += Cvt2Decimal(row["TotalDokLW"]);
 				}
-				else if (string.Compare(text, "nein") == 0 || string.Compare(text, "teil") == 0)
+				else if (string.Compare(paidFlag, "nein") == 0 || string.Compare(paidFlag, "teil") == 0)
 				{
-					decimal num = Cvt2Decimal(row["Saldo"]);
+					decimal saldo = Cvt2Decimal(row["Saldo"]);
 					// A Saldo of exactly 1 is added as it stands. Every other Saldo goes through
 					// the currency conversion with the row's currency and rate.
 					if (Cvt2Decimal(row["Saldo"]) != 1m)
 					{
-						Umsatz.Wert[3] += Calc2LWaehrung(row["Waehrung"].ToString(), Cvt2Decimal(row["Kurs"]), num);
+						Umsatz.Wert[3] += Calc2LWaehrung(row["Waehrung"].ToString(), Cvt2Decimal(row["Kurs"]), saldo);
 					}
 					else
 					{
-						Umsatz.Wert[3] += num;
+						Umsatz.Wert[3] += saldo;
 					}
 				}
 				// Chart values are net amounts. When VAT is included ("inkl."), the tax is taken
 				// off, so 1077.00 with 77.00 tax counts as 1000.00.
-				decimal num2 = Cvt2Decimal(row["TotalPosLW"]);
+				decimal netAmount = Cvt2Decimal(row["TotalPosLW"]);
 				if (string.Compare(row["MWStArt"].ToString(), "inkl.") == 0)
 				{
-					num2 -= Cvt2Decimal(row["TotalSteuerLw"]);
+					netAmount -= Cvt2Decimal(row["TotalSteuerLw"]);
 				}
 				// The windows are (d-1y, d], (d-2y, d-1y] and (d-3y, d-2y]. A document dated
 				// exactly on a boundary belongs to the later window.
-				if (dateTime4 > dateTime && dateTime4 <= d)
+				if (docDate > oneYearBack && docDate <= d)
 				{
-					Umsatz.Wert[0] += num2;
+					Umsatz.Wert[0] += netAmount;
 					// Slots follow calendar months, not business-year months. In a year ending
 					// 30.06, slot 0 holds January of the later calendar year, and each window
 					// still fills each slot from only one month.
-					Umsatz.J0[dateTime4.Month - 1] += num2;
+					Umsatz.J0[docDate.Month - 1] += netAmount;
 					// YAxisMax is the largest single monthly value across all three years, so one
 					// scale fits every series. It starts at zero, so months with negative sums
 					// never lower it.
-					if (Umsatz.J0[dateTime4.Month - 1] > Umsatz.YAxisMax)
+					if (Umsatz.J0[docDate.Month - 1] > Umsatz.YAxisMax)
 					{
-						Umsatz.YAxisMax = Umsatz.J0[dateTime4.Month - 1];
+						Umsatz.YAxisMax = Umsatz.J0[docDate.Month - 1];
 					}
 				}
-				else if (dateTime4 > dateTime2 && dateTime4 <= dateTime)
+				else if (docDate > twoYearsBack && docDate <= oneYearBack)
 				{
-					Umsatz.Wert[1] += num2;
-					Umsatz.J1[dateTime4.Month - 1] += num2;
-					if (Umsatz.J1[dateTime4.Month - 1] > Umsatz.YAxisMax)
+					Umsatz.Wert[1] += netAmount;
+					Umsatz.J1[docDate.Month - 1] += netAmount;
+					if (Umsatz.J1[docDate.Month - 1] > Umsatz.YAxisMax)
 					{
-						Umsatz.YAxisMax = Umsatz.J1[dateTime4.Month - 1];
+						Umsatz.YAxisMax = Umsatz.J1[docDate.Month - 1];
 					}
 				}
-				else if (dateTime4 > dateTime3 && dateTime4 <= dateTime2)
+				else if (docDate > threeYearsBack && docDate <= twoYearsBack)
 				{
-					Umsatz.Wert[2] += num2;
-					Umsatz.J2[dateTime4.Month - 1] += num2;
-					if (Umsatz.J2[dateTime4.Month - 1] > Umsatz.YAxisMax)
+					Umsatz.Wert[2] += netAmount;
+					Umsatz.J2[docDate.Month - 1] += netAmount;
+					if (Umsatz.J2[docDate.Month - 1] > Umsatz.YAxisMax)
 					{
-						Umsatz.YAxisMax = Umsatz.J2[dateTime4.Month - 1];
+						Umsatz.YAxisMax = Umsatz.J2[docDate.Month - 1];
 					}
 				}
 			}
@@ -351,22 +351,22 @@ namespace Kalkulation
 			DataSet dataSet = null;
 			DataTable dataTable = new DataTable("Einkauf", "EinkaufTable");
 			DateTime d = dateTimePicker_GeschJahr.Value;
-			DateTime dateTime = d.AddYears(-1);
-			DateTime dateTime2 = d.AddYears(-2);
-			DateTime dateTime3 = d.AddYears(-3);
+			DateTime oneYearBack = d.AddYears(-1);
+			DateTime twoYearsBack = d.AddYears(-2);
+			DateTime threeYearsBack = d.AddYears(-3);
 			using (global::System.Data.OleDb.OleDbConnection oleDbConnection = Program.g_SesamAMandant.GetConnection())
 			{
 				using (global::System.Data.OleDb.OleDbCommand oleDbCommand = oleDbConnection.CreateCommand())
 				{
 					oleDbCommand.CommandText = " SELECT Datum,  TotalLW, MWSTBetragLW, MWStArt, Waehrung, Kurs, Verbucht FROM VLiefOP WHERE Datum BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY Datum ASC";
-					oleDbCommand.Parameters.AddWithValue("@Von", dateTime3.AddDays(1.0).Date);
+					oleDbCommand.Parameters.AddWithValue("@Von", threeYearsBack.AddDays(1.0).Date);
 					oleDbCommand.Parameters.AddWithValue("@Bis", d.Date);
 					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand.ExecuteReader(),"Header");
 				}
 			}
 			Einkauf.Name[0] = Resources.Str_Bis + d.ToShortDateString();
-			Einkauf.Name[1] = Resources.Str_Bis + dateTime.ToShortDateString();
-			Einkauf.Name[2] = Resources.Str_Bis + dateTime2.ToShortDateString();
+			Einkauf.Name[1] = Resources.Str_Bis + oneYearBack.ToShortDateString();
+			Einkauf.Name[2] = Resources.Str_Bis + twoYearsBack.ToShortDateString();
 			Einkauf.Wert[0] = (Einkauf.Wert[1] = (Einkauf.Wert[2] = (Einkauf.Wert[3] = decimal.Zero)));
 			Einkauf.YAxisMax = default(decimal);
 			for (int i = 0; i < Einkauf.J0.Length; i++)
@@ -377,43 +377,43 @@ namespace Kalkulation
 			}
 			foreach (DataRow row in dataSet.Tables[0].Rows)
 			{
-				DateTime dateTime4 = Cvt2DateTime(row["Datum"]);
+				DateTime docDate = Cvt2DateTime(row["Datum"]);
 				// Purchases that are not yet booked count in full, tax included, as the open
 				// amount.
 				if (!Cvt2Boolean(row["Verbucht"]))
 				{
 					Einkauf.Wert[3] += Cvt2Decimal(row["TotalLW"]);
 				}
-				decimal num = Cvt2Decimal(row["TotalLW"]);
+				decimal netAmount = Cvt2Decimal(row["TotalLW"]);
 				if (string.Compare(row["MWStArt"].ToString(), "inkl.") == 0)
 				{
-					num -= Cvt2Decimal(row["MWSTBetragLW"]);
+					netAmount -= Cvt2Decimal(row["MWSTBetragLW"]);
 				}
-				if (dateTime4 > dateTime && dateTime4 <= d)
+				if (docDate > oneYearBack && docDate <= d)
 				{
-					Einkauf.Wert[0] += num;
-					Einkauf.J0[dateTime4.Month - 1] += num;
-					if (Einkauf.J0[dateTime4.Month - 1] > Einkauf.YAxisMax)
+					Einkauf.Wert[0] += netAmount;
+					Einkauf.J0[docDate.Month - 1] += netAmount;
+					if (Einkauf.J0[docDate.Month - 1] > Einkauf.YAxisMax)
 					{
-						Einkauf.YAxisMax = Einkauf.J0[dateTime4.Month - 1];
+						Einkauf.YAxisMax = Einkauf.J0[docDate.Month - 1];
 					}
 				}
-				else if (dateTime4 > dateTime2 && dateTime4 <= dateTime)
+				else if (docDate > twoYearsBack && docDate <= oneYearBack)
 				{
-					Einkauf.Wert[1] += num;
-					Einkauf.J1[dateTime4.Month - 1] += num;
-					if (Einkauf.J1[dateTime4.Month - 1] > Einkauf.YAxisMax)
+					Einkauf.Wert[1] += netAmount;
+					Einkauf.J1[docDate.Month - 1] += netAmount;
+					if (Einkauf.J1[docDate.Month - 1] > Einkauf.YAxisMax)
 					{
-						Einkauf.YAxisMax = Einkauf.J1[dateTime4.Month - 1];
+						Einkauf.YAxisMax = Einkauf.J1[docDate.Month - 1];
 					}
 				}
-				else if (dateTime4 > dateTime3 && dateTime4 <= dateTime2)
+				else if (docDate > threeYearsBack && docDate <= twoYearsBack)
 				{
-					Einkauf.Wert[2] += num;
-					Einkauf.J2[dateTime4.Month - 1] += num;
-					if (Einkauf.J2[dateTime4.Month - 1] > Einkauf.YAxisMax)
+					Einkauf.Wert[2] += netAmount;
+					Einkauf.J2[docDate.Month - 1] += netAmount;
+					if (Einkauf.J2[docDate.Month - 1] > Einkauf.YAxisMax)
 					{
-						Einkauf.YAxisMax = Einkauf.J2[dateTime4.Month - 1];
+						Einkauf.YAxisMax = Einkauf.J2[docDate.Month - 1];
 					}
 				}
 			}
@@ -424,9 +424,9 @@ namespace Kalkulation
 			DataSet dataSet = null;
 			DataTable dataTable = new DataTable("Auftraege", "AuftraegeTable");
 			DateTime d = dateTimePicker_GeschJahr.Value;
-			DateTime dateTime = d.AddYears(-1);
-			DateTime dateTime2 = d.AddYears(-2);
-			DateTime dateTime3 = d.AddYears(-3);
+			DateTime oneYearBack = d.AddYears(-1);
+			DateTime twoYearsBack = d.AddYears(-2);
+			DateTime threeYearsBack = d.AddYears(-3);
 			using (global::System.Data.OleDb.OleDbConnection oleDbConnection = Program.g_SesamAMandant.GetConnection())
 			{
 				using (global::System.Data.OleDb.OleDbCommand oleDbCommand = oleDbConnection.CreateCommand())
@@ -435,14 +435,14 @@ namespace Kalkulation
 					// MAX(HistoryNr) with the GROUP BY folds history rows that share every grouped
 					// value into one row.
 					oleDbCommand.CommandText = " SELECT HistoryNr=MAX(HHEAD.HistoryNr), HHEAD.DokDat, HHEAD.LiefDat, HHEAD.TotalPosLW, HHEAD.Waehrung, HHEAD.Kurs, HHEAD.MWStArt, HHEAD.TotalSteuerLw FROM HHEAD LEFT JOIN DOKUMENTE ON (HHEAD.DokTyp = DOKUMENTE.Bezeichnung) WHERE HHEAD.BuchTyp = 1 AND DOKUMENTE.Verrechnen = 'False' AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) GROUP BY HHEAD.DokDat, HHEAD.LiefDat, HHEAD.TotalPosLW, HHEAD.Waehrung, HHEAD.Kurs, HHEAD.MWStArt, HHEAD.TotalSteuerLw ORDER BY DokDat ASC";
-					oleDbCommand.Parameters.AddWithValue("@Von", dateTime3.AddDays(1.0).Date);
+					oleDbCommand.Parameters.AddWithValue("@Von", threeYearsBack.AddDays(1.0).Date);
 					oleDbCommand.Parameters.AddWithValue("@Bis", d.Date);
 					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand.ExecuteReader(),"Header");
 				}
 			}
 			Auftrag.Name[0] = Resources.Str_Bis + d.ToShortDateString();
-			Auftrag.Name[1] = Resources.Str_Bis + dateTime.ToShortDateString();
-			Auftrag.Name[2] = Resources.Str_Bis + dateTime2.ToShortDateString();
+			Auftrag.Name[1] = Resources.Str_Bis + oneYearBack.ToShortDateString();
+			Auftrag.Name[2] = Resources.Str_Bis + twoYearsBack.ToShortDateString();
 			Auftrag.Wert[0] = (Auftrag.Wert[1] = (Auftrag.Wert[2] = (Auftrag.Wert[3] = decimal.Zero)));
 			Auftrag.YAxisMax = default(decimal);
 			for (int i = 0; i < Auftrag.J0.Length; i++)
@@ -453,37 +453,37 @@ namespace Kalkulation
 			}
 			foreach (DataRow row in dataSet.Tables[0].Rows)
 			{
-				DateTime dateTime4 = Cvt2DateTime(row["DokDat"]);
-				decimal num = Cvt2Decimal(row["TotalPosLW"]);
+				DateTime docDate = Cvt2DateTime(row["DokDat"]);
+				decimal netAmount = Cvt2Decimal(row["TotalPosLW"]);
 				if (string.Compare(row["MWStArt"].ToString(), "inkl.") == 0)
 				{
-					num -= Cvt2Decimal(row["TotalSteuerLw"]);
+					netAmount -= Cvt2Decimal(row["TotalSteuerLw"]);
 				}
-				if (dateTime4 > dateTime && dateTime4 <= d)
+				if (docDate > oneYearBack && docDate <= d)
 				{
-					Auftrag.Wert[0] += num;
-					Auftrag.J0[dateTime4.Month - 1] += num;
-					if (Auftrag.J0[dateTime4.Month - 1] > Auftrag.YAxisMax)
+					Auftrag.Wert[0] += netAmount;
+					Auftrag.J0[docDate.Month - 1] += netAmount;
+					if (Auftrag.J0[docDate.Month - 1] > Auftrag.YAxisMax)
 					{
-						Auftrag.YAxisMax = Auftrag.J0[dateTime4.Month - 1];
+						Auftrag.YAxisMax = Auftrag.J0[docDate.Month - 1];
 					}
 				}
-				else if (dateTime4 > dateTime2 && dateTime4 <= dateTime)
+				else if (docDate > twoYearsBack && docDate <= oneYearBack)
 				{
-					Auftrag.Wert[1] += num;
-					Auftrag.J1[dateTime4.Month - 1] += num;
-					if (Auftrag.J1[dateTime4.Month - 1] > Auftrag.YAxisMax)
+					Auftrag.Wert[1] += netAmount;
+					Auftrag.J1[docDate.Month - 1] += netAmount;
+					if (Auftrag.J1[docDate.Month - 1] > Auftrag.YAxisMax)
 					{
-						Auftrag.YAxisMax = Auftrag.J1[dateTime4.Month - 1];
+						Auftrag.YAxisMax = Auftrag.J1[docDate.Month - 1];
 					}
 				}
-				else if (dateTime4 > dateTime3 && dateTime4 <= dateTime2)
+				else if (docDate > threeYearsBack && docDate <= twoYearsBack)
 				{
-					Auftrag.Wert[2] += num;
-					Auftrag.J2[dateTime4.Month - 1] += num;
-					if (Auftrag.J2[dateTime4.Month - 1] > Auftrag.YAxisMax)
+					Auftrag.Wert[2] += netAmount;
+					Auftrag.J2[docDate.Month - 1] += netAmount;
+					if (Auftrag.J2[docDate.Month - 1] > Auftrag.YAxisMax)
 					{
-						Auftrag.YAxisMax = Auftrag.J2[dateTime4.Month - 1];
+						Auftrag.YAxisMax = Auftrag.J2[docDate.Month - 1];
 					}
 				}
 			}
@@ -494,20 +494,20 @@ namespace Kalkulation
 				using (global::System.Data.OleDb.OleDbCommand oleDbCommand2 = oleDbConnection2.CreateCommand())
 				{
 					oleDbCommand2.CommandText = " SELECT DokDat, LiefDat, TotalDokLW, Waehrung, Kurs FROM HEAD WHERE BuchTyp = 1 AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY DokDat ASC";
-					oleDbCommand2.Parameters.AddWithValue("@Von", dateTime3.AddDays(1.0).Date);
+					oleDbCommand2.Parameters.AddWithValue("@Von", threeYearsBack.AddDays(1.0).Date);
 					oleDbCommand2.Parameters.AddWithValue("@Bis", d.Date);
 					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand2.ExecuteReader(),"Header");
 				}
 			}
 			foreach (DataRow row2 in dataSet.Tables[0].Rows)
 			{
-				DateTime dateTime5 = Cvt2DateTime(row2["DokDat"]);
-				decimal num2 = Cvt2Decimal(row2["TotalDokLW"]);
+				DateTime docDate = Cvt2DateTime(row2["DokDat"]);
+				decimal grossAmount = Cvt2Decimal(row2["TotalDokLW"]);
 				// The query already limits DokDat to the picked date, so every row read here
 				// passes this test.
-				if (dateTime5 <= d)
+				if (docDate <= d)
 				{
-					Auftrag.Wert[3] += num2;
+					Auftrag.Wert[3] += grossAmount;
 				}
 			}
 		}
@@ -517,7 +517,7 @@ namespace Kalkulation
 			DataSet dataSet = null;
 			DataTable dataTable = new DataTable("Offerte", "OfferteTable");
 			DateTime d = dateTimePicker_GeschJahr.Value;
-			DateTime d2 = d.AddYears(-1);
+			DateTime oneYearBack = d.AddYears(-1);
 			using (global::System.Data.OleDb.OleDbConnection oleDbConnection = Program.g_SesamAMandant.GetConnection())
 			{
 				using (global::System.Data.OleDb.OleDbCommand oleDbCommand = oleDbConnection.CreateCommand())
@@ -525,7 +525,7 @@ namespace Kalkulation
 					// Quotes (buchtyp 0) are read for one year only. The join on Vorgangsnr
 					// attaches an order confirmation from HEAD when one exists.
 					oleDbCommand.CommandText = " SELECT HistoryNr=MAX(HHEAD.HistoryNr), HHEAD.Vorgangsnr, HHEAD.DokDat AS DokDat, HHEAD.TotalPosLW, HHEAD.TotalSteuerLw, HHEAD.MWStArt, HEAD.Vorgangsnr AS AufBestVorgangsnr, HEAD.DokDat AS AufBestDokDat FROM HHEAD LEFT JOIN HEAD ON (HHEAD.Vorgangsnr = HEAD.Vorgangsnr) LEFT JOIN DOKUMENTE ON (HHEAD.DokTyp = DOKUMENTE.Bezeichnung) WHERE HHEAD.buchtyp = 0 AND DOKUMENTE.Verrechnen = 'False' AND HHEAD.DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) GROUP BY HHEAD.Vorgangsnr, HHEAD.DokDat, HHEAD.TotalPosLW, HHEAD.TotalSteuerLw, HHEAD.MWStArt, HEAD.Vorgangsnr, HEAD.DokDat ORDER BY DokDat ASC";
-					oleDbCommand.Parameters.AddWithValue("@Von", d2.AddDays(1.0).Date);
+					oleDbCommand.Parameters.AddWithValue("@Von", oneYearBack.AddDays(1.0).Date);
 					oleDbCommand.Parameters.AddWithValue("@Bis", d.Date);
 					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand.ExecuteReader(),"Header");
 				}
@@ -543,23 +543,23 @@ namespace Kalkulation
 			}
 			foreach (DataRow row in dataSet.Tables[0].Rows)
 			{
-				DateTime dateTime = Cvt2DateTime(row["DokDat"]);
-				decimal num = Cvt2Decimal(row["TotalPosLW"]);
+				DateTime docDate = Cvt2DateTime(row["DokDat"]);
+				decimal netAmount = Cvt2Decimal(row["TotalPosLW"]);
 				if (string.Compare(row["MWStArt"].ToString(), "inkl.") == 0)
 				{
-					num -= Cvt2Decimal(row["TotalSteuerLw"]);
+					netAmount -= Cvt2Decimal(row["TotalSteuerLw"]);
 				}
 				// Every quote is counted in series 1, by the month of the quote's own date.
-				Offerte.Wert[1] += num;
-				Offerte.J1[dateTime.Month - 1] += num;
+				Offerte.Wert[1] += netAmount;
+				Offerte.J1[docDate.Month - 1] += netAmount;
 				// A quote that has a confirmation is also counted in series 0, by the month of the
 				// confirmation date, so the same amount can land in different months in the two
 				// series.
 				if (Cvt2Int32(row["Vorgangsnr"]) == Cvt2Int32(row["AufBestVorgangsnr"]))
 				{
-					DateTime dateTime2 = Cvt2DateTime(row["AufBestDokDat"]);
-					Offerte.Wert[0] += num;
-					Offerte.J0[dateTime2.Month - 1] += num;
+					DateTime confirmationDate = Cvt2DateTime(row["AufBestDokDat"]);
+					Offerte.Wert[0] += netAmount;
+					Offerte.J0[confirmationDate.Month - 1] += netAmount;
 				}
 			}
 			// The totals are appended to the names only after the loop has finished. Example:
