@@ -241,7 +241,6 @@ namespace Kalkulation
 		private void ReadData_Umsatz()
 		{
 			DataSet dataSet = null;
-			DataTable dataTable = new DataTable("Umsatz", "UmsatzTable");
 			DateTime d = dateTimePicker_GeschJahr.Value;
 			DateTime oneYearBack = d.AddYears(-1);
 			DateTime twoYearsBack = d.AddYears(-2);
@@ -349,7 +348,6 @@ namespace Kalkulation
 		private void ReadData_Einkauf()
 		{
 			DataSet dataSet = null;
-			DataTable dataTable = new DataTable("Einkauf", "EinkaufTable");
 			DateTime d = dateTimePicker_GeschJahr.Value;
 			DateTime oneYearBack = d.AddYears(-1);
 			DateTime twoYearsBack = d.AddYears(-2);
@@ -422,7 +420,6 @@ namespace Kalkulation
 		private void ReadData_Auftraege()
 		{
 			DataSet dataSet = null;
-			DataTable dataTable = new DataTable("Auftraege", "AuftraegeTable");
 			DateTime d = dateTimePicker_GeschJahr.Value;
 			DateTime oneYearBack = d.AddYears(-1);
 			DateTime twoYearsBack = d.AddYears(-2);
@@ -515,7 +512,6 @@ namespace Kalkulation
 		private void ReadData_Offerte()
 		{
 			DataSet dataSet = null;
-			DataTable dataTable = new DataTable("Offerte", "OfferteTable");
 			DateTime d = dateTimePicker_GeschJahr.Value;
 			DateTime oneYearBack = d.AddYears(-1);
 			using (global::System.Data.OleDb.OleDbConnection oleDbConnection = Program.g_SesamAMandant.GetConnection())
