@@ -156,15 +156,15 @@ namespace RalviVik.SAPConnector.Barcode
 		                // The cast throws InvalidCastException if the column does not hold a boxed
 		                // Int32, for example a DBNull. Formats as 8 lowercase hex digits: 10000265
 		                // becomes "0x009896a9".
-		                int input = (int) row[Constants.DOCID];
-						string result = "0x" + input.ToString("x8"); 
+		                int docId = (int) row[Constants.DOCID];
+						string result = "0x" + docId.ToString("x8"); 
 						barcodeRow.Docid = result;
 		                
 		                // A missing date is allowed; Ardate is then left unset for that row.
 		                if (row[Constants.ARDATE] != null && row[Constants.ARDATE] != DBNull.Value)
 		                {
-		                    DateTime input2 = (DateTime) row[Constants.ARDATE];
-		                    string result2 = input2.ToString("yyyyMMdd");
+		                    DateTime arDate = (DateTime) row[Constants.ARDATE];
+		                    string result2 = arDate.ToString("yyyyMMdd");
 		                    barcodeRow.Ardate = result2;
 		                }
 		                
