@@ -102,14 +102,11 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 
                         SignedCms verification = new SignedCms();
                         verification.Decode(data);
-                        using (MemoryStream outputstream = new MemoryStream(verification.ContentInfo.Content))
-                        {
-                            fileStream.Close();
-                            File.Delete(filename);
-                            FileStream outputFile = new FileStream(filename, FileMode.OpenOrCreate);
-                            outputFile.Write(verification.ContentInfo.Content, 0, verification.ContentInfo.Content.Length);
-                            outputFile.Close();
-                        }
+                        fileStream.Close();
+                        File.Delete(filename);
+                        FileStream outputFile = new FileStream(filename, FileMode.OpenOrCreate);
+                        outputFile.Write(verification.ContentInfo.Content, 0, verification.ContentInfo.Content.Length);
+                        outputFile.Close();
                     }
                 }
             }
