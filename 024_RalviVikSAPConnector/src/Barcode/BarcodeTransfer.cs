@@ -157,15 +157,13 @@ namespace RalviVik.SAPConnector.Barcode
 		                // Int32, for example a DBNull. Formats as 8 lowercase hex digits: 10000265
 		                // becomes "0x009896a9".
 		                int docId = (int) row[Constants.DOCID];
-						string result = "0x" + docId.ToString("x8"); 
-						barcodeRow.Docid = result;
+						barcodeRow.Docid = "0x" + docId.ToString("x8");
 		                
 		                // A missing date is allowed; Ardate is then left unset for that row.
 		                if (row[Constants.ARDATE] != null && row[Constants.ARDATE] != DBNull.Value)
 		                {
 		                    DateTime arDate = (DateTime) row[Constants.ARDATE];
-		                    string result2 = arDate.ToString("yyyyMMdd");
-		                    barcodeRow.Ardate = result2;
+		                    barcodeRow.Ardate = arDate.ToString("yyyyMMdd");
 		                }
 		                
 		                if (row[Constants.DOCTYPE].ToString() == null)
