@@ -294,12 +294,12 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
       /// DISCOUNT
       /// </summary>
       [XmlElement("DISCOUNT")]
-      public BasicDiscountPenalty Dicsount
+      public BasicDiscountPenalty Discount
       {
-         get { return dics;  }
-         set { dics = value; }
+         get { return disc;  }
+         set { disc = value; }
       }
-      private BasicDiscountPenalty dics;
+      private BasicDiscountPenalty disc;
 
       /// <summary>
       /// PENALTY
