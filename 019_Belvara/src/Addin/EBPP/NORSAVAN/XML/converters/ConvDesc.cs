@@ -9,10 +9,10 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.converters
     {
         public ConvDesc() 
         {
-            this.setToDefaul(); 
+            this.setToDefault(); 
         }
 
-        public void setToDefaul() 
+        public void setToDefault() 
         { 
             m_Data = null; 
             // With a null format, reading OutputFileExtension throws on the unboxing cast, so
