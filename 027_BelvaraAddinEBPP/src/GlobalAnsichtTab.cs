@@ -96,7 +96,7 @@ namespace Belvara.Addin.EBPP
 
 		#endregion
 
-		#region EventHanlder
+		#region EventHandler
 		void DeleteClick(object sender, System.EventArgs e)
 		{
 			IBelvaraSecurity security = (IBelvaraSecurity)this.belvaraApp.Module;
