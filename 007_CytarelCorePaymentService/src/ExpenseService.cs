@@ -96,28 +96,7 @@ namespace Cytarel.Core.Payment.Service
             var mapper = MappingConfig.CreateMapper();
             foreach (var ex in expenses)
             {
-                var returnItem = new DTOs.PoolDataExpense
-                {
-                    CreatedOn = ex.CreatedOn,
-                    ImportedOn = ex.ImportedOn,
-                    Document = ex.Document,
-                    Id = ex.Id,
-                    ProcessState = ex.ProcessState,
-                    ImportedBy = ex.ImportedBy,
-                    DeletedBy = ex.DeletedBy,
-                    DeletedOn = ex.DeletedOn,
-                    UpdatedBy = ex.UpdatedBy,
-                    TenantId = ex.TenantId,
-                    ProductType = ex.ProductType,
-                    CreatedBy = ex.CreatedBy,
-                    ServiceSubType = ex.ServiceSubType,
-                    ServiceType = ex.ServiceType,
-                    TypedObjectFieldAsBytes = ex.TypedObjectFieldAsBytes,
-                    UpdatedOn = ex.UpdatedOn,
-                    ViewData = mapper.Map<IEnumerable<PCModels.ViewData.ViewDataExpense>, IEnumerable<DTOs.ViewDataExpense>>(ex.ViewData)
-                };
-
-                returnList.Add(returnItem);
+                returnList.Add(ToDto(ex, mapper));
             }
 
 
@@ -151,11 +130,11 @@ namespace Cytarel.Core.Payment.Service
             // if that is a T. Any other T goes through Convert.ChangeType, which needs IConvertible.
             var item = _expenseService.GetItem(id, accessToken);
             if (item is T same) return same;
-            if (ToDto(item) is T mapped) return mapped;
+            if (ToDto(item, MappingConfig.CreateMapper()) is T mapped) return mapped;
             return (T) Convert.ChangeType(item, typeof(T));
         }
 
-        private static DTOs.PoolDataExpense ToDto(PCModels.PoolData<PCModels.ViewData.ViewDataExpense> ex)
+        private static DTOs.PoolDataExpense ToDto(PCModels.PoolData<PCModels.ViewData.ViewDataExpense> ex, IMapper mapper)
         {
             if (ex == null) return null;
             return new DTOs.PoolDataExpense
@@ -176,14 +155,14 @@ namespace Cytarel.Core.Payment.Service
                 ServiceType = ex.ServiceType,
                 TypedObjectFieldAsBytes = ex.TypedObjectFieldAsBytes,
                 UpdatedOn = ex.UpdatedOn,
-                ViewData = MappingConfig.CreateMapper().Map<IEnumerable<PCModels.ViewData.ViewDataExpense>, IEnumerable<DTOs.ViewDataExpense>>(ex.ViewData)
+                ViewData = mapper.Map<IEnumerable<PCModels.ViewData.ViewDataExpense>, IEnumerable<DTOs.ViewDataExpense>>(ex.ViewData)
             };
         }
         public async Task<T> GetItemAsync<T>(Guid id, SecureString accessToken = null)
         {
             var item = await _expenseService.GetItemAsync(id, accessToken);
             if (item is T same) return same;
-            if (ToDto(item) is T mapped) return mapped;
+            if (ToDto(item, MappingConfig.CreateMapper()) is T mapped) return mapped;
             return (T)Convert.ChangeType(item, typeof(T));
         }
 
