@@ -283,7 +283,7 @@ namespace Belvara.Addin.AccStmt
 		/// today. The date rules also apply in only-new mode, because the Use flags are not
 		/// cleared.
 		/// </summary>
-		private void VaildateOkButton()
+		private void ValidateOkButton()
 		{
 			bool	enableOk = true;
 
@@ -335,7 +335,7 @@ namespace Belvara.Addin.AccStmt
 				this.lblNextStmtNumber.Text = Filter.UseAccount.NextStmtNo;
 			}
 
-			VaildateOkButton();
+			ValidateOkButton();
 		}
 
 		/// <summary>
@@ -365,14 +365,14 @@ namespace Belvara.Addin.AccStmt
 						MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 			
-			VaildateOkButton();
+			ValidateOkButton();
 		}
 
 		private void rbOnlyNew_CheckedChanged(object sender, System.EventArgs e)
 		{
 			grpDates.Enabled	= false;
 			Filter.OnlyNew		= true;
-			VaildateOkButton();
+			ValidateOkButton();
 		}
 
 		private void rbUseDate_CheckedChanged(object sender, System.EventArgs e)
