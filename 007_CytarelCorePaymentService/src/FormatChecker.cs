@@ -221,7 +221,7 @@ namespace Cytarel.Core.Payment.Service
             // The thumbnail is built outside the try, so rendering errors propagate instead of
             // returning null.
             var returnItem =
-                (PoolDataPayment) GetNewPoolDataPayment(datatype, rawData);
+                GetNewPoolDataPayment(datatype, rawData);
 
              var thumbnail = GetThumbnail(returnItem.ServiceSubType, returnItem.Document, false);
 
@@ -309,7 +309,7 @@ namespace Cytarel.Core.Payment.Service
 
             // Created as Text, then reclassified by whether an ESR code line is present.
             var returnItem =
-              (PoolDataPayment)GetNewPoolDataPayment(DataSubTypesCE.Text, rawData);
+              GetNewPoolDataPayment(DataSubTypesCE.Text, rawData);
 
             try
             {
