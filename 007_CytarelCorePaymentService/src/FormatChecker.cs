@@ -97,8 +97,8 @@ namespace Cytarel.Core.Payment.Service
                  }
                  if (documentType == DocumentTypeCE.Picture)
                  {
-                     var decodedList = decoder.DecodeImage(documentStream);
-                     return MapBillToPoolData(new List<Bill>() { decodedList }, DataSubTypesCE.QRPicture, documentStream);
+                     var bill = decoder.DecodeImage(documentStream);
+                     return MapBillToPoolData(new List<Bill>() { bill }, DataSubTypesCE.QRPicture, documentStream);
                  }
                  if (documentType == DocumentTypeCE.Text)
                  {
@@ -107,8 +107,8 @@ namespace Cytarel.Core.Payment.Service
                      // MapBillToPoolData.
                      documentStream.Position = 0;
                      var text = new StreamReader(documentStream).ReadToEnd();
-                     var decodedList = decoder.DecodeText(text);
-                     return MapBillToPoolData(new List<Bill>() { decodedList }, DataSubTypesCE.QRText, documentStream);
+                     var bill = decoder.DecodeText(text);
+                     return MapBillToPoolData(new List<Bill>() { bill }, DataSubTypesCE.QRText, documentStream);
                  }
 
             }
@@ -179,10 +179,10 @@ namespace Cytarel.Core.Payment.Service
                     docBytes = memoryStream.ToArray();
                 }
 
-                var decodeString = decoder.GetRechnungsDaten(docBytes);
+                var invoiceData = decoder.GetRechnungsDaten(docBytes);
 
 
-                return MapFacturXToPoolData((RechnungsInformation)decodeString, documentStream, false);
+                return MapFacturXToPoolData((RechnungsInformation)invoiceData, documentStream, false);
 
 
 
@@ -205,11 +205,11 @@ namespace Cytarel.Core.Payment.Service
 
                 // No try block: decoder and mapping errors propagate to the caller. documentStream
                 // only supplies the stored raw document.
-                var decodeString = decoder.GetEsrRechnungsInformation(esr);
+                var invoiceData = decoder.GetEsrRechnungsInformation(esr);
 
 
 
-              var returnitem = MapFacturXToPoolData((RechnungsInformation)decodeString, documentStream, true);
+              var returnitem = MapFacturXToPoolData((RechnungsInformation)invoiceData, documentStream, true);
               returnitem.TenantId = _mandantId;
 
             return returnitem;
@@ -234,7 +234,7 @@ namespace Cytarel.Core.Payment.Service
                  foreach (var item in bill)
                  {
 
-                     var viewDataExpense = new ViewDataPayment()
+                     var viewDataPayment = new ViewDataPayment()
                      {
                                 ProcessState = ProcessStateCE.ToCheck,
                                 ServiceSubType = datatype,
@@ -248,18 +248,18 @@ namespace Cytarel.Core.Payment.Service
                     // "Main 5". If only one is present, that part alone is used.
                     if (!string.IsNullOrEmpty(item.Creditor.Street) && !string.IsNullOrEmpty(item.Creditor.HouseNo))
                      {
-                        viewDataExpense.CreditorStreet = item.Creditor.Street + " " +  item.Creditor.HouseNo;
+                        viewDataPayment.CreditorStreet = item.Creditor.Street + " " +  item.Creditor.HouseNo;
 
                      }
                      else
                      {
                         if (!string.IsNullOrEmpty(item.Creditor.Street))
                         {
-                            viewDataExpense.CreditorStreet = item.Creditor.Street;
+                            viewDataPayment.CreditorStreet = item.Creditor.Street;
                         }
                         if (!string.IsNullOrEmpty(item.Creditor.HouseNo))
                         {
-                            viewDataExpense.CreditorStreet = item.Creditor.HouseNo;
+                            viewDataPayment.CreditorStreet = item.Creditor.HouseNo;
 
                         }
                         
@@ -267,26 +267,26 @@ namespace Cytarel.Core.Payment.Service
 
                             // Always joined with a space, e.g. "1234" and "Town" give "1234 Town".
                             // An empty part leaves a leading or trailing space.
-                            viewDataExpense.CreditorPostalCodePlace = item.Creditor.PostalCode + " " + item.Creditor.Town;
+                            viewDataPayment.CreditorPostalCodePlace = item.Creditor.PostalCode + " " + item.Creditor.Town;
 
-                            viewDataExpense.Amount = item.Amount;
+                            viewDataPayment.Amount = item.Amount;
 
-                            viewDataExpense.Currency = item.Currency;
+                            viewDataPayment.Currency = item.Currency;
 
-                     viewDataExpense.InvoiceNumber = item.BillInformationSwico?.VoucherNumber;
+                     viewDataPayment.InvoiceNumber = item.BillInformationSwico?.VoucherNumber;
 
                      // No Swico information, or a DateTime.MinValue voucher date, leaves the
                      // invoice date null.
-                     viewDataExpense.InvoiceDate =
+                     viewDataPayment.InvoiceDate =
                             item.BillInformationSwico?.VoucherDate == null ||
                             item.BillInformationSwico?.VoucherDate == DateTime.MinValue
                                 ? (DateTime?)null
                                 : item.BillInformationSwico.VoucherDate;
 
 
-                            viewDataExpense.Thumbnail = thumbnail;
+                            viewDataPayment.Thumbnail = thumbnail;
 
-                            returnItem.ViewData.Add(viewDataExpense);
+                            returnItem.ViewData.Add(viewDataPayment);
 
                  }
 
@@ -336,7 +336,7 @@ namespace Cytarel.Core.Payment.Service
                 returnItem.ProcessState = ProcessStateCE.ToCheck;
                 returnItem.TypedObjectFieldAsBytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(invoiceData));
                       
-                    var viewDataExpense = new ViewDataPayment()
+                    var viewDataPayment = new ViewDataPayment()
                     {
                         ProcessState = ProcessStateCE.ToCheck,
                         ServiceSubType = returnItem.ServiceSubType,
@@ -353,7 +353,7 @@ namespace Cytarel.Core.Payment.Service
                         Thumbnail = thumbnail
                     };
 
-                    returnItem.ViewData.Add(viewDataExpense);
+                    returnItem.ViewData.Add(viewDataPayment);
 
                     using (var outStream = new MemoryStream())
                     {
