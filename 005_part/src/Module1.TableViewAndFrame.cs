@@ -675,31 +675,31 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void DLabel_AddKey(DLabel* i, int iKey)
 	{
-		int num = 0;
-		DLabel* ptr = (DLabel*)((nint)i + 0xC);
+		int index = 0;
+		DLabel* slot = (DLabel*)((nint)i + 0xC);
 		while (true)
 		{
-			int num2 = *(int*)ptr;
-			if (num2 == -1)
+			int key = *(int*)slot;
+			if (key == -1)
 			{
 				break;
 			}
-			if (num2 == iKey)
+			if (key == iKey)
 			{
 				return;
 			}
-			num++;
-			ptr = (DLabel*)((nint)ptr + 4);
-			if (num >= 15)
+			index++;
+			slot = (DLabel*)((nint)slot + 4);
+			if (index >= 15)
 			{
 				break;
 			}
 		}
 		// The -1 end marker is overwritten here and no new marker is written, so the slot after it
 		// must already hold -1 for later scans to stop.
-		if (num < 15)
+		if (index < 15)
 		{
-			*(int*)((nint)i + 0xC + (nint)num * 4) = iKey;
+			*(int*)((nint)i + 0xC + (nint)index * 4) = iKey;
 		}
 	}
 
@@ -750,11 +750,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int DLabel_IsInKey(DLabel* i, int iKey)
 	{
-		int num = 0;
-		DLabel* ptr = (DLabel*)((nint)i + 0xC);
+		int index = 0;
+		DLabel* slot = (DLabel*)((nint)i + 0xC);
 		do
 		{
-			int key = *(int*)ptr;
+			int key = *(int*)slot;
 			if (key == -1)
 			{
 				return 0;
@@ -763,9 +763,9 @@ internal partial class Module1
 			{
 				return 1;
 			}
-			num++;
-			ptr = (DLabel*)((nint)ptr + 4);
-		} while (num < 15);
+			index++;
+			slot = (DLabel*)((nint)slot + 4);
+		} while (index < 15);
 		return 0;
 	}
 
