@@ -776,28 +776,28 @@ internal partial class Module1
 
 	internal static unsafe int IsPartOfKey(int iStart, int iLength, DKeyInfo* pKey)
 	{
-		int num = iStart;
+		int fieldStart = iStart;
 		// The end is inclusive, so a length of 1 makes start and end equal. A length of 0 gives an
 		// end one before the start, which the swap below turns back into a two-cell range.
-		int num2 = iLength + iStart - 1;
-		int num3 = *(ushort*)pKey;
-		int num4 = num3 + *(ushort*)((nint)pKey + 2) - 1;
+		int fieldEnd = iLength + iStart - 1;
+		int keyStart = *(ushort*)pKey;
+		int keyEnd = keyStart + *(ushort*)((nint)pKey + 2) - 1;
 		// Normalise both ranges so that low is never above high before the overlap test.
-		if (iStart > num2)
+		if (iStart > fieldEnd)
 		{
-			num = num2;
-			num2 = iStart;
+			fieldStart = fieldEnd;
+			fieldEnd = iStart;
 		}
-		if (num3 > num4)
+		if (keyStart > keyEnd)
 		{
-			int temp = num3;
-			num3 = num4;
-			num4 = temp;
+			int temp = keyStart;
+			keyStart = keyEnd;
+			keyEnd = temp;
 		}
 		// Returns 1 when the two closed ranges overlap at all: either end of one lies inside the
 		// other. Field 10..14 (start 10, length 5) against key 12..19 overlaps; field 1..9 against
 		// key 10..19 does not.
-		return (((num < num3 || num > num4) && (num2 < num3 || num2 > num4) && (num3 < num || num3 > num2) && (num4 < num || num4 > num2)) ? 0 : 1);
+		return (((fieldStart < keyStart || fieldStart > keyEnd) && (fieldEnd < keyStart || fieldEnd > keyEnd) && (keyStart < fieldStart || keyStart > fieldEnd) && (keyEnd < fieldStart || keyEnd > fieldEnd)) ? 0 : 1);
 	}
 
 	internal static unsafe void DLabelList_SetFileInfo(DLabelList* i, DFileInfo* pFileInfo)
