@@ -244,12 +244,12 @@ namespace Cytarel.Core.Payment.Service
             {
                 if (documentType == Center.Entities.Enums.DocumentType.Text)
                 {
-                    string test = new StreamReader(documentArray).ReadToEnd();
+                    string text = new StreamReader(documentArray).ReadToEnd();
                     // Fewer than 10 lines count as an ESR code line, e.g. 3 lines go to CheckEsr
                     // and 12 lines go to CheckQr.
-                    if (test.Split('\n').Length < 10)
+                    if (text.Split('\n').Length < 10)
                     {
-                        pp = _formatChecker.CheckEsr(documentArray, test);
+                        pp = _formatChecker.CheckEsr(documentArray, text);
                     }
                     else
                     {
@@ -283,11 +283,11 @@ namespace Cytarel.Core.Payment.Service
 
             var mapper = MappingConfig.CreateMapper();
 
-            var pp2 = mapper.Map<PoolDataPayment, PoolData<ViewDataPayment>>(pp);
+            var poolData = mapper.Map<PoolDataPayment, PoolData<ViewDataPayment>>(pp);
 
             // The item is written as a single-element list, and true only means the write did not
             // throw.
-            await _paymentService.WritePooldataToDatabaseAsync(new List<PoolData<ViewDataPayment>>() { pp2 }, accessToken);
+            await _paymentService.WritePooldataToDatabaseAsync(new List<PoolData<ViewDataPayment>>() { poolData }, accessToken);
             return true;
         }
 
