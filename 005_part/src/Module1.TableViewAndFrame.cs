@@ -812,16 +812,16 @@ internal partial class Module1
 	internal static unsafe void DLabelList_SelectKey(DLabelList* i, int iKey)
 	{
 		bcm(i, iKey);
-		DLabel* ptr = (DLabel*)(*(int*)((nint)i + 0x8));
+		DLabel* label = (DLabel*)(*(int*)((nint)i + 0x8));
 		*(int*)((nint)i + 0x10) = 0;
 		*(int*)((nint)i + 0x4) = -1;
-		if (ptr != null)
+		if (label != null)
 		{
 			do
 			{
-				DLabel_SetSelKey(ptr, 0);
-				ptr = DLabel_GetNext(ptr);
-			} while (ptr != null);
+				DLabel_SetSelKey(label, 0);
+				label = DLabel_GetNext(label);
+			} while (label != null);
 		}
 		DLabel* pNext = (DLabel*)(*(int*)((nint)i + 0x8));
 		if (pNext != null)
@@ -879,15 +879,15 @@ internal partial class Module1
 	{
 		DLabel* pDLabel;
 		DLabel* ptr = (DLabel*)@new(88u);
-		bool flag = false;
+		bool constructed = false;
 		try
 		{
 			pDLabel = ((ptr == null) ? null : bbl(ptr, strLabel, iStart, iLength));
-			flag = true;
+			constructed = true;
 		}
 		catch
 		{
-			if (!flag)
+			if (!constructed)
 			{
 				delete((void*)ptr, 88u);
 			}
