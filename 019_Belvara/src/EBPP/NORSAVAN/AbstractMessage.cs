@@ -1,5 +1,4 @@
 using Interop.FibuSDK;
-using Microsoft.CSharp.RuntimeBinder;
 using System;
 using System.Collections.Generic;
 
@@ -245,9 +244,7 @@ namespace Belvara.EBPP.NORSAVAN
                     isMatch = true;
             else
             {
-                dynamic iObject = currentMan.NeuObjekt(21);
-
-                bankinfo = (BankInfo)iObject;
+                bankinfo = (BankInfo)currentMan.NeuObjekt(21);
                 // A zero return means a record was read; the loop steps on with index 3 until a
                 // match or the end.
                 int found = bankinfo.LesenRel((int)EDKonstanten.dkIndex0);
@@ -317,9 +314,7 @@ namespace Belvara.EBPP.NORSAVAN
         /// </summary>
         protected bool FindMatchingOP(PkSet pk, decimal betrag, OMandant man)
         {
-            dynamic iObject = man.NeuOP();
-
-            OpSet tempOP = (OpSet)iObject;
+            OpSet tempOP = man.NeuOP();
             int found = 0;
 
             bool isMatch = false;
@@ -353,9 +348,7 @@ namespace Belvara.EBPP.NORSAVAN
         /// </summary>
         protected bool FindMatchingDA(PkSet pk, decimal betrag, OMandant man)
         {
-            dynamic iObject = man.NeuObjekt(27);
-
-            Dauerauftrag tempDA = (Dauerauftrag)iObject;
+            Dauerauftrag tempDA = (Dauerauftrag)man.NeuObjekt(27);
             int found = 0;
 
             bool isMatch = false;
@@ -385,11 +378,8 @@ namespace Belvara.EBPP.NORSAVAN
         /// </summary>
         protected Steuer FindTax(decimal rate, string konto, OMandant man)
         {
-            dynamic iObject = man.NeuSteuer();
-            dynamic iObject2 = man.NeuKonto();
-
-            Steuer tempSteuer = (Steuer)iObject;
-            Konto tempKonto = (Konto)iObject2;
+            Steuer tempSteuer = man.NeuSteuer();
+            Konto tempKonto = (Konto)man.NeuKonto();
             string s = "";
             
 
@@ -420,21 +410,16 @@ namespace Belvara.EBPP.NORSAVAN
         /// </summary>
         protected void MatchOP(IMatching match, decimal betrag, OMandant man)
         {
-            dynamic iObject = man.NeuOP();
-
-            OpSet tempOP = (OpSet)iObject;
+            OpSet tempOP = man.NeuOP();
             if (tempOP.Lesen(match.Nummer) == 0)
             {
-                dynamic iObject2 = man.NeuBuchung();
-
-                Buchung tempBu = (Buchung)iObject2;
+                Buchung tempBu = (Buchung)man.NeuBuchung();
 
                 // Items of type 2 are looked up through object 42 and read as pre-captured
                 // documents.
                 if (tempOP.OpTyp == 2)
                 {
-                    dynamic iObject3 = man.NeuObjekt(42);
-                    tempBu = (Buchung)iObject3;
+                    tempBu = (Buchung)man.NeuObjekt(42);
                 }
 
                 tempBu.SetIndex((int)EDKonstanten.dkIndex3);
@@ -443,9 +428,7 @@ namespace Belvara.EBPP.NORSAVAN
                 if (tempBu.LesenRel((int)EDKonstanten.dkIndex3) == 0)
                 {
 
-                    dynamic iObject4 = man.NeuBeleg();
-
-                    matchingBeleg = (Beleg)iObject4;
+                    matchingBeleg = (Beleg)man.NeuBeleg();
 
                     if (tempOP.OpTyp == 2)
                         matchingBeleg.Vorerfassen = true;
@@ -454,16 +437,14 @@ namespace Belvara.EBPP.NORSAVAN
                     {
                         belegNr = tempBu.BelegNr;
 
-                        dynamic iObject5 = man.NeuObjekt(40);
-                        BuchWnd wnd = (BuchWnd)iObject5;
+                        BuchWnd wnd = (BuchWnd)man.NeuObjekt(40);
                         wnd.SetBelegInfo(matchingBeleg, tempOP, false);
                         wnd.Run();
 
                         // The document is read again after the window closes so the amount
                         // reflects what the user booked.
                         matchingBeleg.Lesen(tempBu.BelegNr, man);
-                        dynamic iObject6 = matchingBeleg.Buchung(0);
-                        tempBu = (Buchung)iObject6;
+                        tempBu = (Buchung)matchingBeleg.Buchung(0);
 
 
 
@@ -528,8 +509,7 @@ namespace Belvara.EBPP.NORSAVAN
                 // Re-reads the document by number so the first booking reflects its current state.
                 matchingBeleg.Lesen(belegNr, currentMan);
 
-                dynamic iObject = matchingBeleg.Buchung(0);
-                Buchung bu = (Buchung)iObject;
+                Buchung bu = (Buchung)matchingBeleg.Buchung(0);
                 
                 info.BelegNummer = bu.BelegNr.ToString();
                 info.GfNummer = bu.GFNr.ToString();
