@@ -1005,9 +1005,9 @@ internal partial class Module1
 
 	internal static unsafe int CMainFrame_PreCreateWindow(CMainFrame* i, tagCREATESTRUCTA* cs)
 	{
-		int num = bxw((CMDIFrameWnd*)i, cs);
+		int result = bxw((CMDIFrameWnd*)i, cs);
 		*(int*)((nint)cs + 0x20) = *(int*)((nint)cs + 0x20) & -32769;
-		return num;
+		return result;
 	}
 
 	internal static unsafe int CMainFrame_OnCommandRange(CMainFrame* i, uint nID)
@@ -1141,10 +1141,10 @@ internal partial class Module1
 		// The flag is cleared in every case, so a second call does not enable the parent again.
 		if (*(int*)((nint)i + 0x13C) != 0)
 		{
-			uint num = (uint)(*(int*)((nint)i + 0x94));
-			if (num != 0)
+			uint topParent = (uint)(*(int*)((nint)i + 0x94));
+			if (topParent != 0)
 			{
-				bwo((CWnd*)num, 1);
+				bwo((CWnd*)topParent, 1);
 			}
 		}
 		*(int*)((nint)i + 0x13C) = 0;
