@@ -1904,8 +1904,8 @@ internal partial class Module1 {
             yu(_mwstform);
             // The file type is copied to a local value because abe takes it by value, whereas the
             // loader takes a pointer.
-            Int16 filetype_1 = *_filetype;
-            abe(_mwstform, aed((ATL.al*)_filename), filetype_1);
+            Int16 filetype = *_filetype;
+            abe(_mwstform, aed((ATL.al*)_filename), filetype);
         }
     }
 
