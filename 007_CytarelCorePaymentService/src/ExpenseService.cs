@@ -76,7 +76,7 @@ namespace Cytarel.Core.Payment.Service
 
         #endregion
 
-        #region Payment Service Impelemtation
+        #region Payment Service Implementation
 
         public IEnumerable<IPoolDataExpense> GetAllItems(SecureString accessToken = null)
         {

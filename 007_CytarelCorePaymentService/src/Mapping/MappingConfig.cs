@@ -3,7 +3,7 @@ using IESR = Codecrete.SwissQRBill.Generator.AlternativeScheme;
 using ESR = Cytarel.Core.Payment.BO.DTOs.V1.QR.Model;
 using IBILLFORMAT = Codecrete.SwissQRBill.Generator.BillFormat ;
 using BILLFORMAT = Cytarel.Core.Payment.BO.DTOs.V1.QR.Model;
-using IADRESS = Codecrete.SwissQRBill.Generator.Address;
+using IADDRESS = Codecrete.SwissQRBill.Generator.Address;
 using CREDITOR = Cytarel.Core.Payment.BO.DTOs.V1.QR.Model;
 using DEBTOR = Cytarel.Core.Payment.BO.DTOs.V1.QR.Model;
 using IBILL = Codecrete.SwissQRBill.Generator.Bill;
@@ -40,14 +40,14 @@ namespace Cytarel.Core.Payment.Service.Mapping
                         .AfterMap((c, s) => { s.BillInformationSwico?.SetBillInformation(s.BillInformation); });
 
                     cfg.CreateMap<IBILLFORMAT, BILLFORMAT.Format>();
-                    cfg.CreateMap<IADRESS, CREDITOR.Creditor>();
-                    cfg.CreateMap<IADRESS, DEBTOR.Debtor>();
+                    cfg.CreateMap<IADDRESS, CREDITOR.Creditor>();
+                    cfg.CreateMap<IADDRESS, DEBTOR.Debtor>();
                     cfg.CreateMap<IBILLFORMAT, BILLFORMAT.Format>();
                     cfg.CreateMap<IESR, ESR.AlternativeScheme>();
                     cfg.CreateMap<ESR.Bill, IBILL>();
                     cfg.CreateMap<ESR.Format, IBILLFORMAT>();
-                    cfg.CreateMap<CREDITOR.Creditor, IADRESS>();
-                    cfg.CreateMap<DEBTOR.Debtor, IADRESS>();
+                    cfg.CreateMap<CREDITOR.Creditor, IADDRESS>();
+                    cfg.CreateMap<DEBTOR.Debtor, IADDRESS>();
                     cfg.CreateMap<ESR.Format, IBILLFORMAT>();
                     cfg.CreateMap<ESR.AlternativeScheme, IESR>();
 
