@@ -114,7 +114,7 @@ namespace TorroVel.Data.ParadoxDB
 			else
 			{
 				m_CurrentIXInBlock++;
-				while( m_CurrentDataBlock.GetRecourdsCount() <= m_CurrentIXInBlock )
+				while( m_CurrentDataBlock.GetRecordsCount() <= m_CurrentIXInBlock )
 				{
 					m_CurrentDataBlock.Next( m_reader );
 					m_CurrentIXInBlock = 0;

@@ -30,7 +30,7 @@ namespace TorroVel.Data.ParadoxDB
 			addDataSize = file.ReadInt16();
 		}
 
-		public int GetRecourdsCount()
+		public int GetRecordsCount()
 		{
 			// E.g. addDataSize 60 with recordSize 30 gives 3 records; 0 still means one.
 			return addDataSize / m_Header.recordSize + 1;
