@@ -1015,13 +1015,13 @@ namespace TorroVel.Data.ParadoxDB
 			int? val = 0;
 			
 			// first, set the 128 bit to 0 and do some logical calculation to preserve the signum
-			val = ((int)(byte)((ushort)buffer[offset] & 127));
+			val = buffer[offset] & 127;
 			for( int i = 1; i < numBytes; i++ )
 			{
 				val = val * 256;
 
 				// Add the next byte
-				int res = (int)buffer[offset + i];
+				int res = buffer[offset + i];
 				val += res;      
 			}
 
