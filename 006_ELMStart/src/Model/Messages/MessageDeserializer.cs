@@ -967,8 +967,8 @@ namespace ELMStart.Model.Messages
                 return new CompletionInfo()
                 {
                     CompletionNeeded = true,
-                    URL = new Uri((resp.CompletionAndResult as Brirelio.DSMessages.CompletionAndResultType).Completion.Url),
-                    ExpiryDate = (resp.CompletionAndResult as Brirelio.DSMessages.CompletionAndResultType).Completion.ExpiryDate,
+                    URL = new Uri(resp.CompletionAndResult.Completion.Url),
+                    ExpiryDate = resp.CompletionAndResult.Completion.ExpiryDate,
                     AccessKey = resp.CompletionAndResult.Credentials.Key,
                     Password = resp.CompletionAndResult.Credentials.Password
                 };
@@ -976,8 +976,8 @@ namespace ELMStart.Model.Messages
             return new CompletionInfo()
             {
                 CompletionNeeded = false,
-                AccessKey = (resp.Result as Brirelio.DSMessages.ResultType).Credentials.Key,
-                Password = (resp.Result as Brirelio.DSMessages.ResultType).Credentials.Password
+                AccessKey = resp.Result.Credentials.Key,
+                Password = resp.Result.Credentials.Password
             };
         }
     }
