@@ -146,7 +146,7 @@ namespace Jam
         /// </summary>
         public IEnumerator<AgrTot> GetEnumerator()
         {
-            return (IEnumerator<AgrTot>)_List.GetEnumerator();
+            return _List.GetEnumerator();
         }
     }
 }
