@@ -19,14 +19,13 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
         private string strFunctionFlag="";
         private string strMessageReferenz="";
         /// <summary>
-        /// Despite the "str" prefix this holds a DateTime; it stays DateTime.MinValue when no
-        /// reference date was read.
+        /// Stays DateTime.MinValue when no reference date was read.
         /// </summary>
-        private System.DateTime strMessageReferenzDte;
+        private System.DateTime dteMessageReferenz;
         private string strInvoiceReferenzNo="";
-        private System.DateTime strInvoiceReferenzDte;
+        private System.DateTime dteInvoiceReferenz;
         private string strInvoiceRejectionReferenzNo="";
-        private System.DateTime strInvoiceRejectionReferenzDte;
+        private System.DateTime dteInvoiceRejectionReferenz;
         private string strInvoiceRejectionCode="";
         private string strInvoiceRejectionText="";
         private string strUrl="";
@@ -105,11 +104,11 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
         {
             get
             {
-                return this.strMessageReferenzDte;
+                return this.dteMessageReferenz;
             }
             set
             {
-                this.strMessageReferenzDte = value;
+                this.dteMessageReferenz = value;
             }
         }
 
@@ -129,11 +128,11 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
         {
             get
             {
-                return this.strInvoiceReferenzDte;
+                return this.dteInvoiceReferenz;
             }
             set
             {
-                this.strInvoiceReferenzDte = value;
+                this.dteInvoiceReferenz = value;
             }
         }
 
@@ -153,11 +152,11 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET
         {
             get
             {
-                return this.strInvoiceRejectionReferenzDte;
+                return this.dteInvoiceRejectionReferenz;
             }
             set
             {
-                this.strInvoiceRejectionReferenzDte = value;
+                this.dteInvoiceRejectionReferenz = value;
             }
         }
 
