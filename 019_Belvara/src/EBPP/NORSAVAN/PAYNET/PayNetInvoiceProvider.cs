@@ -103,9 +103,9 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 
 			if(info != null)
 			{
-				bool f = false;
-				Interop.FibuSDK.BankInfo bi = FindMatchingBankVerbindung(pk, info.AccountNr, info.BankId.Id, ref f);
-				if(f)
+				bool found = false;
+				Interop.FibuSDK.BankInfo bi = FindMatchingBankVerbindung(pk, info.AccountNr, info.BankId.Id, ref found);
+				if(found)
 				{
 					if(bi != null)
 					{
@@ -155,7 +155,7 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 						pkBVID = pkBVID.Substring(0, 11);
 					}
 					string BVID = pkBVID;
-					bool loop = false;
+					bool freeIdFound = false;
 					for(int i = 1; i < 100; i++)
 					{
 						if(bi.Lesen(pk.PkNr, BVID) == 0)
@@ -164,14 +164,14 @@ namespace Belvara.EBPP.NORSAVAN.PAYNET
 						}
 						else
 						{
-							loop = true;
+							freeIdFound = true;
 							break;
 						}
 					}
 					
 					// If all 99 suffixes are taken, no bank connection is added and only the
 					// creditor record is written.
-					if(loop)
+					if(freeIdFound)
 					{
 						bi.BVId = BVID;
 						bi.PkNr = pk.PkNr;
