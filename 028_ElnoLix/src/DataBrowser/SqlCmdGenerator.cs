@@ -31,7 +31,7 @@ namespace ElnoLix.DataBrowser
             string orgFieldName = "";
             string fieldList = "";
             string primeKey = "";
-            string str4 = "";
+            string remainder = "";
             string separator = "";
             try
             {
@@ -42,20 +42,20 @@ namespace ElnoLix.DataBrowser
                     {
                         primeKey = brwConfig.KonfigView.GRID.PRIMEKEY;
                         found = false;
-                        str4 = brwConfig.KonfigView.GRID.DATASET.FIELDLIST;
-                        str4 = str4.Trim();
-                        location = str4.IndexOf("TOP ", StringComparison.OrdinalIgnoreCase);
+                        remainder = brwConfig.KonfigView.GRID.DATASET.FIELDLIST;
+                        remainder = remainder.Trim();
+                        location = remainder.IndexOf("TOP ", StringComparison.OrdinalIgnoreCase);
                         if (location == 0)
                         {
-                            str4 = str4.Substring(location + 4);
-                            str4 = str4.TrimStart(Array.Empty<char>());
-                            location = str4.IndexOf(" ");
+                            remainder = remainder.Substring(location + 4);
+                            remainder = remainder.TrimStart(Array.Empty<char>());
+                            location = remainder.IndexOf(" ");
                             if ((location <= 5) && (location != -1))
                             {
-                                str4 = str4.Substring(location + 1);
+                                remainder = remainder.Substring(location + 1);
                             }
                         }
-                        foreach (string field in str4.Split(new char[] { ',' }))
+                        foreach (string field in remainder.Split(new char[] { ',' }))
                         {
                             if (((field.Trim() != "") && (field.Trim() != "*")) && (field.IndexOf(".*") == -1))
                             {
@@ -69,17 +69,17 @@ namespace ElnoLix.DataBrowser
                             {
                                 if (fieldName[location].IndexOf(" as ", StringComparison.OrdinalIgnoreCase) != -1)
                                 {
-                                    str4 = fieldName[location].Substring(fieldName[location].IndexOf(" as ", StringComparison.OrdinalIgnoreCase) + 4);
-                                    fieldAlias[location] = str4.Trim().ToLower();
+                                    remainder = fieldName[location].Substring(fieldName[location].IndexOf(" as ", StringComparison.OrdinalIgnoreCase) + 4);
+                                    fieldAlias[location] = remainder.Trim().ToLower();
                                 }
                                 else if (fieldName[location].IndexOf(" ") != -1)
                                 {
-                                    str4 = fieldName[location].Substring(fieldName[location].IndexOf(" ") + 1);
-                                    while (str4.IndexOf(" ") != -1)
+                                    remainder = fieldName[location].Substring(fieldName[location].IndexOf(" ") + 1);
+                                    while (remainder.IndexOf(" ") != -1)
                                     {
-                                        str4 = str4.Substring(str4.IndexOf(" ") + 1);
+                                        remainder = remainder.Substring(remainder.IndexOf(" ") + 1);
                                     }
-                                    fieldAlias[location] = str4.Trim().ToLower();
+                                    fieldAlias[location] = remainder.Trim().ToLower();
                                 }
                                 else
                                 {
