@@ -28,7 +28,6 @@ namespace ELMStart.Model.Messages
             {
                 XmlDocument document = new XmlDocument();
                 document.Load(this.filename);
-                var documentelement = document.DocumentElement;
                 var messages = this.NodesByName(document, "DeclareSalary");
                 // A file without a DeclareSalary element in the declaration namespace is not a
                 // salary declaration and gives null; the debugger stops here only when one is
