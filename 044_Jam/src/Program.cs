@@ -677,7 +677,7 @@ namespace Jam
                 string path = Console.ReadLine();
                 try
                 {
-                    File.Copy(Path.Combine(path, "JamSettings.json"), Path.Combine(fullpath));
+                    File.Copy(Path.Combine(path, "JamSettings.json"), fullpath);
                 }
                 catch (IOException e)
                 {
@@ -685,10 +685,10 @@ namespace Jam
                 }
             }
 
-            string jsonsettings = File.ReadAllText(Path.Combine(fullpath));
+            string jsonsettings = File.ReadAllText(fullpath);
 
             JavaScriptSerializer serializer = new JavaScriptSerializer();
-            g_Settings = serializer.Deserialize<Settings>(jsonsettings.ToString());
+            g_Settings = serializer.Deserialize<Settings>(jsonsettings);
 
             // Command-line values override the file only when given; Verbose can only be switched
             // on this way, not off.
