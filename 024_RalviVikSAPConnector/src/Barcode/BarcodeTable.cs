@@ -24,26 +24,26 @@ namespace RalviVik.SAPConnector.Barcode
             // The table name "Barcodes" is required by ValidateDataTableStructure.
             data = new DataTable("Barcodes");
             
-            DataColumn dataColumn = new DataColumn("barcode", typeof(string));
+            DataColumn barcodeColumn = new DataColumn("barcode", typeof(string));
             // Setting a value longer than MaxLength makes DataRow throw, so over-long barcodes
             // fail while the table is filled, not at the remote call.
-            dataColumn.MaxLength = 40; //max 40 characters
+            barcodeColumn.MaxLength = 40; //max 40 characters
             
-            DataColumn dataColumn1 = new DataColumn("contRep", typeof(string));
-            dataColumn1.MaxLength = 40; //max 40 characters
+            DataColumn contRepColumn = new DataColumn("contRep", typeof(string));
+            contRepColumn.MaxLength = 40; //max 40 characters
             
-            DataColumn dataColumn2 = new DataColumn("docId", typeof(Int32));
+            DataColumn docIdColumn = new DataColumn("docId", typeof(Int32));
             
-            DataColumn dataColumn3 = new DataColumn("ardate", typeof(DateTime));
+            DataColumn arDateColumn = new DataColumn("ardate", typeof(DateTime));
             
-            DataColumn dataColumn4 = new DataColumn("docType", typeof(string));
-            dataColumn4.MaxLength = 20; //max 20 characters
+            DataColumn docTypeColumn = new DataColumn("docType", typeof(string));
+            docTypeColumn.MaxLength = 20; //max 20 characters
 
-            data.Columns.Add(dataColumn);
-            data.Columns.Add(dataColumn1);
-            data.Columns.Add(dataColumn2);
-            data.Columns.Add(dataColumn3);
-            data.Columns.Add(dataColumn4);
+            data.Columns.Add(barcodeColumn);
+            data.Columns.Add(contRepColumn);
+            data.Columns.Add(docIdColumn);
+            data.Columns.Add(arDateColumn);
+            data.Columns.Add(docTypeColumn);
         }
 
         /// <summary>
