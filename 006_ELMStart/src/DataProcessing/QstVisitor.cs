@@ -495,7 +495,7 @@ namespace ELMStart.DataProcessing
                 TaxAtSourceRecapitulationType taxAtSourceRecapitulationType = new TaxAtSourceRecapitulationType();
                 // Each cumulative amount below is marked specified only when it is non-zero, so
                 // zero amounts are left out of the XML. The handler must be attached before the
-                // assignments on lines 520 to 527 for this to work.
+                // assignments below for this to work.
                 taxAtSourceRecapitulationType.PropertyChanged += (sender, args) =>
                 {
                     TaxAtSourceRecapitulationType self = sender as TaxAtSourceRecapitulationType;
