@@ -423,11 +423,11 @@ namespace WinLohnBrowser
         public bool GetLL(int key, ref CTStruct.tagLINKEDLISTRECSTRU LL)
         {
             Type t = typeof(CTStruct.tagLINKEDLISTRECSTRU);
-            int Lenght = Marshal.SizeOf(t);
+            int length = Marshal.SizeOf(t);
             IntPtr p = IntPtr.Zero;
             IntPtr k = IntPtr.Zero;
 
-            p = Marshal.AllocCoTaskMem(Lenght);
+            p = Marshal.AllocCoTaskMem(length);
             k = Marshal.AllocCoTaskMem(10);
             Marshal.WriteInt32(k, 0, key);
 
@@ -469,11 +469,11 @@ namespace WinLohnBrowser
         public string GetSysText(int key)
         {
             Type t = typeof(CTStruct.SYSLISTTEXTRECSTRU);
-            int Lenght = Marshal.SizeOf(t);
+            int length = Marshal.SizeOf(t);
             IntPtr p = IntPtr.Zero;
             IntPtr k = IntPtr.Zero;
 
-            p = Marshal.AllocCoTaskMem(Lenght + 80);
+            p = Marshal.AllocCoTaskMem(length + 80);
             k = Marshal.AllocCoTaskMem(4);
             Marshal.WriteInt32(k, 0, key);
 
@@ -485,7 +485,7 @@ namespace WinLohnBrowser
                 CTStruct.SYSLISTTEXTRECSTRU tt;
                 tt = (CTStruct.SYSLISTTEXTRECSTRU)Marshal.PtrToStructure(p, t);
                 string test;
-                test = Marshal.PtrToStringAnsi((IntPtr)(p.ToInt64() + Lenght), Vlen - Lenght - 1);
+                test = Marshal.PtrToStringAnsi((IntPtr)(p.ToInt64() + length), Vlen - length - 1);
                 Marshal.FreeCoTaskMem(k);
                 Marshal.FreeCoTaskMem(p);
                 return test;
@@ -507,11 +507,11 @@ namespace WinLohnBrowser
             ort = string.Empty;
             plzOrt = new CTStruct.PLZORTRECSTRU();
             Type t = typeof(CTStruct.PLZORTRECSTRU);
-            int Lenght = Marshal.SizeOf(t);
+            int length = Marshal.SizeOf(t);
             IntPtr p = IntPtr.Zero;
             IntPtr k = IntPtr.Zero;
 
-            p = Marshal.AllocCoTaskMem(Lenght + 80);
+            p = Marshal.AllocCoTaskMem(length + 80);
             k = Marshal.AllocCoTaskMem(4);
             Marshal.WriteInt32(k, 0, key);
 
@@ -522,7 +522,7 @@ namespace WinLohnBrowser
                 ctree.WL_ReReadVRecord(PlzOrtDataHandle, p, Vlen);
                 plzOrt = (CTStruct.PLZORTRECSTRU)Marshal.PtrToStructure(p, t);
                 Int64 i = p.ToInt64();
-                ort = Marshal.PtrToStringAnsi((IntPtr)(i + Lenght), Vlen - Lenght - 1);
+                ort = Marshal.PtrToStringAnsi((IntPtr)(i + length), Vlen - length - 1);
                 ort = ort.Trim();
                 Marshal.FreeCoTaskMem(k);
                 Marshal.FreeCoTaskMem(p);
@@ -781,9 +781,9 @@ namespace WinLohnBrowser
             bank = new CTStruct.BANKENVERZRECSTRU();
             strasse = "";
             Type t = typeof(CTStruct.BANKENVERZRECSTRU);
-            int Lenght = Marshal.SizeOf(t);
+            int length = Marshal.SizeOf(t);
             IntPtr p = IntPtr.Zero;
-            p = Marshal.AllocCoTaskMem(Lenght + 80); // nix messen
+            p = Marshal.AllocCoTaskMem(length + 80); // nix messen
 
             if (ctree.WL_GetRecord1(ClearingDataHandle, 2, key, p) == 0)
             {
@@ -792,7 +792,7 @@ namespace WinLohnBrowser
                 ctree.WL_ReReadVRecord(ClearingDataHandle, p, Vlen);
                 bank = (CTStruct.BANKENVERZRECSTRU)Marshal.PtrToStructure(p, t);
                 Int64 i = p.ToInt64();
-                strasse = Marshal.PtrToStringAnsi((IntPtr)(i + Lenght), Vlen - Lenght - 1);
+                strasse = Marshal.PtrToStringAnsi((IntPtr)(i + length), Vlen - length - 1);
 
 
                 string[] cc = bank.clearingnr.Split("_".ToCharArray());
@@ -816,10 +816,10 @@ namespace WinLohnBrowser
         {
             bank = new CTStruct.BANKENVERZRECSTRU();
             Type t = typeof(CTStruct.BANKENVERZRECSTRU);
-            int Lenght = Marshal.SizeOf(t);
+            int length = Marshal.SizeOf(t);
             IntPtr p = IntPtr.Zero;
             IntPtr k = IntPtr.Zero;
-            p = Marshal.AllocCoTaskMem(Lenght + 80); // nix messen
+            p = Marshal.AllocCoTaskMem(length + 80); // nix messen
             k = Marshal.AllocCoTaskMem(4);
             Marshal.WriteInt32(k, 0, key);
 
@@ -830,7 +830,7 @@ namespace WinLohnBrowser
                 ctree.WL_ReReadVRecord(ClearingDataHandle, p, Vlen);
                 bank = (CTStruct.BANKENVERZRECSTRU)Marshal.PtrToStructure(p, t);
                 Int64 i = p.ToInt64();
-                strasse = Marshal.PtrToStringAnsi((IntPtr)(i + Lenght), Vlen - Lenght - 1);
+                strasse = Marshal.PtrToStringAnsi((IntPtr)(i + length), Vlen - length - 1);
 
 
                 string[] cc = bank.clearingnr.Split("_".ToCharArray());
