@@ -358,15 +358,15 @@ namespace ElnoLix.DataBrowser
             List<string> configFields = new List<string>();
             List<string> statementFields = new List<string>();
             string selectPart = "";
-            string item = "";
+            string fieldPart = "";
             string fromPart = "";
-            string str4 = "";
+            string fieldList = "";
             try
             {
                 if (!string.IsNullOrEmpty(DataSet.FIELDLIST))
                 {
-                    str4 = DataSet.FIELDLIST.Trim();
-                    foreach (string field in str4.Split(new char[] { ',' }))
+                    fieldList = DataSet.FIELDLIST.Trim();
+                    foreach (string field in fieldList.Split(new char[] { ',' }))
                     {
                         if (((field.Trim() != "") && (field.Trim() != "*")) && (field.IndexOf(".*") == -1))
                         {
@@ -380,25 +380,25 @@ namespace ElnoLix.DataBrowser
                     location = DataSet.COMPLETESTATEMENT.IndexOf(" FROM ", StringComparison.OrdinalIgnoreCase);
                     if (location != -1)
                     {
-                        item = DataSet.COMPLETESTATEMENT.Substring(0, location);
+                        fieldPart = DataSet.COMPLETESTATEMENT.Substring(0, location);
                         fromPart = DataSet.COMPLETESTATEMENT.Substring(location);
-                        location = item.IndexOf("SELECT ", StringComparison.OrdinalIgnoreCase);
+                        location = fieldPart.IndexOf("SELECT ", StringComparison.OrdinalIgnoreCase);
                         if (location != -1)
                         {
-                            selectPart = item.Substring(0, location + 7);
-                            item = item.Substring(location + 7);
+                            selectPart = fieldPart.Substring(0, location + 7);
+                            fieldPart = fieldPart.Substring(location + 7);
                         }
                     }
                     else
                     {
                         return;
                     }
-                    if ((item.Trim() == "") && (item.Trim() == "*") && (item.IndexOf(".*") != -1))
+                    if ((fieldPart.Trim() == "") && (fieldPart.Trim() == "*") && (fieldPart.IndexOf(".*") != -1))
                     {
                         return;
                     }
-                    str4 = item.Trim();
-                    foreach (string field in str4.Split(new char[] { ',' }))
+                    fieldList = fieldPart.Trim();
+                    foreach (string field in fieldList.Split(new char[] { ',' }))
                     {
                         statementFields.Add(field.Trim());
                     }
@@ -406,7 +406,7 @@ namespace ElnoLix.DataBrowser
                     {
                         return;
                     }
-                    str4 = "";
+                    fieldList = "";
                     for (location = 0; location < configFields.Count; location++)
                     {
                         found = false;
@@ -421,12 +421,12 @@ namespace ElnoLix.DataBrowser
                         }
                         if (!found)
                         {
-                            str4 = str4 + ", " + configFields[location].ToString();
+                            fieldList = fieldList + ", " + configFields[location].ToString();
                         }
                     }
-                    if (!string.IsNullOrEmpty(str4))
+                    if (!string.IsNullOrEmpty(fieldList))
                     {
-                        DataSet.COMPLETESTATEMENT = selectPart + item + str4 + fromPart;
+                        DataSet.COMPLETESTATEMENT = selectPart + fieldPart + fieldList + fromPart;
                     }
                 }
             }
