@@ -399,8 +399,8 @@ namespace Brirelio.Elm.Transmitter
             if (_clientCredentials.ServiceCertificate.DefaultCertificate != null)
             {
                 // set identitiy to common name of service
-                string http = GetCommonName(_clientCredentials.ServiceCertificate.DefaultCertificate);
-                EndpointIdentity serviceIdentity = EndpointIdentity.CreateDnsIdentity(http);
+                string commonName = GetCommonName(_clientCredentials.ServiceCertificate.DefaultCertificate);
+                EndpointIdentity serviceIdentity = EndpointIdentity.CreateDnsIdentity(commonName);
 
                 proxy = _channelFactory.CreateChannel(new EndpointAddress(Uri, serviceIdentity));
             }
