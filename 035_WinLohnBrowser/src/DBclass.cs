@@ -947,13 +947,13 @@ namespace WinLohnBrowser
             bool exists1 = false;
             bool exists2 = false;
 
-            bool ex1 = !string.IsNullOrWhiteSpace(fullFileName1);
-            bool ex2 = !string.IsNullOrWhiteSpace(fullFileName2);
+            bool given1 = !string.IsNullOrWhiteSpace(fullFileName1);
+            bool given2 = !string.IsNullOrWhiteSpace(fullFileName2);
 
             bool file1NotFound = false;
             bool file2NotFound = false;
 
-            if (ex1)
+            if (given1)
             {
                 exists1 = File.Exists(fullFileName1);
                 file1NotFound = !exists1;
@@ -961,7 +961,7 @@ namespace WinLohnBrowser
             else
                 file1NotFound = false;
 
-            if (ex2)
+            if (given2)
             {
                 exists2 = File.Exists(fullFileName2);
                 file2NotFound = !exists2;
