@@ -57,8 +57,7 @@ namespace WelriFen.Common
                     {
                         // Only the first entry of the recent client list is used; a missing value
                         // gives an empty string.
-                        string mandantList = key.GetValue("Man1", "").ToString();
-                        m_FullyQualifiedMandantDir = mandantList;
+                        m_FullyQualifiedMandantDir = key.GetValue("Man1", "").ToString();
                     }
                 }
                 return m_FullyQualifiedMandantDir;
