@@ -223,8 +223,8 @@ namespace Brirelio.Elm.Transmitter
 
                     symAlg.Key = keyPass;
 
-                    var phee = xenc.DecryptData(encData, symAlg);
-                    xenc.ReplaceData((XmlElement)xmlBodyNode, phee);
+                    var decryptedBody = xenc.DecryptData(encData, symAlg);
+                    xenc.ReplaceData((XmlElement)xmlBodyNode, decryptedBody);
                 }
 
 
