@@ -484,11 +484,11 @@ namespace WinLohnBrowser
                 ctree.WL_ReReadVRecord(SystemTexteDataHandle, p, Vlen);
                 CTStruct.SYSLISTTEXTRECSTRU tt;
                 tt = (CTStruct.SYSLISTTEXTRECSTRU)Marshal.PtrToStructure(p, t);
-                string test;
-                test = Marshal.PtrToStringAnsi((IntPtr)(p.ToInt64() + length), Vlen - length - 1);
+                string sysText;
+                sysText = Marshal.PtrToStringAnsi((IntPtr)(p.ToInt64() + length), Vlen - length - 1);
                 Marshal.FreeCoTaskMem(k);
                 Marshal.FreeCoTaskMem(p);
-                return test;
+                return sysText;
             }
             Marshal.FreeCoTaskMem(k);
             Marshal.FreeCoTaskMem(p);
