@@ -134,11 +134,11 @@ namespace Belvara.Addin.Konsoli
 					// range is deleted, whatever its source.
 					if (DeleteBooking)
 					{
-						BookViewAcc bvFrom = new BookViewAcc(manTo);
-						bvFrom.AccId = destKontoNr;
-						bvFrom.DateFrom = dateFrom;
-						bvFrom.DateTo = dateTo;
-						foreach (OBuchung bk in bvFrom)
+						BookViewAcc bvTo = new BookViewAcc(manTo);
+						bvTo.AccId = destKontoNr;
+						bvTo.DateFrom = dateFrom;
+						bvTo.DateTo = dateTo;
+						foreach (OBuchung bk in bvTo)
 						{
 							sts = manTo.BelegLoeschen(bk.BelegNr);
 							konsLog.CheckCancel();
@@ -165,11 +165,11 @@ namespace Belvara.Addin.Konsoli
 						mon = new MonthTotal(0);
 					}
 
-					BookViewAcc bvFrom2 = new BookViewAcc(manFrom);
-					bvFrom2.AccId = ktoFrom.KontoNr;
-					bvFrom2.DateFrom = dateFrom;
-					bvFrom2.DateTo = dateTo;
-					foreach (OBuchung bk in bvFrom2)
+					BookViewAcc bvFrom = new BookViewAcc(manFrom);
+					bvFrom.AccId = ktoFrom.KontoNr;
+					bvFrom.DateFrom = dateFrom;
+					bvFrom.DateTo = dateTo;
+					foreach (OBuchung bk in bvFrom)
 					{
 						// An intercompany booking is also booked separately, yet still enters the
 						// month total below.
