@@ -221,16 +221,16 @@ namespace ElnoLix.DataBrowser
                             dataSet.FIELDLIST = "*";
                         }
                         str = this.ReplaceBadNames(dataSet.FIELDLIST);
-                        int num = int.Parse(brwConfig.KonfigView.WINDOW.RECLIMIT);
-                        if (((isPaging && (brwConfig.KonfigView.WINDOW.RECLIMITENABLED == "true")) && (num > 0)))
+                        int recLimit = int.Parse(brwConfig.KonfigView.WINDOW.RECLIMIT);
+                        if (((isPaging && (brwConfig.KonfigView.WINDOW.RECLIMITENABLED == "true")) && (recLimit > 0)))
                         {
                             if (str.IndexOf("DISTINCT ", StringComparison.OrdinalIgnoreCase) == 0)
                             {
-                                str = str.Replace("DISTINCT ", "DISTINCT TOP " + num.ToString() + " ");
+                                str = str.Replace("DISTINCT ", "DISTINCT TOP " + recLimit.ToString() + " ");
                             }
                             else
                             {
-                                str = "TOP " + num.ToString() + " " + str;
+                                str = "TOP " + recLimit.ToString() + " " + str;
                             }
                         }
                         this.m_SQLStatement = "SELECT :FIELDLIST FROM :TABLENAME";
@@ -313,12 +313,12 @@ namespace ElnoLix.DataBrowser
             {
                 if ((brwConfig.dbColumnFormatList == null) || (brwConfig.dbColumnFormatList.Count == 0))
                 {
-                    int num = -1;
+                    int columnCount = -1;
                     if (brwConfig.dbColumn != null)
                     {
-                        num = brwConfig.dbColumn.Length;
+                        columnCount = brwConfig.dbColumn.Length;
                     }
-                    if (num > 0)
+                    if (columnCount > 0)
                     {
                         string format = "SELECT Tabelle+\".\"+Feld as tblfld, Definition FROM FldDef WHERE (DefTyp = \"Format\") ORDER BY tblfld";
                         if (((this.m_WaWiData.Open(format) == 0) && (this.m_WaWiData.RecordCount > 0)))
@@ -478,7 +478,7 @@ namespace ElnoLix.DataBrowser
 
         public int GetTotalRecords(BrowserKonfig brwConfig)
         {
-            int num = 0;
+            int totalRecords = 0;
             StringBuilder builder = new StringBuilder();
             string str = "";
             try
@@ -502,14 +502,14 @@ namespace ElnoLix.DataBrowser
                 }
                 if (string.IsNullOrEmpty(brwConfig.TableName) && string.IsNullOrEmpty(str))
                 {
-                    return num;
+                    return totalRecords;
                 }
-                bool flag = false;
+                bool hasWhere = false;
                 if (!string.IsNullOrEmpty(str))
                 {
                     if (str.IndexOf(" WHERE ", StringComparison.OrdinalIgnoreCase) != -1)
                     {
-                        flag = true;
+                        hasWhere = true;
                     }
                     brwConfig.TableName = str;
                 }
@@ -527,7 +527,7 @@ namespace ElnoLix.DataBrowser
                 if (!string.IsNullOrEmpty(dataSet.FILTERFIELD))
                 {
                     str = this.ReplaceBadNames(dataSet.FILTERFIELD);
-                    if (flag)
+                    if (hasWhere)
                     {
                         this.m_SQLStatement = " AND (:FILTERFIELD = :FILTERVALUE)";
                     }
@@ -559,7 +559,7 @@ namespace ElnoLix.DataBrowser
                 {
                     if ((this.m_WaWiData.Open(str) != 1) && (this.m_WaWiData.ColCount > 0))
                     {
-                        num = int.Parse(this.m_WaWiData.ColValue(0).ToString());
+                        totalRecords = int.Parse(this.m_WaWiData.ColValue(0).ToString());
                     }
                 }
                 finally
@@ -567,7 +567,7 @@ namespace ElnoLix.DataBrowser
                     this.m_WaWiData.Close();
                 }
 
-                return num;
+                return totalRecords;
             }
             catch (Exception)
             {
@@ -597,7 +597,7 @@ namespace ElnoLix.DataBrowser
         private string ReplaceBadNames(string strSource)
         {
             int index;
-            bool flag = false;
+            bool replaced = false;
             if (this.m_DbType == DbType.SQLExpress)
             {
                 string str = strSource.ToLower();
@@ -609,7 +609,7 @@ namespace ElnoLix.DataBrowser
                     if (str.IndexOf(newValue) == -1)
                     {
                         str = str.Replace(oldValue, newValue);
-                        flag = true;
+                        replaced = true;
                     }
                 }
                 oldValue = "curdate()";
@@ -618,7 +618,7 @@ namespace ElnoLix.DataBrowser
                 {
                     oldValue = str.Substring(index, 9);
                     str = str.Replace(oldValue, "CAST(CONVERT(CHAR(8),CURRENT_TIMESTAMP,112) AS DATETIME)");
-                    flag = true;
+                    replaced = true;
                 }
 
                 oldValue = "ifnull";
@@ -627,9 +627,9 @@ namespace ElnoLix.DataBrowser
                 {
                     oldValue = str.Substring(index, 6);
                     str = str.Replace(oldValue, "ISNULL");
-                    flag = true;
+                    replaced = true;
                 }
-                if (flag)
+                if (replaced)
                 {
                     return str;
                 }
@@ -977,23 +977,23 @@ namespace ElnoLix.DataBrowser
                         }
                         if (dBFieldType == typeof(bool))
                         {
-                            bool flag;
+                            bool boolValue;
                             try
                             {
                                 if (param_value == "1")
                                 {
-                                    flag = true;
+                                    boolValue = true;
                                 }
                                 else
                                 {
-                                    flag = Convert.ToBoolean(param_value);
+                                    boolValue = Convert.ToBoolean(param_value);
                                 }
                             }
                             catch (Exception)
                             {
-                                flag = false;
+                                boolValue = false;
                             }
-                            if (flag)
+                            if (boolValue)
                             {
                                 this.InterpreteParams(param_name, "1", ref strSQL);
                             }
