@@ -226,8 +226,8 @@ namespace Sage.SData.Service.SetupSSL
                     8
                 );
             keyGen.Init(genParams);
-            AsymmetricCipherKeyPair cakeyPair = keyGen.GenerateKeyPair();
-            certPrivateKey = cakeyPair.Private;
+            AsymmetricCipherKeyPair keyPair = keyGen.GenerateKeyPair();
+            certPrivateKey = keyPair.Private;
 
             # endregion
 
@@ -239,17 +239,17 @@ namespace Sage.SData.Service.SetupSSL
             certGen.SetNotBefore(validFrom);
             certGen.SetNotAfter(validTo);
             certGen.SetSubjectDN(certDN);
-            certGen.SetPublicKey(cakeyPair.Public);
+            certGen.SetPublicKey(keyPair.Public);
             certGen.SetSignatureAlgorithm(_signatureAlgorithm);
 
             // The authority key identifier names the root by its public key, subject and serial,
             // so clients can find the issuer.
-            GeneralNames subjectAltName = new GeneralNames(new GeneralName(caCert.SubjectDN));
+            GeneralNames authorityCertIssuer = new GeneralNames(new GeneralName(caCert.SubjectDN));
             BigInteger serialNumber = caCert.SerialNumber;
             SubjectPublicKeyInfo subjectPublicKeyInfo = SubjectPublicKeyInfoFactory.CreateSubjectPublicKeyInfo(caCert.GetPublicKey());
             AuthorityKeyIdentifier authorityKeyIdentifier = new AuthorityKeyIdentifier(
                     subjectPublicKeyInfo,
-                    subjectAltName,
+                    authorityCertIssuer,
                     serialNumber
                 );
             certGen.AddExtension(
