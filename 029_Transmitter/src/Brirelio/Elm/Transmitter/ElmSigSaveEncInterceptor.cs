@@ -319,7 +319,7 @@ namespace Brirelio.Elm.Transmitter
             securityHeaderXmlElement.PrependChild(importedEncKeyNode);
 
             ////append encrypted body content
-            EncryptedXml.ReplaceElement((XmlElement)nodeToSign, encData, true);
+            EncryptedXml.ReplaceElement(nodeToSign, encData, true);
 
         }
 
