@@ -107,7 +107,6 @@ namespace WinLohnBrowser
         /// </summary>
         public  void loadMessageFile()
         {
-            string p = Application.StartupPath;
             m_Messages.Clear();
             // If the file is missing, the list stays empty, so every lookup falls back to the
             // "Unbekannte Fehlermeldung" text or to the caller's default.
