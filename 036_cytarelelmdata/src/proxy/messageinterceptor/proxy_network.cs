@@ -193,7 +193,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
                 doc.SelectSingleNode(
                     "/soapenv:Envelope/soapenv:Header/wsse:Security/e:EncryptedKey",
                     nsmgr);
-            var enrcrypted = true;
+            var encrypted = true;
             if (keyNode != null)
             {
                 //解密body
@@ -254,7 +254,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
             }
             else
             {
-                enrcrypted = false;
+                encrypted = false;
             }
             // Check SOAP-Fault
 
@@ -268,7 +268,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
             {
                 RetrieveException(faultNode);
             }
-            if (!enrcrypted && faultNode == null && m_protectionLevel == ProtectionLevel.EncryptAndSign)
+            if (!encrypted && faultNode == null && m_protectionLevel == ProtectionLevel.EncryptAndSign)
             {
                 throw new MessageSecurityException(
                     "Der erforderliche Nachrichtenteil \"Body\", \"http://schemas.xmlsoap.org/soap/envelope/\" war nicht verschlüsselt.");
