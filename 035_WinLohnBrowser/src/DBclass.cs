@@ -351,26 +351,26 @@ namespace WinLohnBrowser
             }
             // The last argument is the maximum length of the variable part of a record. Tables
             // typed as String keep their variable text in the "_Variable Data_" column.
-            InitCtreeTable(frm_Firma, "FirmaHaupt", "pl_F0000.dat", typeof(CTStruct.FIRMARECSTRU), FileDesc.EVariableRecType.None, 8000);
-            InitCtreeTable(frm_FirmaAdresse, "FirmaAnschrift", "pl_F0003.dat", typeof(CTStruct.tagMINRECSTRU), FileDesc.EVariableRecType.String, 8000);
+            InitCtreeTable(frm_Firma, "FirmaHaupt", "pl_F0000.dat", typeof(CTStruct.FIRMARECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
+            InitCtreeTable(frm_FirmaAdresse, "FirmaAnschrift", "pl_F0003.dat", typeof(CTStruct.tagMINRECSTRU), FileDesc.EVariableRecType.String, MAX_RECORD_LEN);
 
-            InitCtreeTable(frm_Person, "PersHaupt", "pl_00000.dat", typeof(CTStruct.WL_RECSTRU), FileDesc.EVariableRecType.None, 8000);
-            InitCtreeTable(frm_Partner, "PersPartner", "pl_00001.dat", typeof(CTStruct.PARTNERNAMERECSTRU), FileDesc.EVariableRecType.None, 8000);
-            InitCtreeTable(frm_Laender, "VerzLaender", "pl_iso3166.dat", typeof(CTStruct.ISO_LAENDER_RECSTRU), FileDesc.EVariableRecType.None, 8000);
+            InitCtreeTable(frm_Person, "PersHaupt", "pl_00000.dat", typeof(CTStruct.WL_RECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
+            InitCtreeTable(frm_Partner, "PersPartner", "pl_00001.dat", typeof(CTStruct.PARTNERNAMERECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
+            InitCtreeTable(frm_Laender, "VerzLaender", "pl_iso3166.dat", typeof(CTStruct.ISO_LAENDER_RECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
             InitCtreeTable(frm_Adressen, "PersAdresse", "pl_00002.dat", typeof(CTStruct.ADRESSRECSTRU), FileDesc.EVariableRecType.String, 80);
-            InitCtreeTable(frm_Verguetung, "PersVerguet", "pl_00019.dat", typeof(CTStruct.VERGUETRECSTRU), FileDesc.EVariableRecType.None, 8000);
+            InitCtreeTable(frm_Verguetung, "PersVerguet", "pl_00019.dat", typeof(CTStruct.VERGUETRECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
             InitCtreeTable(frm_VerguetungDetails, "PersVerguetDet", "pl_00036.dat", typeof(CTStruct.VERGUETDETAILSRECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
-            InitCtreeTable(frm_Beguenstigter, "PersBeguenst", "pl_00020.dat", typeof(CTStruct.BEGUENSTRECSTRU), FileDesc.EVariableRecType.None, 8000);
-            InitCtreeTable(frm_Monat, "MonatHaupt", "pl_M0000.dat", typeof(CTStruct.MONATRECSTRU), FileDesc.EVariableRecType.None, 8000);
+            InitCtreeTable(frm_Beguenstigter, "PersBeguenst", "pl_00020.dat", typeof(CTStruct.BEGUENSTRECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
+            InitCtreeTable(frm_Monat, "MonatHaupt", "pl_M0000.dat", typeof(CTStruct.MONATRECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
             InitCtreeTable(frm_Fibuwahl, "Fibuwahl", "pl_Fibu1.dat", typeof(CTStruct.FIBUWAHLRECSTRU), FileDesc.EVariableRecType.String, 80);
             InitCtreeTable(frm_Waehrung, "VerzWaehrung", "pl_D0005.dat", typeof(CTStruct.tagMINRECSTRU), FileDesc.EVariableRecType.String, 80);
 
-            InitCtreeTable(frm_KontoWaehrung, "DefWKto", "pl_W0001.dat", typeof(CTStruct.WAEHRUNGENRECSTRU), FileDesc.EVariableRecType.None, 8000);
-            InitCtreeTable(frm_FirmaTexte, "FirmaPers", "pl_F0001.dat", typeof(CTStruct.tagMINRECSTRU), FileDesc.EVariableRecType.String, 8000);
+            InitCtreeTable(frm_KontoWaehrung, "DefWKto", "pl_W0001.dat", typeof(CTStruct.WAEHRUNGENRECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
+            InitCtreeTable(frm_FirmaTexte, "FirmaPers", "pl_F0001.dat", typeof(CTStruct.tagMINRECSTRU), FileDesc.EVariableRecType.String, MAX_RECORD_LEN);
 
             InitCtreeTable(frm_PersZus, "PersHauptZus", "pl_perszusatz.dat", typeof(CTStruct.PERS_ZUSATZDATEN_RECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
             InitCtreeTable(frm_PersTel, "PersTelefon", "pl_00004.dat", typeof(CTStruct.TELRECSTRU), FileDesc.EVariableRecType.String, 80);
-            InitCtreeTable(frm_PersLohncode, "PersLohncode", "pl_lohncoderec2.dat", typeof(CTStruct.LOHNCODERECSTRU2), FileDesc.EVariableRecType.None, 8000);
+            InitCtreeTable(frm_PersLohncode, "PersLohncode", "pl_lohncoderec2.dat", typeof(CTStruct.LOHNCODERECSTRU2), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
             InitCtreeTable(frm_PersAPL, "PersArbeitsplatz", "pl_persApl.dat", typeof(CTStruct.APL_REC), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
             InitCtreeTable(frm_Arbeitsplatz, "Arbeitsplatz", "pl_FirmaAPL.dat", typeof(CTStruct.ARBEITSPLATZ_RECSTRU), FileDesc.EVariableRecType.None, MAX_RECORD_LEN);
             // Notwendige Header-Daten für ISO20022
@@ -991,7 +991,7 @@ namespace WinLohnBrowser
         /// its previous descriptor and data.
         /// </summary>
         private void InitCtreeTable(DataForm frm, string NewfileName, string fileName, Type StructType, FileDesc.EVariableRecType bIsVariable = FileDesc.EVariableRecType.None,
-           int varlen = 8000)
+           int varlen = MAX_RECORD_LEN)
         {
             if (m_TextB != null)
             {
