@@ -363,7 +363,7 @@ public PresenterDataBrowser Presenter
 
 	private int findColumnID(string strFieldName)
 	{
-		int num = -1;
+		int columnIndex = -1;
 		for (int i = 0; i < ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.Count; i++)
 		{
 			// Reversing both strings turns "key ends with '.' + field name" into a prefix test,
@@ -372,11 +372,11 @@ public PresenterDataBrowser Presenter
 			// matching column wins, and -1 means no key ends that way.
 			if (Tools.ReverseString(((SubObjectBase)((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[i]).Key).IndexOf(Tools.ReverseString("." + strFieldName), StringComparison.OrdinalIgnoreCase) == 0)
 			{
-				num = i;
+				columnIndex = i;
 				break;
 			}
 		}
-		return num;
+		return columnIndex;
 	}
 
 	public void getKonfigGridColumns()
@@ -417,7 +417,7 @@ public PresenterDataBrowser Presenter
 			}
 		}
 		brwKonfig.KonfigView.GRID.COLUMNS = new CONFIGGRIDCOLUMN[count];
-		bool flag = false;
+		bool sortColumnFound = false;
 		for (int j = 0; j < count; j++)
 		{
 			// Columns are stored by visible position. Positions must be distinct and within
@@ -442,7 +442,7 @@ public PresenterDataBrowser Presenter
 			// order wins.
 			if (band.Columns[j].SortIndicator != SortIndicator.None && !band.Columns[j].Hidden)
 			{
-				flag = true;
+				sortColumnFound = true;
 				brwKonfig.KonfigView.GRID.SORTCOLUMN = band.Columns[j].Key;
 				if (band.Columns[j].SortIndicator == SortIndicator.Ascending)
 				{
@@ -456,7 +456,7 @@ public PresenterDataBrowser Presenter
 		}
 		// With no visible sorted column, the first visible column in position order becomes the
 		// ascending sort.
-		if (flag || brwKonfig.KonfigView.GRID.COLUMNS == null)
+		if (sortColumnFound || brwKonfig.KonfigView.GRID.COLUMNS == null)
 		{
 			return;
 		}
@@ -1404,24 +1404,24 @@ public FrmDataBrowser()
 				try
 				{
 					string key = browserKonfig.PrimeKey;
-					int num = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.IndexOf(browserKonfig.PrimeKey);
+					int columnIndex = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.IndexOf(browserKonfig.PrimeKey);
 					// The primary key is resolved like the grid columns. The suffix match runs
 					// only when the key has no dot.
-					if (num == -1)
+					if (columnIndex == -1)
 					{
 						int dotIndex = key.IndexOf(".");
 						if (dotIndex != -1)
 						{
 							key = key.Substring(dotIndex + 1);
-							num = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.IndexOf(key);
+							columnIndex = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.IndexOf(key);
 						}
-						if (num == -1 && dotIndex == -1)
+						if (columnIndex == -1 && dotIndex == -1)
 						{
 							key = browserKonfig.PrimeKey;
-							num = findColumnID(key);
-							if (num != -1)
+							columnIndex = findColumnID(key);
+							if (columnIndex != -1)
 							{
-								key = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[num].Key;
+								key = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns[columnIndex].Key;
 							}
 						}
 					}
@@ -1512,7 +1512,7 @@ public FrmDataBrowser()
 		updateViewLayout();
 		DisplayRecordInfo(initCurrentRec: false);
 		((UltraGridBase)ultraGrid1).DisplayLayout.AutoFitStyle = AutoFitStyle.None;
-		int num = 0;
+		int totalWidth = 0;
 		ColumnEnumerator enumerator = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.GetEnumerator();
 		try
 		{
@@ -1521,7 +1521,7 @@ public FrmDataBrowser()
 				UltraGridColumn current = enumerator.Current;
 				if (!current.Hidden)
 				{
-					num += current.Width;
+					totalWidth += current.Width;
 				}
 			}
 		}
@@ -1529,14 +1529,14 @@ public FrmDataBrowser()
 		{
 			((IDisposable)enumerator)?.Dispose();
 		}
-		if (num > 0)
+		if (totalWidth > 0)
 		{
 			// The dialog width becomes the visible column widths plus 190 for the side panel, if
 			// that fits the screen. Example: 120 + 200 + 150 + 190 = 660.
-			num += 190;
-			if (num < Screen.PrimaryScreen.WorkingArea.Width)
+			totalWidth += 190;
+			if (totalWidth < Screen.PrimaryScreen.WorkingArea.Width)
 			{
-				m_BrwLayout.DialogSizeWidth = num;
+				m_BrwLayout.DialogSizeWidth = totalWidth;
 			}
 			updateViewLayout();
 		}
@@ -1553,10 +1553,10 @@ public FrmDataBrowser()
 		saveFileDialog.Filter = "xlsx files (*.xlsx)|*.xlsx|All files (*.*)|*.*";
 		saveFileDialog.FilterIndex = 1;
 		DateTime now = DateTime.Now;
-		string text = "ddMMMyyyy";
+		string dateFormat = "ddMMMyyyy";
 		// Example name: "Export_<title>_<day><month abbreviation><year>.xlsx", with the month from
 		// the current culture.
-		saveFileDialog.FileName = "Export_" + FormTitel + "_" + now.ToString(text) + ".xlsx";
+		saveFileDialog.FileName = "Export_" + FormTitel + "_" + now.ToString(dateFormat) + ".xlsx";
 		if (saveFileDialog.ShowDialog() != DialogResult.OK)
 		{
 			return;
