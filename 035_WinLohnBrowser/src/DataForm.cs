@@ -107,7 +107,7 @@ namespace WinLohnBrowser
         /// columns. Every pair of rows is compared, and the first match selects the earlier row and
         /// colours both Record cells red.
         /// </summary>
-        bool DupllicatesRecords(int col, int row)
+        bool DuplicatesRecords(int col, int row)
         {
             int[] cols = new int[] { -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1 };
             int i = 0, k = 0;
@@ -386,7 +386,7 @@ namespace WinLohnBrowser
                     this.NextDouble(m_CGrid.CurrentCell.ColumnIndex, m_CGrid.CurrentCell.RowIndex);
                     break;
                 case 2:
-                    this.DupllicatesRecords(m_CGrid.CurrentCell.ColumnIndex, m_CGrid.CurrentCell.RowIndex);
+                    this.DuplicatesRecords(m_CGrid.CurrentCell.ColumnIndex, m_CGrid.CurrentCell.RowIndex);
                     break;
                 case 3:
                     this.DeleteRec(m_CGrid.CurrentCell.RowIndex);
