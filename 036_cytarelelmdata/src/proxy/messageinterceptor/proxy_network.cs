@@ -379,7 +379,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
 
         protected static void SignXml(XmlDocument Doc, X509Certificate2 cert, XmlElement securityHeaderXmlElement)
         {
-            var tsredId = CreateAndAppendTimestamp(Doc, securityHeaderXmlElement);
+            var timestampId = CreateAndAppendTimestamp(Doc, securityHeaderXmlElement);
             var bstId = CreateAndAppendBinarySecurityToken(Doc, cert, securityHeaderXmlElement);
             var bodyRef = AppendWsuIdToBody(Doc);
 
@@ -395,7 +395,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
             var timestampReference = new Reference();
             var timestampTransform = new XmlDsigExcC14NTransform();
             timestampReference.AddTransform(timestampTransform);
-            timestampReference.Uri = "#" + tsredId;
+            timestampReference.Uri = "#" + timestampId;
 
             var bodyReference = new Reference();
             var bodyTransform = new XmlDsigExcC14NTransform();
