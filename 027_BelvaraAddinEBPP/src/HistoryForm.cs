@@ -28,7 +28,7 @@ namespace Belvara.Addin.EBPP
 		/// Pixels added or removed per filter row. For example, three filter rows make the form and
 		/// the search box 66 pixels taller.
 		/// </summary>
-		private readonly int rowHight = 22;
+		private readonly int rowHeight = 22;
 		private BelvaraBindingList<DocuArchivItemWrapper> bindingList;
 
 		public HistoryForm()
@@ -152,14 +152,14 @@ namespace Belvara.Addin.EBPP
 		/// </summary>
 		private void SearchRowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
 		{
-			this.Height += rowHight;
-			this.searchBox.Height += rowHight;
+			this.Height += rowHeight;
+			this.searchBox.Height += rowHeight;
 		}
 
 		private void SearchRowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
 		{
-			this.searchBox.Height -= rowHight;
-			this.Height -= rowHight;
+			this.searchBox.Height -= rowHeight;
+			this.Height -= rowHeight;
 		}
 
 		private void SearchDataGridKeyPress(object sender, KeyPressEventArgs e)
