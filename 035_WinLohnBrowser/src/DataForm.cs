@@ -440,10 +440,10 @@ namespace WinLohnBrowser
                     }
                     else
                     {
-                        int img = fi.FieldType.FullName.IndexOf('[');
+                        int bracket = fi.FieldType.FullName.IndexOf('[');
                         // The element type is the array type name up to '[', so "System.Int32[]"
                         // gives System.Int32.
-                        ft1 = Type.GetType(fi.FieldType.FullName.Substring(0, img));
+                        ft1 = Type.GetType(fi.FieldType.FullName.Substring(0, bracket));
                     }
                 }
                 for (int i = 0; i < arrctr; i++)
@@ -1151,8 +1151,8 @@ namespace WinLohnBrowser
                     }
                     else
                     {
-                        int img = fi.FieldType.FullName.IndexOf('[');
-                        ft1 = Type.GetType(fi.FieldType.FullName.Substring(0, img));
+                        int bracket = fi.FieldType.FullName.IndexOf('[');
+                        ft1 = Type.GetType(fi.FieldType.FullName.Substring(0, bracket));
                     }
                 }
 
