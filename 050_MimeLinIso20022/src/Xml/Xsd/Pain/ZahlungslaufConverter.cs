@@ -238,7 +238,7 @@ namespace MimeLin.Iso20022.Xml.Xsd.Pain
             zahlungsempfaenger.Zahlungsreferenz = zahlungslaufTransaktion.Zahlungsreferenz;
             zahlungsempfaenger.QrReferenzTyp = zahlungslaufTransaktion.QrReferenzTyp;
 
-            zahlungsempfaenger.Purpose = GetPurpose(null); // CASE changed from param zweckZahlungsauftrag to forced Null - Ticket #78337
+            zahlungsempfaenger.Purpose = GetPurpose(null); // changed from param zweckZahlungsauftrag to forced null
 
             // SEPA payments always use NachVereinbarung; all other types take the charges rule of
             // the payment run, which may be null.
