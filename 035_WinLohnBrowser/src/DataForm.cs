@@ -798,11 +798,11 @@ namespace WinLohnBrowser
             "Options",
             FileDesc.EVariableRecType.None,
             8000);
-            DataForm DataForm5 = new DataForm();
-            DataForm5.m_fd = fd;
-            DataForm5.SetData(fd, false, null);
-            DataForm5.Text = "Optionen";        // Optionsdatei
-            DataRow[] drr = DataForm5.m_dt.Select("key = '1'");
+            DataForm optionsForm = new DataForm();
+            optionsForm.m_fd = fd;
+            optionsForm.SetData(fd, false, null);
+            optionsForm.Text = "Optionen";        // Optionsdatei
+            DataRow[] drr = optionsForm.m_dt.Select("key = '1'");
             if (drr != null && drr.Length > 0)
             {
                 Program.m_CommonDir = drr[0][5].ToString();
