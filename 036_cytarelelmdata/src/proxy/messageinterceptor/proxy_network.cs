@@ -347,7 +347,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
             securityHeaderXmlElement.Attributes.Append(mustUnderstand);
 
 
-            var ek = "ED-" + Guid.NewGuid();
+            var encryptedDataId = "ED-" + Guid.NewGuid();
             var body = (XmlElement)document.DocumentElement.GetElementsByTagName("Body", "http://schemas.xmlsoap.org/soap/envelope/")[0];
             var aes256 = new AesManaged { KeySize = 256, Mode = CipherMode.CBC };
 
@@ -355,7 +355,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
             var encryptedBody = exml.EncryptData(body, aes256, true);
 
             var encryptedData = new EncryptedData();
-            encryptedData.Id = ek;
+            encryptedData.Id = encryptedDataId;
             encryptedData.Type = "http://www.w3.org/2001/04/xmlenc#Content";
             encryptedData.EncryptionMethod = new EncryptionMethod("http://www.w3.org/2001/04/xmlenc#aes256-cbc");
             encryptedData.CipherData.CipherValue = encryptedBody;
@@ -369,7 +369,7 @@ namespace cytarel.elm.data.proxy.messageinterceptor
 
             var keyInfoNode = new KeyInfoNode(CreateSecurityTokenReference(document, cert));
             encryptedKey.KeyInfo.AddClause(keyInfoNode);
-            var dataReference = new DataReference(ek);
+            var dataReference = new DataReference(encryptedDataId);
             encryptedKey.ReferenceList.Add(dataReference);
 
             var keyNode = document.ImportNode(encryptedKey.GetXml(), true);
