@@ -66,7 +66,6 @@ namespace MimeLin.Iso20022.Xml.Xsd.Pain
                 Zahlungspflichtiger zahlungspflichtiger = null;
                 foreach (var zahlungslaufTransaktionenForCurrency in zahlungslaufTransaktionenForCurrencies)
                 {
-                    var waehrung = zahlungslaufTransaktionenForCurrency.Key.Item1;
                     var isSalaerzahlung = zahlungslaufTransaktionenForCurrency.Key.Item2;
                     var zahlungslaufTransaktionen = zahlungslaufTransaktionenForCurrency.Value;
 
@@ -98,8 +97,6 @@ namespace MimeLin.Iso20022.Xml.Xsd.Pain
             Logger.LogDebug(typeof(ZahlungslaufConverter), string.Format(CultureInfo.InvariantCulture, "ConvertToZahlungsauftrag --> Zahlungspflichtiger (B-Level) --> PaymentInformationIdentification: {0}", zahlungspflichtiger.PaymentInformationIdentification));
 
             zahlungspflichtiger.Zahlungsmethode = Zahlungsmethode.Überweisung;
-
-            var firstTransaction = zahlungslaufTransaktionen.First();
 
             // sala transactions are always a group transaction
             bool sammelbuchung;
