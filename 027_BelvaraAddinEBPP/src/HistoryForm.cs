@@ -250,8 +250,8 @@ namespace Belvara.Addin.EBPP
 					try
 					{
 						StringReader itemSr = new StringReader(child.OuterXml);
-						DocuArchivReturnItem dopp = (DocuArchivReturnItem)xml.Deserialize(itemSr);
-						this.bindingList.Add(new DocuArchivItemWrapper(dopp));
+						DocuArchivReturnItem returnItem = (DocuArchivReturnItem)xml.Deserialize(itemSr);
+						this.bindingList.Add(new DocuArchivItemWrapper(returnItem));
 					}
 					catch (Exception)
 					{
@@ -341,14 +341,14 @@ namespace Belvara.Addin.EBPP
 
 			foreach (var selectedRow in this.ablageDataGrid.SelectedRows)
 			{
-				var dopp = ((DocuArchivItemWrapper)((DataGridViewRow)selectedRow).DataBoundItem);
+				var rechnung = ((DocuArchivItemWrapper)((DataGridViewRow)selectedRow).DataBoundItem);
 				// The archive is marked CANCELED and the row removed only after the booking is
 				// reversed. A failed row stays in the list.
-				if (this.UndoRechnung(dopp))
+				if (this.UndoRechnung(rechnung))
 				{
-					this.archiv.UpdatePfad(dopp.WrappedItem.ID, 11, "CANCELED");
-					this.bindingList.Remove(dopp);
-					MessageBox.Show(string.Format(Properties.Resources.UndoSuccess, dopp.RechnungsNr), Properties.Resources.EBilling, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					this.archiv.UpdatePfad(rechnung.WrappedItem.ID, 11, "CANCELED");
+					this.bindingList.Remove(rechnung);
+					MessageBox.Show(string.Format(Properties.Resources.UndoSuccess, rechnung.RechnungsNr), Properties.Resources.EBilling, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			}
 
