@@ -947,10 +947,10 @@ namespace WinLohnBrowser
 
                             dtPers.Rows.Add(r);
                             string next_key = r[8].ToString();
-                            string name1 = r[3].ToString();
+                            string persName = r[3].ToString();
                             if (StatusBar != null)
                             {
-                                StatusBar.Text = "Tabelle:" + llDest.m2_FileName + " Mitarbeiter:" + name1;
+                                StatusBar.Text = "Tabelle:" + llDest.m2_FileName + " Mitarbeiter:" + persName;
                                 Application.DoEvents();
                             }
 
@@ -1033,7 +1033,7 @@ namespace WinLohnBrowser
                         Marshal.DestroyStructure(pS, t);
                         string Txt = t.InvokeMember(llDest.m1_Field.ToString(), BindingFlags.GetField
                             | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, o, null).ToString();
-                        string name1 = t.InvokeMember("name", BindingFlags.GetField
+                        string persName = t.InvokeMember("name", BindingFlags.GetField
                             | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, o, null).ToString();
                         t.InvokeMember("pnr", BindingFlags.GetField
                             | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, o, null).ToString();
@@ -1065,7 +1065,7 @@ namespace WinLohnBrowser
                             }
                             if (StatusBar != null)
                             {
-                                StatusBar.Text = "LinkedList:" + llDest.m2_FileName + " Mitarbeiter:" + name1;
+                                StatusBar.Text = "LinkedList:" + llDest.m2_FileName + " Mitarbeiter:" + persName;
                                 Application.DoEvents();
                             }
                             // gehe Kette durch
@@ -1092,7 +1092,7 @@ namespace WinLohnBrowser
                                     }
                                     else
                                     {
-                                        SQLfile.Write("ERROR in LinkedLis: " + fdMand.m_NewFileName + " Mitarbeiter:" + name1 + ";\n");
+                                        SQLfile.Write("ERROR in LinkedLis: " + fdMand.m_NewFileName + " Mitarbeiter:" + persName + ";\n");
                                     }
                                 }
                             }
