@@ -200,9 +200,9 @@ namespace cytarel.elm.data.proxy.messageinterceptor
                 var dataNode = keyNode.SelectSingleNode(".//ds:X509Data",
                                                         nsmgr);
                 //fix wrong encryption of swisdec
-                var oid = dataNode.ParentNode.ParentNode;
-                oid.RemoveAll();
-                oid.AppendChild(dataNode);
+                var keyInfoNode = dataNode.ParentNode.ParentNode;
+                keyInfoNode.RemoveAll();
+                keyInfoNode.AppendChild(dataNode);
 
                 var containerNode =
                     doc.SelectSingleNode("/soapenv:Envelope/soapenv:Body/e:EncryptedData",
