@@ -959,7 +959,7 @@ namespace Kalkulation
 			{
 				using ( OleDbCommand Cmd = Conn.CreateCommand() )
 				{
-					Cmd.CommandText = String.Format( @"select * FROM WS_ARTPREISSCHEMAS" );
+					Cmd.CommandText = @"select * FROM WS_ARTPREISSCHEMAS";
 
 					using ( OleDbDataReader DR = Cmd.ExecuteReader() )
 					{
@@ -1009,7 +1009,7 @@ namespace Kalkulation
 			{
 				using ( OleDbCommand Cmd = Conn.CreateCommand() )
 				{
-					Cmd.CommandText = String.Format( @"select * from Preisliste" );
+					Cmd.CommandText = @"select * from Preisliste";
 
 					using ( OleDbDataReader DR = Cmd.ExecuteReader() )
 					{
@@ -1036,7 +1036,7 @@ namespace Kalkulation
 				using ( OleDbCommand Cmd = Conn.CreateCommand() )
 				{
 					// GROUP BY lists each supplier once, however many articles it is linked to.
-					Cmd.CommandText = String.Format( @"select pk.ID, pk.Bezeichnung from ArtikelLieferant al join PKKredi pk on al.PKKrediID=pk.ID GROUP BY pk.ID, pk.Bezeichnung ORDER BY pk.Bezeichnung" );
+					Cmd.CommandText = @"select pk.ID, pk.Bezeichnung from ArtikelLieferant al join PKKredi pk on al.PKKrediID=pk.ID GROUP BY pk.ID, pk.Bezeichnung ORDER BY pk.Bezeichnung";
 
 					using ( OleDbDataReader DR = Cmd.ExecuteReader() )
 					{
@@ -1060,7 +1060,7 @@ namespace Kalkulation
 			{
 				using ( OleDbCommand Cmd = Conn.CreateCommand() )
 				{
-					Cmd.CommandText = String.Format( @"select * from SelCodes" );
+					Cmd.CommandText = @"select * from SelCodes";
 
 					using ( OleDbDataReader DR = Cmd.ExecuteReader() )
 					{
@@ -1087,7 +1087,7 @@ namespace Kalkulation
 			{
 				using ( OleDbCommand Cmd = Conn.CreateCommand() )
 				{
-					Cmd.CommandText = String.Format( @"select  * from syscolumns where id = object_id('Artikel')" );
+					Cmd.CommandText = @"select  * from syscolumns where id = object_id('Artikel')";
 
 					using ( OleDbDataReader DR = Cmd.ExecuteReader() )
 					{
@@ -1105,7 +1105,7 @@ namespace Kalkulation
 			{
 				using ( OleDbCommand Cmd = Conn.CreateCommand() )
 				{
-					Cmd.CommandText = String.Format( @"select  * from syscolumns where id = object_id('Warengruppe')" );
+					Cmd.CommandText = @"select  * from syscolumns where id = object_id('Warengruppe')";
 
 					using ( OleDbDataReader DR = Cmd.ExecuteReader() )
 					{
@@ -1121,7 +1121,7 @@ namespace Kalkulation
 			{
 				using ( OleDbCommand Cmd = Conn.CreateCommand() )
 				{
-					Cmd.CommandText = String.Format( @"select  * from syscolumns where id = object_id('PKKredi')" );
+					Cmd.CommandText = @"select  * from syscolumns where id = object_id('PKKredi')";
 
 					using ( OleDbDataReader DR = Cmd.ExecuteReader() )
 					{
