@@ -286,7 +286,6 @@ namespace Sellaza.Epayment.Common.Service
             {
                 var stackFrame = new StackFrame(skipFrames);
                 var methodBase = stackFrame.GetMethod();
-                var type = methodBase.DeclaringType;
                 var name = methodBase.Name;
 
                 return name;
