@@ -320,9 +320,9 @@ namespace Belvara.Addin.FacilityWizard
 
             // After every change the spinner shows the current record's AccId, whatever was typed.
             // The description field is kept in step with it.
-            object obj = view.GetType().InvokeMember("Current", BindingFlags.GetProperty, null, view, null);
-            ((Spinner)sender).Text = (string)obj.GetType().InvokeMember("AccId", BindingFlags.GetProperty, null, obj, null);
-            editBkonto.Text = ((Konto)obj).Description;
+            object current = view.GetType().InvokeMember("Current", BindingFlags.GetProperty, null, view, null);
+            ((Spinner)sender).Text = (string)current.GetType().InvokeMember("AccId", BindingFlags.GetProperty, null, current, null);
+            editBkonto.Text = ((Konto)current).Description;
         }
 
 		/// <summary>
