@@ -6,7 +6,7 @@ namespace cytarel.elm.data.common
 {
 	public class WaitCursor : IDisposable
 	{
-		private static bool ErrorOccured { get; set; }
+		private static bool ErrorOccurred { get; set; }
 		private static int Count { get; set; }
 #nullable disable
 		private readonly Cursor _oldCursor;
@@ -47,8 +47,8 @@ namespace cytarel.elm.data.common
 			}
 
 			// After SetErrorOccured, the last dispose clears a Wait cursor that is still set.
-			// ErrorOccured is never reset.
-			if ((Count == 0) && (Mouse.OverrideCursor == Cursors.Wait) && ErrorOccured)
+			// ErrorOccurred is never reset.
+			if ((Count == 0) && (Mouse.OverrideCursor == Cursors.Wait) && ErrorOccurred)
 			{
 				Mouse.OverrideCursor = null;
 			}
@@ -56,7 +56,7 @@ namespace cytarel.elm.data.common
 
 		public static void SetErrorOccured()
 		{
-			ErrorOccured = true;
+			ErrorOccurred = true;
 		}
 	}
 }
