@@ -230,9 +230,9 @@ public PresenterDataBrowser Presenter
 			{
 				while (enumerator.MoveNext())
 				{
-					UltraGridColumn ugcol2 = enumerator.Current;
-					ugcol2.Hidden = false;
-					((SubObjectBase)ugcol2).Tag = null;
+					UltraGridColumn ugcol = enumerator.Current;
+					ugcol.Hidden = false;
+					((SubObjectBase)ugcol).Tag = null;
 				}
 			}
 			finally
@@ -314,12 +314,12 @@ public PresenterDataBrowser Presenter
 					}
 					else
 					{
-						ColumnEnumerator enumerator3 = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.GetEnumerator();
+						ColumnEnumerator fallbackEnumerator = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.GetEnumerator();
 						try
 						{
-							while (enumerator3.MoveNext())
+							while (fallbackEnumerator.MoveNext())
 							{
-								UltraGridColumn current = enumerator3.Current;
+								UltraGridColumn current = fallbackEnumerator.Current;
 								if (current.Hidden)
 								{
 									key = current.Key;
@@ -330,7 +330,7 @@ public PresenterDataBrowser Presenter
 						}
 						finally
 						{
-							((IDisposable)enumerator3)?.Dispose();
+							((IDisposable)fallbackEnumerator)?.Dispose();
 						}
 						num = ((UltraGridBase)ultraGrid1).DisplayLayout.Bands[0].Columns.IndexOf(key);
 					}
@@ -1584,9 +1584,9 @@ public FrmDataBrowser()
 			// instead.
 			System.Diagnostics.Process.Start(fileName);
 		}
-		catch (Exception ex2)
+		catch (Exception ex)
 		{
-			MessageBox.Show(Properties.Resources.BrwExportFileNichtOeffnen + "\r\n" + ex2.Message);
+			MessageBox.Show(Properties.Resources.BrwExportFileNichtOeffnen + "\r\n" + ex.Message);
 			try
 			{
 				System.Diagnostics.Process.Start("explorer.exe", Path.GetDirectoryName(fileName));
