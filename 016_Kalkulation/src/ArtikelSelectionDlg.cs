@@ -983,9 +983,9 @@ namespace Kalkulation
 			// The ? placeholder is bound to "" below, so groups with an empty name are skipped and
 			// do not duplicate the blank entry.
 			Warengruppen.SetFilter( "Bezeichnung <> ? Order By Bezeichnung" );
-			OleDbParameter authorIDParam = new OleDbParameter();
-			authorIDParam.Value = "";
-			Warengruppen.SetCommandParameters( new object[] { authorIDParam } );
+			OleDbParameter emptyBezeichnungParam = new OleDbParameter();
+			emptyBezeichnungParam.Value = "";
+			Warengruppen.SetCommandParameters( new object[] { emptyBezeichnungParam } );
 			Warengruppen.ReadRecord += Warengruppe_ReadRecord;
 			using ( OleDbConnection Conn = Program.g_SesamAMandant.GetConnection() )
 				Warengruppen.ProcessData( Conn, Liste );
