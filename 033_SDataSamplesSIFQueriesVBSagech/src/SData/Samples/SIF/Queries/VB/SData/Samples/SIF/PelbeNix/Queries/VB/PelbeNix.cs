@@ -239,10 +239,6 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
             ClientFeedEntry entry;
             SDataRequest request;
 
-            string pelbeNixUrl = Helper.GetPelbeNixUrl();
-            global::Sage.Common.Syndication.SDataUri sageUri = new global::Sage.Common.Syndication.SDataUri(pelbeNixUrl);
-            sageUri.AppendPath("Clients");
-
             entry = new ClientFeedEntry();
             // The client is read back first so that the PUT sends the fields the server already
             // holds, with only the name changed.
@@ -283,9 +279,6 @@ namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB {
 
             SDataRequest request;
 
-            string pelbeNixUrl = Helper.GetPelbeNixUrl();
-            global::Sage.Common.Syndication.SDataUri sageUri = new global::Sage.Common.Syndication.SDataUri(pelbeNixUrl);
-            sageUri.AppendPath("Clients");
             request = new SDataRequest(pUri, global::Sage.Integration.Messaging.Model.RequestVerb.DELETE);
             request.Send();
 
