@@ -5,7 +5,6 @@ using Sage.Integration.Client;
 using Sage.Integration.Messaging.Model;
 
 using Sage.Common.Syndication;
-using Sage.Integration.Messaging.Model;
 using SData.Samples.SIF.Common;
 
 namespace SData.Samples.SIF.Queries.VB.SData.Samples.SIF.PelbeNix.Queries.VB
