@@ -218,10 +218,6 @@ namespace SData.Samples.SIF.Privolia.Queries.CSharp
     {
       System.Console.WriteLine("Update an existing contact...");
 
-      //SData uri, create the Kontakt record
-      SDataUri kontaktUri = new SDataUri(Helper.GetSage50Url());
-      kontaktUri.AppendPath("Kontakte");
-
       //Create the feed entry and set some values
       KontaktFeedEntry entry = new KontaktFeedEntry();
 
@@ -271,10 +267,6 @@ namespace SData.Samples.SIF.Privolia.Queries.CSharp
     public static void Delete(System.Uri pUri)
     {
       System.Console.WriteLine("Delete an existing contact...");
-
-      //SData uri, create the Kontakt record
-      SDataUri kontaktUri = new SDataUri(Helper.GetSage50Url());
-      kontaktUri.AppendPath("Kontakte");
 
       //Delete an entry
       SDataRequest kontaktRequest = new SDataRequest(pUri, RequestVerb.DELETE);
