@@ -200,13 +200,13 @@ namespace Kalkulation
 			Offerte.Options[0] = Cvt2Int32(settingParts[0]);
 			Offerte.Options[1] = Cvt2Int32(settingParts[1]);
 			Offerte.Options[2] = Cvt2Int32(settingParts[2]);
-			string[] items = Resources.Str_ChartTyp.Split(";".ToCharArray());
-			comboBox_Charttyp.Items.AddRange(items);
+			string[] chartTypeNames = Resources.Str_ChartTyp.Split(";".ToCharArray());
+			comboBox_Charttyp.Items.AddRange(chartTypeNames);
 			// The combo boxes show the options of the sales tab because that tab is selected first
 			// in the constructor.
 			comboBox_Charttyp.SelectedIndex = Umsatz.Options[0];
-			string[] items2 = Resources.Str_LegendPosi.Split(";".ToCharArray());
-			comboBox_Legend.Items.AddRange(items2);
+			string[] legendPositionNames = Resources.Str_LegendPosi.Split(";".ToCharArray());
+			comboBox_Legend.Items.AddRange(legendPositionNames);
 			comboBox_Legend.SelectedIndex = Umsatz.Options[1];
 			// Currency rows are loaded once into dsWaehrung, before any ReadData method needs
 			// them.
@@ -486,20 +486,20 @@ namespace Kalkulation
 			}
 			// The open order amount comes from a second query on HEAD and uses the gross
 			// TotalDokLW, not the net figure charted above.
-			using (global::System.Data.OleDb.OleDbConnection oleDbConnection2 = Program.g_SesamAMandant.GetConnection())
+			using (global::System.Data.OleDb.OleDbConnection oleDbConnection = Program.g_SesamAMandant.GetConnection())
 			{
-				using (global::System.Data.OleDb.OleDbCommand oleDbCommand2 = oleDbConnection2.CreateCommand())
+				using (global::System.Data.OleDb.OleDbCommand oleDbCommand = oleDbConnection.CreateCommand())
 				{
-					oleDbCommand2.CommandText = " SELECT DokDat, LiefDat, TotalDokLW, Waehrung, Kurs FROM HEAD WHERE BuchTyp = 1 AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY DokDat ASC";
-					oleDbCommand2.Parameters.AddWithValue("@Von", threeYearsBack.AddDays(1.0).Date);
-					oleDbCommand2.Parameters.AddWithValue("@Bis", d.Date);
-					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand2.ExecuteReader(),"Header");
+					oleDbCommand.CommandText = " SELECT DokDat, LiefDat, TotalDokLW, Waehrung, Kurs FROM HEAD WHERE BuchTyp = 1 AND DokDat BETWEEN CAST(? AS DATETIME) AND CAST(? AS DATETIME) ORDER BY DokDat ASC";
+					oleDbCommand.Parameters.AddWithValue("@Von", threeYearsBack.AddDays(1.0).Date);
+					oleDbCommand.Parameters.AddWithValue("@Bis", d.Date);
+					dataSet = global::Kalkulation.ChefUebersichtDlg.ConvertDataReaderToDataSet(oleDbCommand.ExecuteReader(),"Header");
 				}
 			}
-			foreach (DataRow row2 in dataSet.Tables[0].Rows)
+			foreach (DataRow row in dataSet.Tables[0].Rows)
 			{
-				DateTime docDate = Cvt2DateTime(row2["DokDat"]);
-				decimal grossAmount = Cvt2Decimal(row2["TotalDokLW"]);
+				DateTime docDate = Cvt2DateTime(row["DokDat"]);
+				decimal grossAmount = Cvt2Decimal(row["TotalDokLW"]);
 				// The query already limits DokDat to the picked date, so every row read here
 				// passes this test.
 				if (docDate <= d)
