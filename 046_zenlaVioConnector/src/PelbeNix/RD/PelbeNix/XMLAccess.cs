@@ -114,19 +114,19 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             }
 
             // Up to three tries to create the COM application, with a 20 ms wait after each try.
-            // error is set to true on success, so the loop stops as soon as one try works. A
+            // success is set to true once a try works, so the loop stops there. A
             // reachable mApp from an earlier call is reused.
             if (mApp == null)
             {
                 int i = 0;
-                bool error = false;
-                while (i < 3 && !error)
+                bool success = false;
+                while (i < 3 && !success)
                 {
                     try
                     {
                         mApp = (obsaNex.Application)new COMHelperClass();
                         mApp.UIEnabled = false;
-                        error = true;
+                        success = true;
                         i++;
                     }
                     catch {}
