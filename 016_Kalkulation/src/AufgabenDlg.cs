@@ -413,8 +413,8 @@ namespace Kalkulation
                     string regelwerkSelect1 =
                         " SELECT ID, BestNr, Datum, TerminDatum, PKNr, PKBezeichnung, TotalLW, Waehrung, Kurs FROM Best " +
                         " WHERE Status = 'bestellt' " +
-                        " AND ((TerminDatum IS NOT NULL AND TerminDatum <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME)) " + 
-                        " OR (TerminDatum IS NULL AND Datum <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME))) " +
+                        " AND ((TerminDatum IS NOT NULL AND TerminDatum <= CAST('" + DateTime.Now.AddDays(MyDays).ToShortDateString() + "' AS DATETIME)) " + 
+                        " OR (TerminDatum IS NULL AND Datum <= CAST('" + DateTime.Now.AddDays(MyDays).ToShortDateString() + "' AS DATETIME))) " +
                         " ORDER BY BestNr ASC";
                     cmd1.CommandText = regelwerkSelect1;
 
@@ -555,8 +555,8 @@ namespace Kalkulation
                     string regelwerkSelect1 =
                         " SELECT HeadNr, DokNr, KdNr, Firma, TotalDokLW, Buchtyp, DokDat, LiefDat FROM HEAD " +
                         " WHERE Buchtyp = 1 " +
-                        " AND ((LiefDat IS NOT NULL AND LiefDat <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME)) " + 
-                        " OR (LiefDat IS NULL AND DokDat <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME))) " +
+                        " AND ((LiefDat IS NOT NULL AND LiefDat <= CAST('" + DateTime.Now.AddDays(MyDays).ToShortDateString() + "' AS DATETIME)) " + 
+                        " OR (LiefDat IS NULL AND DokDat <= CAST('" + DateTime.Now.AddDays(MyDays).ToShortDateString() + "' AS DATETIME))) " +
                         " ORDER BY DokNr ASC";
                     cmd1.CommandText = regelwerkSelect1;
 
@@ -674,8 +674,8 @@ namespace Kalkulation
                         "SELECT VLiefOP.ID, OPNr, RgNrLief, LieferantID, PKBezeichnung, Datum, Faellig, Zahlbed.TageNetto, Konditionen, TotalLW, Waehrung, Total FROM VLiefOP " +
                         " INNER JOIN Zahlbed ON VLiefOP.KonditionsTyp = Zahlbed.ZbId " +
                         " WHERE Verbucht = 0 " +
-                        " AND ((Faellig IS NOT NULL AND Faellig <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME)) " + 
-                        " OR (Faellig IS NULL AND DATEADD(day, Zahlbed.TageNetto, Datum) <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME))) " +
+                        " AND ((Faellig IS NOT NULL AND Faellig <= CAST('" + DateTime.Now.AddDays(MyDays).ToShortDateString() + "' AS DATETIME)) " + 
+                        " OR (Faellig IS NULL AND DATEADD(day, Zahlbed.TageNetto, Datum) <= CAST('" + DateTime.Now.AddDays(MyDays).ToShortDateString() + "' AS DATETIME))) " +
                         " ORDER BY OPNr ASC";
                     cmd1.CommandText = regelwerkSelect1;
 
@@ -699,7 +699,7 @@ namespace Kalkulation
                     // DateTime.MinValue plus the net days.
                     DateTime MyDatum = Cvt2DateTime(dr1["Datum"]);
                     MyTageNetto = Cvt2Int32(dr1["TageNetto"]);
-                    dr1["Faellig"] = MyDatum.AddDays((double)MyTageNetto);
+                    dr1["Faellig"] = MyDatum.AddDays(MyTageNetto);
                 }
 
                 int MyID = Cvt2Int32(dr1["ID"]);
@@ -813,8 +813,8 @@ namespace Kalkulation
                         " SELECT HeadNr, DokNr, KdNr, Firma, DokDat, Faellig, Zahlbed.TageNetto, Zahlbed.Text, TotalDokLW, Waehrung, TotalDok, Saldo FROM VHEAD " +
                         " INNER JOIN Zahlbed ON VHEAD.ZahlungId = Zahlbed.ZbId " +
                         " WHERE Buchtyp = 2 AND (Bezahlt = 'nein' OR Bezahlt = 'teil') " +
-                        " AND ((Faellig IS NOT NULL AND Faellig <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME)) " + 
-                        " OR (Faellig IS NULL AND DATEADD(day, Zahlbed.TageNetto, DokDat) <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME))) " +
+                        " AND ((Faellig IS NOT NULL AND Faellig <= CAST('" + DateTime.Now.AddDays(MyDays).ToShortDateString() + "' AS DATETIME)) " + 
+                        " OR (Faellig IS NULL AND DATEADD(day, Zahlbed.TageNetto, DokDat) <= CAST('" + DateTime.Now.AddDays(MyDays).ToShortDateString() + "' AS DATETIME))) " +
                         " ORDER BY DokNr ASC";
                     cmd1.CommandText = regelwerkSelect1;
 
@@ -833,7 +833,7 @@ namespace Kalkulation
                 {
                     DateTime MyDatum = Cvt2DateTime(dr1["DokDat"]);
                     MyTageNetto = Cvt2Int32(dr1["TageNetto"]);
-                    dr1["Faellig"] = MyDatum.AddDays((double)MyTageNetto);
+                    dr1["Faellig"] = MyDatum.AddDays(MyTageNetto);
                 }
 
                 int MyID = Cvt2Int32(dr1["HeadNr"]);
@@ -948,7 +948,7 @@ namespace Kalkulation
                         " SELECT Abo_Adresse.AboNr, Abo_Adresse.Auto_DokVorlageNr, Abo_DokVorlage.DokVorlage, Abo_Adresse.KdNr, Abo_Adresse.Firma, Abo_Adresse.AboTyp, Abo_Adresse.Rechnung_Naechste, Abo_Adresse.Zyklus, Abo_Adresse.RechZyklenAnzahl, Abo_Adresse.AboBegin, Abo_Adresse.ZyklenAnzahl, Abo_Adresse.RechZyklus " +
                         " FROM Abo_Adresse " +
                         " INNER JOIN Abo_DokVorlage ON (Abo_DokVorlage.Auto_DokVorlageNr = Abo_Adresse.Auto_DokVorlageNr) " +
-                        " WHERE Abo_Adresse.Aktiv = 1 AND Abo_Adresse.Rechnung_Naechste IS NOT NULL AND Rechnung_Naechste <= CAST('" + DateTime.Now.AddDays((double)MyDays).ToShortDateString() + "' AS DATETIME) " +
+                        " WHERE Abo_Adresse.Aktiv = 1 AND Abo_Adresse.Rechnung_Naechste IS NOT NULL AND Rechnung_Naechste <= CAST('" + DateTime.Now.AddDays(MyDays).ToShortDateString() + "' AS DATETIME) " +
                         " ORDER BY Abo_Adresse.AboNr";
                     cmd1.CommandText = regelwerkSelect1;
 
