@@ -1015,10 +1015,10 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                         }
                     }
 
-                    string filter1 = GenFilterFromRow1(curRow, ((System.Data.DataSet)pInDataDS).Tables[pTabName].PrimaryKey.ToArray(),
+                    string keyFilter = GenFilterFromRow1(curRow, ((System.Data.DataSet)pInDataDS).Tables[pTabName].PrimaryKey.ToArray(),
                                                        ((System.Data.DataSet)pInDataDS).Tables[pTabName].PrimaryKey.ToArray());
 
-                    var rows = ((System.Data.DataSet)this.mData).Tables[pTabName].Select(filter1, "", DataViewRowState.Deleted);
+                    var rows = ((System.Data.DataSet)this.mData).Tables[pTabName].Select(keyFilter, "", DataViewRowState.Deleted);
 
                     if (rows != null)
                     {
