@@ -702,7 +702,7 @@ namespace Kalkulation
 				case 1: 
 				case 2: 
 					// Lieferanten-Preise
-					dEinkaufspreis = GetLieferrantenPreis(SchemaRec.Einkaufspreis, rec.ArtikelID, rec.PKKrediID);
+					dEinkaufspreis = GetLieferantenPreis(SchemaRec.Einkaufspreis, rec.ArtikelID, rec.PKKrediID);
 					break;
 				case 3: 
 				case 4: 
@@ -740,7 +740,7 @@ namespace Kalkulation
 		/// Code 1 reads EPInklaktuell, code 2 EPExklaktuell. Without a matching row it returns 0,
 		/// and with several rows the last one wins.
 		/// </summary>
-		private decimal GetLieferrantenPreis(int iLieferrantenPreis, int ArtikelID, int PKKrediID) 
+		private decimal GetLieferantenPreis(int iLieferantenPreis, int ArtikelID, int PKKrediID) 
 		{
 			decimal dEinkaufspreis = 0;
 			using (OleDbConnection conn = Program.g_SesamAMandant.GetConnection())
@@ -753,11 +753,11 @@ namespace Kalkulation
 					{
 						while (rd.Read())
 						{
-							if(iLieferrantenPreis == 1)
+							if(iLieferantenPreis == 1)
 							{
 								dEinkaufspreis = Tools.ToDecimal(rd["EPInklaktuell"]);
 							}
-							if(iLieferrantenPreis == 2)
+							if(iLieferantenPreis == 2)
 							{
 								dEinkaufspreis = Tools.ToDecimal(rd["EPExklaktuell"]);
 							}
