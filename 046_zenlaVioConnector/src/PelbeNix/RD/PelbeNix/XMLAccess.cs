@@ -1041,10 +1041,10 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             string returnValue = string.Empty;
 
             int i = 0;
-            foreach (DataColumn cols in pKeyValueCols)
+            foreach (DataColumn col in pKeyValueCols)
             {
                 returnValue += pKeyNameCols[i] + "=";
-                returnValue += GenFilterValueFromColumn(cols, pRow);
+                returnValue += GenFilterValueFromColumn(col, pRow);
                 returnValue += " and ";
 
                 i++;
