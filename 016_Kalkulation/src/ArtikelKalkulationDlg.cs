@@ -488,7 +488,7 @@ namespace Kalkulation
 			List<CComBo> combo = new List<CComBo>();
 			// Entry 0 with empty text stands for "no formula". Selecting it clears the formula
 			// fields.
-			combo.Add(new CComBo((short)0, ""));
+			combo.Add(new CComBo(0, ""));
 
 			string sql = "select * from WS_ARTPREISFORMEL";
 
