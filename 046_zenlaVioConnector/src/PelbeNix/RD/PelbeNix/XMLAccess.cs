@@ -66,7 +66,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
 
         #endregion
 
-        #region Methodes
+        #region Methods
 
         internal bool PerformAccess()
         {

@@ -179,9 +179,9 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 
         #endregion delete
 
-        #region auxillary functions
+        #region auxiliary functions
 
-        #region auxillary help functions
+        #region auxiliary help functions
 
         internal override long GetTotalRecords()
         {
@@ -190,8 +190,8 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
             return this.mTotalRecords;
         }
 
-        #endregion auxillary help functions
+        #endregion auxiliary help functions
 
-        #endregion auxillary functions
+        #endregion auxiliary functions
     }
 }
