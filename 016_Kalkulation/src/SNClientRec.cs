@@ -25,13 +25,13 @@ namespace Kalkulation
 		}
 
 		/// <summary>
-		/// The property Currency stores into the field _currentcy; renaming either leaves the other
+		/// The property Currency stores into the field _currency; renaming either leaves the other
 		/// as is.
 		/// </summary>
-		private string _currentcy;
+		private string _currency;
 		public string Currency {
-			get { return _currentcy; }
-			set {_currentcy = value ;}
+			get { return _currency; }
+			set {_currency = value ;}
 		}
 
 		private string _contactPerson;
