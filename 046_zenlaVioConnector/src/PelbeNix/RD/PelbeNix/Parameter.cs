@@ -43,7 +43,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix {
             // The old rows are cleared first so the merge replaces rather than appends;
             // MissingSchemaAction.Ignore drops reply columns the template lacks.
             this.EmptyTableInclChild(this.Name);
-            ((System.Data.DataSet)(object)this.mData).Merge( _lDataSet, false,MissingSchemaAction.Ignore);
+            ((System.Data.DataSet)this.mData).Merge( _lDataSet, false,MissingSchemaAction.Ignore);
             // Accepting changes marks the merged rows unchanged, so a later update sends only new
             // edits.
             AcceptChangesInclChilds(this.Name);
@@ -51,7 +51,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix {
           // A failed update leaves the current data untouched rather than loading the error reply.
           case XMLAccess.CommandType.Update  : if (pCommandSuccessfully==true) {
             this.EmptyTableInclChild(this.Name);
-            ((System.Data.DataSet)(object)this.mData).Merge( _lDataSet, false,MissingSchemaAction.Ignore);
+            ((System.Data.DataSet)this.mData).Merge( _lDataSet, false,MissingSchemaAction.Ignore);
             AcceptChangesInclChilds(this.Name);
           }
           break;

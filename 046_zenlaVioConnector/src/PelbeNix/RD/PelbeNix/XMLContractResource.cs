@@ -216,13 +216,13 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             switch (pCommand)
             {
                 case XMLAccess.CommandType.Insert:
-                    data = (IDataSet)mData.GetChanges(DataRowState.Added);
+                    data = mData.GetChanges(DataRowState.Added);
                     break;
                 case XMLAccess.CommandType.Update:
-                    data = (IDataSet)mData.GetChanges(DataRowState.Modified);
+                    data = mData.GetChanges(DataRowState.Modified);
                     break;
                 case XMLAccess.CommandType.Delete:
-                    data = (IDataSet)mData.GetChanges(DataRowState.Deleted);
+                    data = mData.GetChanges(DataRowState.Deleted);
                     break;
             }
             return data;

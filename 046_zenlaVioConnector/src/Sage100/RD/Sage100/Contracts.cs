@@ -344,7 +344,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                         // The child resource runs the same operation on the shared mData with the
                         // combined parent filter, without sort, paging or field list; its rows
                         // land in mData, so the returned set is not used.
-                        IDataSet tResult = resource.Execute(mOperation, mConnection, mData, filter, string.Empty, (IPaging)null, new string[] { }, mInfoList);
+                        IDataSet tResult = resource.Execute(mOperation, mConnection, mData, filter, string.Empty, null, new string[] { }, mInfoList);
                     }
                     // Runs even when the load was skipped, so a child table is also marked loaded
                     // when its parent table has no rows and is not queried again.

@@ -43,7 +43,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 
                 CamTableSoc vDossierList;
 
-                vDossierList = (CamTableSoc)((obsaNex.IApplication)mApp).EnumSocietes(true);
+                vDossierList = (CamTableSoc)mApp.EnumSocietes(true);
 
                 bool vNext = vDossierList.First();
                 while (vNext)
@@ -108,7 +108,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 {
                     ((System.Data.DataSet)mData).Tables[this.Name].Rows.Add(item.ItemArray);
                 }
-                return (IDataSet)mData;
+                return mData;
             }
             catch (COMException pCOMException)
             {
