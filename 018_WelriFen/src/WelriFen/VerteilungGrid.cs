@@ -185,11 +185,11 @@ namespace WelriFen
 			// UltraCalcManager wird empfohlen
 			// http://www.infragistics.com/doxdata/dotnet/NetAdvantage_Win_2/help/browse/Languages/DotNet/CS/NamedReferencesExampleUCM.html
 			// http://www.infragistics.com/dotnetfreetools-wincalculationmanager.aspx
-			UltraCalcManager CalcManager1 = new UltraCalcManager (this.Container);
+			UltraCalcManager calcManager = new UltraCalcManager (this.Container);
 			
-			this.CalcManager = CalcManager1;
+			this.CalcManager = calcManager;
 
-			CalcManager1.NamedReferences.Add("TotalAnteil", "0");
+			calcManager.NamedReferences.Add("TotalAnteil", "0");
 		}
 
 		/// <summary>
