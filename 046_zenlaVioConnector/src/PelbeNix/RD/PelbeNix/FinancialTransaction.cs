@@ -614,7 +614,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
@@ -622,11 +622,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAccount");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteEndElement();
@@ -678,7 +678,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
@@ -686,11 +686,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAccount");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteEndElement();
@@ -742,7 +742,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
@@ -750,11 +750,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAccount");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteEndElement();
@@ -848,7 +848,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
@@ -856,11 +856,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAccount");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteEndElement();
@@ -912,7 +912,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
@@ -920,11 +920,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAccount");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteEndElement();
@@ -976,7 +976,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("DebiCredi");
@@ -984,11 +984,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("KstCode");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAccount");
-            pXmlWriter.WriteValue(Convert.ToString(string.Empty));
+            pXmlWriter.WriteValue(string.Empty);
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteEndElement();
