@@ -181,9 +181,9 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                             // Each header brings along all of its lines, so the filter applies to
                             // headers only and never splits an entry.
                             string vCompare = "HeaderId=" + vRow["HeaderId"].ToString();
-                            foreach (DataRow vRow2 in ((System.Data.DataSet)pDataSet).Tables["FinancialTransactionLine"].Select(vCompare))
+                            foreach (DataRow vLineRow in ((System.Data.DataSet)pDataSet).Tables["FinancialTransactionLine"].Select(vCompare))
                             {
-                                ((System.Data.DataSet)vDSRetval).Tables["FinancialTransactionLine"].Rows.Add(vRow2.ItemArray);
+                                ((System.Data.DataSet)vDSRetval).Tables["FinancialTransactionLine"].Rows.Add(vLineRow.ItemArray);
                             }
                         }
                     }
@@ -232,9 +232,9 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                         {
                             ((System.Data.DataSet)vDSRetval).Tables[this.Name].Rows.Add(((System.Data.DataSet)pDataSet).Tables[this.Name].Rows[i].ItemArray);
                             string vCompare = "HeaderId=" + pDataSet.Tables[this.Name].Rows[i]["HeaderId"].ToString();
-                            foreach (DataRow vRow2 in ((System.Data.DataSet)pDataSet).Tables["FinancialTransactionLine"].Select(vCompare))
+                            foreach (DataRow vLineRow in ((System.Data.DataSet)pDataSet).Tables["FinancialTransactionLine"].Select(vCompare))
                             {
-                                ((System.Data.DataSet)vDSRetval).Tables["FinancialTransactionLine"].Rows.Add(vRow2.ItemArray);
+                                ((System.Data.DataSet)vDSRetval).Tables["FinancialTransactionLine"].Rows.Add(vLineRow.ItemArray);
                             }
                         }
 
