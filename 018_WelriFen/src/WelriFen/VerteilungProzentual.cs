@@ -71,9 +71,9 @@ namespace WelriFen
 		/// </summary>
 		public override void UpdateData (Verteilung v)
 		{
-			// The value is cast to int. Only the entered share is written back, and other fields
-			// of the Verteilung stay as they are.
-			v.Anteil = (int)numAnteil.GetValueInt();
+			// Only the entered share is written back, and other fields of the Verteilung stay as
+			// they are.
+			v.Anteil = numAnteil.GetValueInt();
 		}
 		#endregion
 	}
