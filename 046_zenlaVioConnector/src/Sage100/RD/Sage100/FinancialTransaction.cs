@@ -331,9 +331,9 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
             if (pCommandType == CommandType.Delete || pCommandType == CommandType.Update)
             {
 
-                foreach (DataRelation dr in ((zenlaVio.SDK.RD.Data.DataTable)this.mData.Tables[pTabName]).ChildRelations)
+                foreach (DataRelation rel in ((zenlaVio.SDK.RD.Data.DataTable)this.mData.Tables[pTabName]).ChildRelations)
                 {
-                    PrepareTargetForMerge(pCommandType, dr.ChildTable.TableName, pInDataDS);
+                    PrepareTargetForMerge(pCommandType, rel.ChildTable.TableName, pInDataDS);
                 }
 
 
@@ -394,24 +394,24 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
             {
                 foreach (DataRow vDataRow in pInDataDS.Tables[pTabName].Rows)
                 {
-                    foreach (DataRelation dr in ((zenlaVio.SDK.RD.Data.DataTable)this.mData.Tables[pTabName]).ChildRelations)
+                    foreach (DataRelation rel in ((zenlaVio.SDK.RD.Data.DataTable)this.mData.Tables[pTabName]).ChildRelations)
                     {
 
                         string vFilter = string.Empty;
                         int i = 0;
-                        foreach (DataColumn dc in dr.ParentColumns)
+                        foreach (DataColumn dc in rel.ParentColumns)
                         {
                             string detect = string.Empty;
                             // The filter compares the child column with the parent row's value.
                             // Because the delimiter is empty, the value goes into the expression
                             // unquoted, so a HeaderId of 7 yields "(HeaderId=7) and ".
-                            vFilter = vFilter + "(" + dr.ChildColumns[i].ColumnName + "=" + detect + vDataRow[dc.ColumnName].ToString() + detect + ") and ";
+                            vFilter = vFilter + "(" + rel.ChildColumns[i].ColumnName + "=" + detect + vDataRow[dc.ColumnName].ToString() + detect + ") and ";
                         }
 
                         // This strips the trailing "and " from the filter. For a one-column
                         // relation, "(HeaderId=7) and " becomes "(HeaderId=7) ".
                         vFilter = vFilter.Remove(vFilter.LastIndexOf("and"), 4);
-                        DataRow[] vDelRow = ((System.Data.DataSet)this.mData).Tables[dr.ChildTable.TableName].Select(vFilter, "", DataViewRowState.Deleted);
+                        DataRow[] vDelRow = ((System.Data.DataSet)this.mData).Tables[rel.ChildTable.TableName].Select(vFilter, "", DataViewRowState.Deleted);
 
                         if (vDelRow != null)
                         {
@@ -437,9 +437,9 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
         /// </summary>
         private void AddChildParams(string pTabName, Resources pResources)
         {
-            foreach (DataRelation dr in ((zenlaVio.SDK.RD.Data.DataTable)this.mData.Tables[pTabName]).ChildRelations)
+            foreach (DataRelation rel in ((zenlaVio.SDK.RD.Data.DataTable)this.mData.Tables[pTabName]).ChildRelations)
             {
-                AddChildParams(dr.ChildTable.TableName, pResources);
+                AddChildParams(rel.ChildTable.TableName, pResources);
             }
 
             if (pTabName != this.Name)
