@@ -63,9 +63,9 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                             if (row.RowState == DataRowState.Added)
                             {
                                 data.Tables[Name].Rows.Add(row.ItemArray);
-                                foreach (DataRelation dr in mData.Tables[Name].ChildRelations)
+                                foreach (DataRelation rel in mData.Tables[Name].ChildRelations)
                                 {
-                                    foreach (DataRow childrow in row.GetChildRows(dr))
+                                    foreach (DataRow childrow in row.GetChildRows(rel))
                                     {
                                         data.Tables[childrow.Table.TableName].Rows.Add(childrow.ItemArray);
                                     }
