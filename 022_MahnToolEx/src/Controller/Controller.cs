@@ -138,7 +138,7 @@ namespace MahnToolEx.Controller
                     DoImport();
                 }
 
-                // "" im Referate behandeln. Fehler bei einem ungültigen aber nicht exisitendem Referat vermeiden, nr. 48188.
+                // "" im Referate behandeln. Fehler bei einem ungültigen aber nicht exisitendem Referat vermeiden.
                 if (dataset.Konten.Rows.Find("") as MahnData.KontenRow == null)
                 {
                     dataset.Konten.AddKontenRow("", "");

@@ -282,7 +282,7 @@ namespace MahnToolEx.Model {
 		///     1. Berechnung ab Op-Fälligkeitsdatum
 		///     2. Berechnung ab letzter Mahnstufe (z.B. ab 3. Mahnung)
 		/// Defaultstatus ist '1', falls Berechnungsart 2 gewählt wurde.
-		/// Neue Berechnungsart ab 01.01.2015 MAXN-41.
+		/// Neue Berechnungsart ab 01.01.2015.
 		/// </summary>
 		/// <param name="remindersRow"></param>
 		/// <param name="verfahrenRow"></param>
