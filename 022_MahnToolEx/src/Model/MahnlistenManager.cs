@@ -34,12 +34,12 @@ namespace MahnToolEx.Model {
 		public DueDaysCallback DueDaysCallBack { get { return new DueDaysCallback(this.DueDays); } }
 		public MinFeeCallback MinFeeCallback { get { return new MinFeeCallback(this.MinReminderFee); } }
 
-		public RemindersList GetOP(int PKfrom, int PKto, DateTime dueDate, bool all, bool wDebi, bool wLock, bool wEnforced, bool iLim, DueDaysCallback callback, MinFeeCallback calllBack2) {
-			return this.iface.GetOP(PKfrom, PKto, dueDate, all, wDebi, wLock, wEnforced, iLim, callback, calllBack2);
+		public RemindersList GetOP(int PKfrom, int PKto, DateTime dueDate, bool all, bool wDebi, bool wLock, bool wEnforced, bool iLim, DueDaysCallback callback, MinFeeCallback callback2) {
+			return this.iface.GetOP(PKfrom, PKto, dueDate, all, wDebi, wLock, wEnforced, iLim, callback, callback2);
 		}
 
-		public RemindersList GetNotDueOP(int PKfrom, int PKto, DateTime dueDate, bool wDebi, bool wLock, bool wEnforced, bool iLim, DueDaysCallback callback, MinFeeCallback calllBack2) {
-			return this.iface.GetNotDueOP(PKfrom, PKto, dueDate, wDebi, wLock, wEnforced, iLim, callback, calllBack2);
+		public RemindersList GetNotDueOP(int PKfrom, int PKto, DateTime dueDate, bool wDebi, bool wLock, bool wEnforced, bool iLim, DueDaysCallback callback, MinFeeCallback callback2) {
+			return this.iface.GetNotDueOP(PKfrom, PKto, dueDate, wDebi, wLock, wEnforced, iLim, callback, callback2);
 		}
 
 		public bool Update(RemindersList ds) {
