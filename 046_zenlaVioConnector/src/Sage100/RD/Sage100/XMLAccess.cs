@@ -836,14 +836,14 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 {
                     // The key values are taken in the order of the primary key columns, which is
                     // the order Rows.Find expects.
-                    object[] filter = new object[((System.Data.DataSet)pInDataDS).Tables[pTabName].PrimaryKey.Count()];
+                    object[] keys = new object[((System.Data.DataSet)pInDataDS).Tables[pTabName].PrimaryKey.Count()];
                     int i = 0;
                     foreach (DataColumn col in ((System.Data.DataSet)pInDataDS).Tables[pTabName].PrimaryKey)
                     {
-                        filter[i] = row[col];
+                        keys[i] = row[col];
                         i++;
                     }
-                    DataRow rowOLD = ((System.Data.DataSet)mData).Tables[pTabName].Rows.Find(filter);
+                    DataRow rowOLD = ((System.Data.DataSet)mData).Tables[pTabName].Rows.Find(keys);
                     if (rowOLD != null)
                     {
                         // Marking the old row deleted, presumably so the returned row can replace
@@ -852,7 +852,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                     }
                     else 
                     {
-                        mInfoList.Add(new Info(InfoTypes.Critical, DateTime.Now, "Err: Old Data can not delete in Resource " + pTabName + ". Recordkey:" + String.Join(",", filter), "FinancialTransaction", "PrepareTargetForMerge(...)"));
+                        mInfoList.Add(new Info(InfoTypes.Critical, DateTime.Now, "Err: Old Data can not delete in Resource " + pTabName + ". Recordkey:" + String.Join(",", keys), "FinancialTransaction", "PrepareTargetForMerge(...)"));
                     }
                 }
             }
@@ -860,18 +860,18 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 
         internal virtual void SetRowStatesToDeleted(string pTabName, DataTable pDataTableWithDeletedRows, DataColumn[] pKeys)
         {
-            List<object> filter = new List<object>();
+            List<object> keys = new List<object>();
             // RejectChanges turns the saved deleted rows back into readable rows so their key
             // values can be used for the lookup.
             pDataTableWithDeletedRows.RejectChanges();
             foreach (DataRow row in pDataTableWithDeletedRows.Rows)
             {
-                filter.Clear();
+                keys.Clear();
                 foreach (DataColumn col in pKeys)
                 {
-                    filter.Add(row[col.ColumnName]);
+                    keys.Add(row[col.ColumnName]);
                 }
-                IDataRow srchRow = this.mData.Tables[pTabName].Rows.Find(filter.ToArray());
+                IDataRow srchRow = this.mData.Tables[pTabName].Rows.Find(keys.ToArray());
                 if (srchRow != null)
                 {
                     //sonst wird die JeineZeile mit Jeeeder verrückten Feld als Delete übergeben
@@ -894,21 +894,21 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
                 }
                 foreach (DataRow row in pInDataDS.Tables[pTabName].Rows)
                 {
-                    object[] filter = new object[((System.Data.DataSet)pInDataDS).Tables[pTabName].PrimaryKey.Count()];
+                    object[] keys = new object[((System.Data.DataSet)pInDataDS).Tables[pTabName].PrimaryKey.Count()];
                     int i = 0;
                     foreach (DataColumn col in ((System.Data.DataSet)pInDataDS).Tables[pTabName].PrimaryKey)
                     {
-                        filter[i] = row[col];
+                        keys[i] = row[col];
                         i++;
                     }
-                    DataRow rowAccept = ((System.Data.DataSet)mData).Tables[pTabName].Rows.Find(filter);
+                    DataRow rowAccept = ((System.Data.DataSet)mData).Tables[pTabName].Rows.Find(keys);
                     if (rowAccept != null)
                     {
                         rowAccept.AcceptChanges();
                     }
                     else
                     {
-                        mInfoList.Add(new Info(InfoTypes.Critical, DateTime.Now, "Err: Rowstate after " + pCommandType.ToString() + " can not set in Resource " + pTabName + ". Recordkey:" + String.Join(",", filter), "XMLAccess", "SetRowStates(...)"));
+                        mInfoList.Add(new Info(InfoTypes.Critical, DateTime.Now, "Err: Rowstate after " + pCommandType.ToString() + " can not set in Resource " + pTabName + ". Recordkey:" + String.Join(",", keys), "XMLAccess", "SetRowStates(...)"));
                     }
                 }
 
