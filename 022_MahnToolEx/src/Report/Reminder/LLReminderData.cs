@@ -325,7 +325,7 @@ namespace MahnToolEx.Report.Reminder
                         this.reportProcessor.AddVariableFromString("Betrag.Fr", franc);
                         this.reportProcessor.AddVariableFromString("Betrag.Rp", rappen);
 
-                        esrRef = _reminderHelper.FormatESR((uint)_nextFreeOpNr, _refNrToken, bank.Bankkonto, bankKtoNr, Reminders[lineNo]);
+                        esrRef = _reminderHelper.FormatESR(_nextFreeOpNr, _refNrToken, bank.Bankkonto, bankKtoNr, Reminders[lineNo]);
                         // The OCR line is amount part, reference, "+ ", account and ">", in this
                         // fixed order as read by payment-slip scanners.
                         this.reportProcessor.AddVariableFromString("Mahntool.OCR", fieldOCR + esrRef + "+ " + bankKtoNr + ">");
@@ -354,7 +354,7 @@ namespace MahnToolEx.Report.Reminder
                         this.reportProcessor.AddVariableFromString("Betrag.Fr", franc);
                         this.reportProcessor.AddVariableFromString("Betrag.Rp", rappen);
 
-                        esrRef = _reminderHelper.FormatESR((uint)_nextFreeOpNr, _refNrToken, "", defaultKontoNr, Reminders[lineNo]);
+                        esrRef = _reminderHelper.FormatESR(_nextFreeOpNr, _refNrToken, "", defaultKontoNr, Reminders[lineNo]);
                         this.reportProcessor.AddVariableFromString("Mahntool.OCR", fieldOCR + esrRef + "+ " + defaultKontoNr + ">");
                         this.reportProcessor.AddVariableFromString("Mahntool.ESR", _reminderHelper.ReformatESR(esrRef));
                     }
