@@ -126,12 +126,10 @@ namespace MahnToolEx.Report.ReminderList
 
         public void DefineVariables(int line, string lang)
         {
-            int pkId = 0;
-
             MahnData.PKsRow pkRow = null;
             // The debtor row is looked up in the dataset being shown; if it is missing, only the
             // reminder fields are added.
-            pkRow = mahnDatasetToShow.PKs.FindByID(pkId = reminders[line].PKID);
+            pkRow = mahnDatasetToShow.PKs.FindByID(reminders[line].PKID);
 
             if (pkRow != null)
             {
