@@ -563,16 +563,15 @@ namespace MahnToolEx.Controller
 
                                 foreach (RemindersList.RemindersRow notDueRow in notDueReminders.Reminders)
                                 {
-                                    RemindersList.RemindersRow newRow = notDueRow as RemindersList.RemindersRow;
-                                    if (chosenRow.PKID == newRow.PKID)
+                                    if (chosenRow.PKID == notDueRow.PKID)
                                     {
-                                        if (!selectedReminderIDs.Contains(newRow.ID))
+                                        if (!selectedReminderIDs.Contains(notDueRow.ID))
                                         {
-                                            if (reminders.Reminders.Rows.Find(newRow.ID) == null)
+                                            if (reminders.Reminders.Rows.Find(notDueRow.ID) == null)
                                             {
-                                                reminders.Reminders.ImportRow(newRow);
+                                                reminders.Reminders.ImportRow(notDueRow);
                                             }
-                                            selectedReminderIDs.Add(newRow.ID);
+                                            selectedReminderIDs.Add(notDueRow.ID);
                                         }
                                     }
                                 }
@@ -582,10 +581,9 @@ namespace MahnToolEx.Controller
                         // delete all rows from reminders that are the not chosen ones
                         foreach (RemindersList.RemindersRow eachRow in reminders.Reminders)
                         {
-                            RemindersList.RemindersRow oneRow = eachRow as RemindersList.RemindersRow;
-                            if (!selectedReminderIDs.Contains(oneRow.ID))
+                            if (!selectedReminderIDs.Contains(eachRow.ID))
                             {
-                                oneRow.Delete();
+                                eachRow.Delete();
                             }
                         }
 
