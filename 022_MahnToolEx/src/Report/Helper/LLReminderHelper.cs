@@ -28,7 +28,7 @@ namespace MahnToolEx.Report.Helper
         /// </summary>
         public string FormatESR(uint nextFreeOpNr, string refNrToken, string bankKto, string EsrKto, MahnData.RemindersRow ReminderRow)
         {
-            string formattedBetrag;
+            string formattedRefNr;
             string bankNr = bankKto;
             string opNr = ReminderRow.ID;                // Reference Nr
             string pkId = ReminderRow.PKID.ToString();
@@ -41,24 +41,24 @@ namespace MahnToolEx.Report.Helper
             opNr = opNr.TrimStart('0');
 
 
-            formattedBetrag = refNrToken;
+            formattedRefNr = refNrToken;
 
             // IMPORTANT: at the following lines of code we consider that the quantity of opNr's digits is superior than the pkId ones!!!
             int noDigitBank = 0;
             int noDigitPK = 0;
             int noDigitOP = 0;
 
-            for (int iter = 0; iter < formattedBetrag.Length; iter++)
+            for (int iter = 0; iter < formattedRefNr.Length; iter++)
             {
-                if (formattedBetrag[iter] == '£') // Bank...
+                if (formattedRefNr[iter] == '£') // Bank...
                 {
                     noDigitBank++;
                 }
-                if (formattedBetrag[iter] == '$') // PK...
+                if (formattedRefNr[iter] == '$') // PK...
                 {
                     noDigitPK++;
                 }
-                if (formattedBetrag[iter] == '§') // Op...
+                if (formattedRefNr[iter] == '§') // Op...
                 {
                     noDigitOP++;
                 }
@@ -75,34 +75,34 @@ namespace MahnToolEx.Report.Helper
             pkId = pkId.PadLeft(noDigitPK, '0');
             pkId = pkId.Substring(pkId.Length - noDigitPK, noDigitPK);
 
-            formattedBetrag = refNrToken;
+            formattedRefNr = refNrToken;
             // An extra character is appended so the string is one longer than the token; the final
             // line replaces it with the real check digit.
-            formattedBetrag += modulo10(bankNr + pkId + opNr);
+            formattedRefNr += modulo10(bankNr + pkId + opNr);
 
-            char[] arrFBetrag = formattedBetrag.ToCharArray();
+            char[] arrFRefNr = formattedRefNr.ToCharArray();
             char[] arrBank = bankNr.ToCharArray();
             char[] arrOP = opNr.ToCharArray();
             char[] arrPK = pkId.ToCharArray();
 
-            if (formattedBetrag.IndexOf('£') >= 0)
+            if (formattedRefNr.IndexOf('£') >= 0)
             {
-                Array.Copy(arrBank, 0, arrFBetrag, formattedBetrag.IndexOf('£'), arrBank.Length);
+                Array.Copy(arrBank, 0, arrFRefNr, formattedRefNr.IndexOf('£'), arrBank.Length);
             }
-            if (formattedBetrag.IndexOf('§') >= 0)
+            if (formattedRefNr.IndexOf('§') >= 0)
             {
-                Array.Copy(arrOP, 0, arrFBetrag, formattedBetrag.IndexOf('§'), arrOP.Length);
+                Array.Copy(arrOP, 0, arrFRefNr, formattedRefNr.IndexOf('§'), arrOP.Length);
             }
-            if (formattedBetrag.IndexOf('$') >= 0)
+            if (formattedRefNr.IndexOf('$') >= 0)
             {
-                Array.Copy(arrPK, 0, arrFBetrag, formattedBetrag.IndexOf('$'), arrPK.Length);
+                Array.Copy(arrPK, 0, arrFRefNr, formattedRefNr.IndexOf('$'), arrPK.Length);
             }
 
-            formattedBetrag = new string(arrFBetrag);
+            formattedRefNr = new string(arrFRefNr);
             // The check digit covers every character before the last, after the numbers have been
             // copied in.
-            formattedBetrag = formattedBetrag.Substring(0, formattedBetrag.Length - 1) + modulo10(formattedBetrag.Substring(0, formattedBetrag.Length - 1));
-            return formattedBetrag;
+            formattedRefNr = formattedRefNr.Substring(0, formattedRefNr.Length - 1) + modulo10(formattedRefNr.Substring(0, formattedRefNr.Length - 1));
+            return formattedRefNr;
         }
 
         /// <summary>
