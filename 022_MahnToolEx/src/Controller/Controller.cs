@@ -930,21 +930,21 @@ namespace MahnToolEx.Controller
         {
             if (dataInterface != null)
             {
-                Dictionary<string, string> PageKey2Desc = new Dictionary<string, string>();
+                Dictionary<string, string> pk2Desc = new Dictionary<string, string>();
                 foreach (KeyValuePair<int, string> kp in dataInterface.GetAllPK())
                 {
                     try
                     {
-                        if (!PageKey2Desc.ContainsKey(kp.Key.ToString()))
+                        if (!pk2Desc.ContainsKey(kp.Key.ToString()))
                         {
-                            PageKey2Desc.Add(kp.Key.ToString(), kp.Value);
+                            pk2Desc.Add(kp.Key.ToString(), kp.Value);
                         }
                     }
                     catch
                     {
                     }
                 }
-                return PageKey2Desc;
+                return pk2Desc;
             }
             else
             {
