@@ -100,16 +100,16 @@ namespace MahnToolEx.Model {
 					// Every later row is scanned, but the skip below assumes the matching rows
 					// follow directly, because n advances by the count.
 					for(int innerCounter = n + 1; innerCounter < rows.Length; innerCounter++) {
-                        MahnData.RemindersRow ravx = rows[innerCounter];
+                        MahnData.RemindersRow followingRow = rows[innerCounter];
 
-						if(ravx.PKID == r.PKID && ravx.RemPolicyID == r.RemPolicyID) {
+						if(followingRow.PKID == r.PKID && followingRow.RemPolicyID == r.RemPolicyID) {
 							// Mittelzahlung
 							skip++;
-							ravx.ReminderDate = reminderDate;
-							if(ravx.DueAmount <= 0)
+							followingRow.ReminderDate = reminderDate;
+							if(followingRow.DueAmount <= 0)
 								continue;
 							
-							CalcInterest(protocol, ravx, vr);
+							CalcInterest(protocol, followingRow, vr);
 						}
 					}
 
