@@ -237,11 +237,11 @@ namespace MahnToolEx.Model {
 				// dueDate, so each period can span the same range.
 				MahnlistenHelper.TryGetDatumLetzterMahnung(r, out lastNoticeDate);
 				int verzugszinsabstufe = vr.VerzugsZinsAbStufe;
-				int maharteStufe = mahnung.Level;
+				int mahnStufe = mahnung.Level;
 				
 				// Example: due 1 Mar, payment 11 Mar gives period end 10 Mar and 9 days with no
 				// last reminder date.
-				var days = this.verzugszinsRechner.BerechnungVerzugstage(dueDate, reminderdate, lastNoticeDate, verzugszinsabstufe, maharteStufe);
+				var days = this.verzugszinsRechner.BerechnungVerzugstage(dueDate, reminderdate, lastNoticeDate, verzugszinsabstufe, mahnStufe);
 				// Aktuelles OP-Fälligkeitsdatum wird auf das Datum der aktuellen Zahlung gesetzt damit im Falle gleicher
 				// Zahlungsdaten nicht eine neue Berechnung erfolgen muss.
 				dueDate = reminderdate;
@@ -263,9 +263,9 @@ namespace MahnToolEx.Model {
 			DateTime? lastNoticeDate2;
 			MahnlistenHelper.TryGetDatumLetzterMahnung(r, out lastNoticeDate2);
 			int verzugszinsabstufe2 = vr.VerzugsZinsAbStufe;
-			int maharteStufe2 = mahnung.Level;
+			int mahnStufe2 = mahnung.Level;
 					
-			var days2 = this.verzugszinsRechner.BerechnungVerzugstage(dueDate, stichtagDatum, lastNoticeDate2, verzugszinsabstufe2, maharteStufe2);
+			var days2 = this.verzugszinsRechner.BerechnungVerzugstage(dueDate, stichtagDatum, lastNoticeDate2, verzugszinsabstufe2, mahnStufe2);
 			
 			if (vr.VerzugsZinseszins) {
 				verzugszins += this.verzugszinsRechner.BerechneVerzugszins(amount, vr.VerzugszinsSatz, days2);
@@ -294,9 +294,9 @@ namespace MahnToolEx.Model {
 			DateTime? datumLetzterMahnung;
 			MahnlistenHelper.TryGetDatumLetzterMahnung(remindersRow, out datumLetzterMahnung);
 			var verzugszinsAbStufe = verfahrenRow.VerzugsZinsAbStufe;
-			var maharteStufe = remindersRow.Level;
+			var mahnStufe = remindersRow.Level;
 			
-			return this.verzugszinsRechner.BerechnungVerzugstage(opFaelligkeitsDatum, datumDerMahnung, datumLetzterMahnung, verzugszinsAbStufe, maharteStufe);
+			return this.verzugszinsRechner.BerechnungVerzugstage(opFaelligkeitsDatum, datumDerMahnung, datumLetzterMahnung, verzugszinsAbStufe, mahnStufe);
 		}
 
 		/// <summary>
