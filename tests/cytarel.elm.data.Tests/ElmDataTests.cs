@@ -138,6 +138,15 @@ namespace cytarel.elm.data.Tests
         }
 
         [Fact]
+        public void SchemaValidation_InvalidIncomingRequest_ThrowsTypedFault()
+        {
+            IDispatchMessageInspector inspector = new SchemaValidation.SchemaValidationMessageInspector(null);
+            Message request = Soap("<GetStatusFromDeclareSalary xmlns='" + Sdst + "'><Other/></GetStatusFromDeclareSalary>");
+
+            Assert.Throws<FaultException<string>>(() => inspector.AfterReceiveRequest(ref request, null, null));
+        }
+
+        [Fact]
         public void SchemaValidation_InvalidRequestsAreEachSavedOnce()
         {
             IClientMessageInspector inspector = new SchemaValidation.SchemaValidationMessageInspector(null);

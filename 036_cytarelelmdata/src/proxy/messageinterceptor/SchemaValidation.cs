@@ -122,9 +122,9 @@ namespace cytarel.elm.data.proxy.messageinterceptor
                 {
                     validateMessage(ref request);
                 }
-                catch (FaultException ex)
+                catch (XmlSchemaValidationException ex)
                 {
-                    // Only the message text of the fault is kept in the typed fault.
+                    // Only the message text of the validation error is kept in the typed fault.
                     throw new FaultException<string>(ex.Message);
                 }
                 return null;
