@@ -127,9 +127,9 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
                         mApp = (obsaNex.Application)new COMHelperClass();
                         mApp.UIEnabled = false;
                         success = true;
-                        i++;
                     }
                     catch {}
+                    i++;
                     System.Threading.Thread.Sleep(20);
                 }
             }
