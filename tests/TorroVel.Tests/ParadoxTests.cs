@@ -61,6 +61,39 @@ namespace TorroVel.Tests
         }
 
         [Fact]
+        public void ReadFollowsTheBlockLinksNotTheFileOrder()
+        {
+            string folder = CopyData();
+            try
+            {
+                // The two data blocks swapped in the file: block 1 (row 3) first, block 2 (rows 1, 2) after it,
+                // the header naming block 2 as first and block 2 linking to block 1.
+                string dbFile = Path.Combine(folder, "KUNDEN.DB");
+                byte[] b = File.ReadAllBytes(dbFile);
+                byte[] r = new byte[0x900];
+                Array.Copy(b, r, 0x100);
+                Array.Copy(b, 0x500, r, 0x100, b.Length - 0x500);
+                Array.Copy(b, 0x100, r, 0x500, 0x400);
+                r[0x0e] = 2; r[0x10] = 1;                        // first block 2, last block 1
+                r[0x102] = 2;                                    // block 1: previous 2
+                r[0x500] = 1;                                    // block 2: next 1
+                File.WriteAllBytes(dbFile, r);
+
+                using (var db = OpenKunden(folder))
+                {
+                    var names = new System.Collections.Generic.List<string>();
+                    while (db.Read())
+                        names.Add(db.GetString("Name"));
+                    Assert.Equal(new[] { "Müller", "Meier", "" }, names);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void GettersDecodeAlphaAndLongIntegerFields()
         {
             using (var db = OpenKunden())

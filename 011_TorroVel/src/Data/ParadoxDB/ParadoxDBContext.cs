@@ -108,6 +108,7 @@ namespace TorroVel.Data.ParadoxDB
 			if( m_CurrentDataBlock == null )
 			{
 				m_CurrentDataBlock = new ParadoxDataBlock(m_DBHeader);
+				m_reader.BaseStream.Position = m_DBHeader.headerSize + (m_DBHeader.firstBlock - 1) * m_DBHeader.maxTableSize * 1024L;
 				m_CurrentDataBlock.Read( m_reader );
 				m_CurrentIXInBlock = 0;
 			}

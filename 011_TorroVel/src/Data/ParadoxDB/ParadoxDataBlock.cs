@@ -46,8 +46,9 @@ namespace TorroVel.Data.ParadoxDB
 
 		public void Next(BinaryReader file)
 		{
-			// Blocks have a fixed size, e.g. maxTableSize 4 steps 4096 bytes.
-			long nextPosition = startPosition + m_Header.maxTableSize * 1024;
+			// Follows the next-block link, not the file order. Blocks are numbered from 1 after the header
+			// and have a fixed size, e.g. maxTableSize 4 gives 4096 bytes.
+			long nextPosition = m_Header.headerSize + (nextBlock - 1) * m_Header.maxTableSize * 1024L;
 			file.BaseStream.Position = nextPosition;
 			this.Read(file);
 		}
