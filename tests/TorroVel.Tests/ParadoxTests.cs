@@ -127,6 +127,32 @@ namespace TorroVel.Tests
         }
 
         [Fact]
+        public void GetBlobDataReadsThePointerAtTheEndOfABlobField()
+        {
+            string folder = CopyData();
+            try
+            {
+                string dbFile = Path.Combine(folder, "KUNDEN.DB");
+                byte[] b = File.ReadAllBytes(dbFile);
+                b[0x7c] = 0x0d;                                  // Notiz: BLOB instead of memo
+                File.WriteAllBytes(dbFile, b);
+
+                using (var db = OpenKunden(folder))
+                {
+                    db.Read();
+                    Assert.Equal("Erste Notiz über zwei Blöcke hin.", db.GetStringFromBytes(db.GetBlobData("Notiz")));
+                    db.Read();
+                    db.Read();
+                    Assert.Equal("Dritte Notiz, Teil2", db.GetStringFromBytes(db.GetBlobData("Notiz")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void SaveBlobCopiesMemoToWriter()
         {
             using (var db = OpenKunden())

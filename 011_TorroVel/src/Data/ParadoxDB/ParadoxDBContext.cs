@@ -268,12 +268,10 @@ namespace TorroVel.Data.ParadoxDB
 			blobOffset = -1;
 			blobSize = 0;
 
-			int offset = fInfo.iOffset;
+			int offset = fInfo.iOffset + fInfo.fSize - 11;// Blobs have 11 byte header attached to the column data, according to documentation
 			if( fInfo.fType != ParadoxFieldInfo.EFieldType.BLOB )
 			{
-				if(fInfo.fType == ParadoxFieldInfo.EFieldType.MemoBLOB)
-					offset = fInfo.iOffset + fInfo.fSize - 11;// Blobs have 11 byte header attached to the column data, according to documentation
-				else
+				if(fInfo.fType != ParadoxFieldInfo.EFieldType.MemoBLOB)
 					return false; // not BLOB at all
 			}
 
