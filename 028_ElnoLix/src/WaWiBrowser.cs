@@ -16,8 +16,7 @@ namespace ElnoLix
 		/// </summary>
 		private FaktNT.DBBrowser m_Browser;
         /// <summary>
-        /// Only TableName writes here; FromStatement leaves it unchanged, and AddCol(string) uses
-        /// this value as the column title.
+        /// Only TableName writes here; FromStatement leaves it unchanged.
         /// </summary>
         private string m_TableName = "";
 
@@ -94,8 +93,7 @@ namespace ElnoLix
 			set
 			{
 				m_Browser.TableName = value;
-				// Kept so AddCol(string) can use it as the column title; it stays empty until this
-				// setter runs.
+				// It stays empty until this setter runs.
 				m_TableName = value;
 			}
 		}
@@ -107,8 +105,7 @@ namespace ElnoLix
 		{
 			set
 			{
-				// Unlike TableName, this leaves m_TableName unchanged, so later AddCol(string)
-				// calls use the old title.
+				// Unlike TableName, this leaves m_TableName unchanged.
 				m_Browser.TableName = value;
 			}
 		}
@@ -213,9 +210,9 @@ namespace ElnoLix
 		/// <param name="db_col_name">Name der DB-Spalte</param>
 		public void AddCol(string db_col_name)
 		{
-			// The table name is passed as the title argument, so a column added this way is titled
-			// with the table name.
-			m_Browser.AddColumn(m_TableName, db_col_name, 150,true,2);
+			// The column name is passed as the title argument, so the column is titled with its
+			// own name.
+			m_Browser.AddColumn(db_col_name, db_col_name, 150,true,2);
 
 
         }

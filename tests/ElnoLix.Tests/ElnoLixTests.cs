@@ -233,6 +233,32 @@ namespace ElnoLix.Tests
         }
 
         [Fact]
+        public void PostStandardBrowserTitlesEachColumnWithItsName()
+        {
+            string folder = Company.Create();
+            OrderStore store = OrderStore.Open(folder);
+            DataTable post = store.Data.Tables.Add("Post");
+            foreach (string c in new[] { "ID", "PLZ", "Ort", "Kanton" }) post.Columns.Add(c);
+            post.Rows.Add("1", "8000", "Zürich", "ZH");
+            store.Save();
+            string[] headers = null;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Post");
+                if (form == null) return;
+                timer.Stop();
+                var grid = form.Controls.OfType<DataGridView>().Single();
+                headers = grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
+                form.DialogResult = DialogResult.Cancel;
+            };
+            timer.Start();
+            var browser = new WaWiBrowser(folder, "Post", StandardBrowser.Post);
+            Assert.Equal(100, browser.Show());
+            Assert.Equal(new[] { "PLZ", "Ort", "Kanton" }, headers);
+        }
+
+        [Fact]
         public void LayoutIsStoredAndReadBack()
         {
             BrowserKonfig k = Konfig("");
