@@ -1,7 +1,11 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Xml;
 using zenlaVio.Connector.PelbeNix.RD.PelbeNix;
 using zenlaVio.SDK.RD.Access;
 using zenlaVio.SDK.RD.Caching.Connection;
@@ -299,6 +303,34 @@ namespace zenlaVio.Connector.Tests
 
             supplier.Execute(Operation.Count, mConnection, data, null, null, null, null, mInfos);
             Assert.Equal(2, supplier.TotalRecords);
+        }
+
+        // The sample entries of both connectors' FinancialTransaction are written alike under any culture.
+        [Theory]
+        [InlineData("fr-FR")]
+        [InlineData("de-DE")]
+        [InlineData("ar-SA")]
+        public void FinancialTransactionSampleDoesNotDependOnTheCulture(string pCulture)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(pCulture);
+            try
+            {
+                foreach (Action<XmlWriter> fill in new Action<XmlWriter>[] { new FinancialTransaction().FillSelectData,
+                                                                             new zenlaVio.Connector.Sage100.RD.Sage100.FinancialTransaction().FillSelectData })
+                {
+                    StringBuilder text = new StringBuilder();
+                    using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+                        fill(writer);
+                    Assert.Contains("<ValutaDate>2010-01-01T00:00:00</ValutaDate>", text.ToString());
+                    Assert.Contains("<TotalInclVatBc>6000</TotalInclVatBc>", text.ToString());
+                    Assert.Contains("<RateBc>1</RateBc>", text.ToString());
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 }

@@ -531,7 +531,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("ValutaDate");
-            pXmlWriter.WriteValue(Convert.ToDateTime("01.01.2010"));
+            pXmlWriter.WriteValue(Convert.ToDateTime("01.01.2010", System.Globalization.CultureInfo.InvariantCulture));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VoucherNbr");
@@ -561,7 +561,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("RateBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteEndElement();
@@ -606,11 +606,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
             // The VAT amount is zero, so the amount including VAT equals the amount excluding VAT.
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
@@ -670,11 +670,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
@@ -734,11 +734,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
@@ -768,7 +768,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("ValutaDate");
-            pXmlWriter.WriteValue(Convert.ToDateTime("01.01.2010"));
+            pXmlWriter.WriteValue(Convert.ToDateTime("01.01.2010", System.Globalization.CultureInfo.InvariantCulture));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VoucherNbr");
@@ -796,7 +796,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("RateBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("1.00"));
+            pXmlWriter.WriteValue(Convert.ToDouble("1.00", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteEndElement();
@@ -840,11 +840,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
@@ -904,11 +904,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");
@@ -968,11 +968,11 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountBc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatAmountMc");
-            pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+            pXmlWriter.WriteValue(Convert.ToDouble("0.0", mAmountFormat));
             pXmlWriter.WriteEndElement();
             //--------------------------------------
             pXmlWriter.WriteStartElement("VatCode");

@@ -473,9 +473,9 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
             pXmlWriter.WriteValue(1);
             pXmlWriter.WriteEndElement();
             pXmlWriter.WriteStartElement("ValutaDate");
-            // The date string is parsed with the current culture, so the result depends on the
-            // locale.
-            pXmlWriter.WriteValue(Convert.ToDateTime("01.01.2010"));
+            // The date string is parsed with the invariant culture, independent of the current
+            // culture.
+            pXmlWriter.WriteValue(Convert.ToDateTime("01.01.2010", System.Globalization.CultureInfo.InvariantCulture));
             pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VoucherNbr");
 			pXmlWriter.WriteValue(1);
@@ -498,7 +498,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(100);
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("RateBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
             pXmlWriter.WriteEndElement();
 
@@ -531,10 +531,10 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatCode");
 			pXmlWriter.WriteValue("");
@@ -579,10 +579,10 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatCode");
 			pXmlWriter.WriteValue("");
@@ -627,10 +627,10 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatCode");
 			pXmlWriter.WriteValue("");
@@ -652,7 +652,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(2);
             pXmlWriter.WriteEndElement();
             pXmlWriter.WriteStartElement("ValutaDate");
-            pXmlWriter.WriteValue(Convert.ToDateTime("01.01.2010"));
+            pXmlWriter.WriteValue(Convert.ToDateTime("01.01.2010", System.Globalization.CultureInfo.InvariantCulture));
             pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VoucherNbr");
 			pXmlWriter.WriteValue(1);
@@ -673,7 +673,7 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(100);
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("RateBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("1.00"));
+			pXmlWriter.WriteValue(Convert.ToDouble("1.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
             pXmlWriter.WriteEndElement();
 
@@ -706,10 +706,10 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToDouble("1'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatCode");
 			pXmlWriter.WriteValue("");
@@ -754,10 +754,10 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToDouble("5'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatCode");
 			pXmlWriter.WriteValue("");
@@ -802,10 +802,10 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
 			pXmlWriter.WriteValue(Convert.ToDouble("6'000.00", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountBc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatAmountMc");
-			pXmlWriter.WriteValue(Convert.ToDouble("0.0"));
+			pXmlWriter.WriteValue(Convert.ToDouble("0.0", SampleNumberFormat));
 			pXmlWriter.WriteEndElement();
 			pXmlWriter.WriteStartElement("VatCode");
 			pXmlWriter.WriteValue("");
