@@ -168,6 +168,19 @@ namespace TorroVel.Tests
         }
 
         [Fact]
+        public void SaveBlobWritesMemoStoredInTheRecord()
+        {
+            using (var db = OpenKunden())
+            using (var ms = new MemoryStream())
+            {
+                db.Read();
+                db.Read();
+                Assert.Equal(5, db.SaveBLOB("Notiz", new BinaryWriter(ms)));
+                Assert.Equal("kurz.", db.GetStringFromBytes(ms.ToArray()));
+            }
+        }
+
+        [Fact]
         public void CorruptMemoLengthsAreRefused()
         {
             string folder = CopyData();

@@ -212,6 +212,15 @@ namespace TorroVel.Data.ParadoxDB
 			if( !res )
 				return 0;
 
+			// A memo stored directly in the field, as in GetBlobData
+			if( fi.fType == ParadoxFieldInfo.EFieldType.MemoBLOB &&
+				blobOffsetPos == 0 )
+			{
+				byte[] data = GetBlobData( fieldIX );
+				bw.Write( data );
+				return data.Length;
+			}
+
 			return GetMBContext().SaveBLOB( blobOffsetPos, subBlockIX, bw );
 		}
 
