@@ -4,6 +4,7 @@ using System.Linq;
 using Belvara.Addin.EBPP.NORSAVAN.XML.converters;
 using Belvara.Addin.EBPP.NORSAVAN.XML.converters.PDF;
 using Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.PAYNET;
+using Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.YELLOWBILL;
 using Belvara.EBPP.NORSAVAN;
 using Belvara.EBPP.NORSAVAN.PAYNET;
 using Belvara.EBPP.NORSAVAN.XML.EBPPparser;
@@ -103,6 +104,17 @@ namespace Belvara.EBPP.NORSAVAN.Tests
             yb.Read(dir);
             Assert.Equal(2026000003L, yb.TransactionId);
             Assert.Throws<ProcessException>(() => msg.Reject("falsch", null));
+        }
+
+        [Fact]
+        public void YellowBillParser_MalformedInvoice_IsReportedToTheCaller()
+        {
+            string dir = Company(), file = Path.Combine(dir, "bad_sig.xml"), good = Path.Combine(dir, "yb_sig.xml");
+            File.WriteAllText(file, File.ReadAllText(Data("yb_sig.xml")).Substring(0, 200));
+            File.Copy(Data("yb_sig.xml"), good);
+
+            Assert.Throws<Exception>(() => new YellowBillParser().Parse(file, true));
+            Assert.Equal("YB-7", new YellowBillParser().Parse(good, false).InvoiceReferenzNo);
         }
 
         [Fact]

@@ -92,9 +92,8 @@ namespace Belvara.Addin.EBPP.NORSAVAN.XML.EBPPparser.YELLOWBILL
             }
             catch(Exception ex)
             {
-                // Parse errors are only written to the console; the caller gets a partly filled
-                // document with defaults such as FunctionFlag "?".
-                Console.WriteLine(ex.ToString());
+                // Parse errors reach the caller, as in PayNetParser.
+                throw new Exception(ex.Message);
             }
             finally
             {
