@@ -142,6 +142,7 @@ namespace TorroVel.Tests
                     db.Read();
                     Assert.Equal("Erste Notiz über zwei Blöcke hin.", db.GetStringFromBytes(db.GetBlobData("Notiz")));
                     db.Read();
+                    Assert.Equal("kurz.", db.GetStringFromBytes(db.GetBlobData("Notiz")));   // stored in the record
                     db.Read();
                     Assert.Equal("Dritte Notiz, Teil2", db.GetStringFromBytes(db.GetBlobData("Notiz")));
                 }

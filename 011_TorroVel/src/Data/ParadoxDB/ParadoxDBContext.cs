@@ -212,8 +212,8 @@ namespace TorroVel.Data.ParadoxDB
 			if( !res )
 				return 0;
 
-			// A memo stored directly in the field, as in GetBlobData
-			if( fi.fType == ParadoxFieldInfo.EFieldType.MemoBLOB &&
+			// A memo or BLOB stored directly in the field, as in GetBlobData
+			if( (fi.fType == ParadoxFieldInfo.EFieldType.MemoBLOB || fi.fType == ParadoxFieldInfo.EFieldType.BLOB) &&
 				blobOffsetPos == 0 )
 			{
 				byte[] data = GetBlobData( fieldIX );
@@ -243,8 +243,8 @@ namespace TorroVel.Data.ParadoxDB
 				return null;
 
 			// It is possible that the blob is stored directly in the MemoBLOB
-			// field. But it should not occur if blobOffsetPos is non-zero.
-			if( fi.fType == ParadoxFieldInfo.EFieldType.MemoBLOB &&
+			// or BLOB field. But it should not occur if blobOffsetPos is non-zero.
+			if( (fi.fType == ParadoxFieldInfo.EFieldType.MemoBLOB || fi.fType == ParadoxFieldInfo.EFieldType.BLOB) &&
 				blobOffsetPos == 0 )
 			{
 				if( blobSize > fi.fSize || fi.iOffset + blobSize > m_RecordBuffer.Length )
