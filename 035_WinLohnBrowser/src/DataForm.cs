@@ -60,7 +60,8 @@ namespace WinLohnBrowser
         private void CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column 1 shows the record's first byte, which is the mark that SetMarkRec writes.
-            if (e.ColumnIndex == 1)
+            // A double-click on the column header reports row -1.
+            if (e.ColumnIndex == 1 && e.RowIndex >= 0)
             {
                 ToggleMarkRec(e.RowIndex);
                 m_CGrid.CurrentCell = m_CGrid[0, e.RowIndex];

@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -132,6 +133,18 @@ namespace WinLohnBrowser.Tests
                 frm.m_ComboBox1.SelectedIndex = 4;  // Toggle mark
                 Assert.Equal(new[] { "0", "0", "1" }, Column(frm.m_dt, "delete_flag"));
                 frm.m_ComboBox1.SelectedIndex = 7;  // Clear all marks
+                Assert.Equal(new[] { "0", "0", "0" }, Column(frm.m_dt, "delete_flag"));
+            }
+        }
+
+        [Fact]
+        public void HeaderDoubleClickMarksNothing()
+        {
+            using (DataForm frm = Open("pl_00000.dat"))
+            {
+                // .NET raises CellDoubleClick for a column header with row -1 (Mono raises none)
+                typeof(DataForm).GetMethod("CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(frm, new object[] { frm.m_CGrid, new DataGridViewCellEventArgs(1, -1) });
                 Assert.Equal(new[] { "0", "0", "0" }, Column(frm.m_dt, "delete_flag"));
             }
         }
