@@ -60,7 +60,8 @@ namespace TorroVel.Data.ParadoxDB
 			else // default
 			{
 				m_Encoding = Encoding.GetEncoding( (int)this.m_DBHeader.dosCodePage );
-				Debugger.Break();
+				if( Debugger.IsAttached )
+					Debugger.Break();
 			}
 		}
 
@@ -413,7 +414,7 @@ namespace TorroVel.Data.ParadoxDB
 			    m_ParadoxVersion = 5;
 		    else if( fileVerID3 >= 268 )
 			    m_ParadoxVersion = 7;
-			else
+			else if( System.Diagnostics.Debugger.IsAttached )
 				System.Diagnostics.Debugger.Break();
 
 			fileVerID4  = file.ReadInt16();
