@@ -305,17 +305,21 @@ namespace zenlaVio.Connector.Tests
             Assert.Equal(2, supplier.TotalRecords);
         }
 
-        // The sample entries of both connectors' FinancialTransaction are written alike under any culture.
+        // The sample entries of PelbeNix's client transactions and of both connectors' FinancialTransaction are written alike under any culture.
         [Theory]
         [InlineData("fr-FR")]
         [InlineData("de-DE")]
         [InlineData("ar-SA")]
-        public void FinancialTransactionSampleDoesNotDependOnTheCulture(string pCulture)
+        public void SampleDataDoesNotDependOnTheCulture(string pCulture)
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo(pCulture);
             try
             {
+                foreach (Action<XmlWriter> fill in new Action<XmlWriter>[] { new ClientTransaction().FillInsertData, new ClientTransaction().FillSelectData,
+                                                                             new ClientTransactionLine().FillSelectData })
+                    using (XmlWriter writer = XmlWriter.Create(new StringBuilder(), new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+                        fill(writer);
                 foreach (Action<XmlWriter> fill in new Action<XmlWriter>[] { new FinancialTransaction().FillSelectData,
                                                                              new zenlaVio.Connector.Sage100.RD.Sage100.FinancialTransaction().FillSelectData })
                 {

@@ -61,13 +61,13 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(ToAmount("1'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VatRate");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("KstCode");
       pXmlWriter.WriteValue("Text");
@@ -107,13 +107,13 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(ToAmount("2'000.05"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VatRate");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("KstCode");
       pXmlWriter.WriteValue("Text");
@@ -140,7 +140,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteStartElement("VoucherDate");
       // The date string is in day.month.year form, so conversion relies on the current culture
       // reading it that way.
-      pXmlWriter.WriteValue(System.Convert.ToDateTime("01.01.2010"));
+      pXmlWriter.WriteValue(System.Convert.ToDateTime("01.01.2010", System.Globalization.CultureInfo.InvariantCulture));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("ClientNbr");
       pXmlWriter.WriteValue(1);
@@ -156,7 +156,7 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue("1100");
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("Duedate");
-      pXmlWriter.WriteValue(System.Convert.ToDateTime("01.01.2010"));
+      pXmlWriter.WriteValue(System.Convert.ToDateTime("01.01.2010", System.Globalization.CultureInfo.InvariantCulture));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("Comment");
       pXmlWriter.WriteValue("Text");
@@ -184,23 +184,23 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(ToAmount("3'000.10"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("TotalVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("TotalVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CreateDate");
-      pXmlWriter.WriteValue(System.Convert.ToDateTime("01.01.2010"));
+      pXmlWriter.WriteValue(System.Convert.ToDateTime("01.01.2010", System.Globalization.CultureInfo.InvariantCulture));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("CreatedBy");
       pXmlWriter.WriteValue(100);
       pXmlWriter.WriteEndElement();
       // Zero balance in both currencies for the sample.
       pXmlWriter.WriteStartElement("BalanceBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("BalanceMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(ToAmount("0.00"));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VoucherText");
       pXmlWriter.WriteValue("Text");

@@ -73,13 +73,13 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteStartElement("AmmountVatBc");
       // VAT amount and rate are zero, consistent with the "Free" VAT code, so including and
       // excluding VAT amounts are equal.
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VatRate");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("KstCode");
       pXmlWriter.WriteValue("Text");
@@ -118,13 +118,13 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
       pXmlWriter.WriteValue(System.Convert.ToDouble("2'000.05", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatBc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("AmmountVatMc");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("VatRate");
-      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00"));
+      pXmlWriter.WriteValue(System.Convert.ToDouble("0.00", mAmountFormat));
       pXmlWriter.WriteEndElement();
       pXmlWriter.WriteStartElement("KstCode");
       pXmlWriter.WriteValue("Text");
