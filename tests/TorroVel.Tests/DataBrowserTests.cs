@@ -71,6 +71,22 @@ namespace TorroVel.Tests
         }
 
         [Fact]
+        public void BrowserWithoutBaseRecordKeepsItsOwnStatement()
+        {
+            using (var conn = OpenDb())
+            {
+                var browser = new DataBrowser("Nr");
+                browser.SetOrderBy("Name");
+                browser.SetFilter("Nr > 1");
+                browser.SetSelectCommand("SELECT * FROM Artikel WHERE Nr > 1 ORDER BY Nr");
+                var nrs = new List<string>();
+                browser.ReadRecord += (sender, reader, custom) => nrs.Add(reader["Nr"].ToString());
+                Assert.Equal(2, browser.ProcessData(conn, null));
+                Assert.Equal(new[] { "2", "3" }, nrs);
+            }
+        }
+
+        [Fact]
         public void SafeGettersMapNullToDefaults()
         {
             using (var conn = OpenDb())

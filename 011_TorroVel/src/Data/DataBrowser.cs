@@ -47,10 +47,16 @@ namespace TorroVel.Data
 
 		/// <summary>
 		/// Filter goes before ORDER BY, e.g. table T, filter "A=1", order "B" gives "SELECT * FROM
-		/// [T] WHERE A=1 ORDER BY B".
+		/// [T] WHERE A=1 ORDER BY B". Without a base record (public constructor) no table is named, so
+		/// the statement stays as SetSelectCommand set it.
 		/// </summary>
 		public virtual void CreateSelectCommand()
 		{
+			if(m_BaseData == null)
+			{
+				return;
+			}
+
 			String orderBy = "";
 			if(!String.IsNullOrEmpty(m_OrderBy))
 			{
@@ -66,7 +72,7 @@ namespace TorroVel.Data
 		}
 
 		/// <summary>
-		/// A later SetFilter or SetOrderBy with rebuild overwrites this text.
+		/// A later SetFilter or SetOrderBy with rebuild overwrites this text when a base record names the table.
 		/// </summary>
 		public void SetSelectCommand(String selectCommand)
 		{
