@@ -458,9 +458,10 @@ namespace WinLohnBrowser
                         string nm = px;
                         if (!bFieldIsArray)
                         {
-                            // Need to keep the prefix and change the FieldInfo[i]
-                            if (px.Length > 0) nm = px + ".";
-                            nm = fi.Name;
+                            // Need to keep the prefix and change the FieldInfo[i]; a nested
+                            // field's prefix already ends with "."
+                            if (px.Length > 0 && !px.EndsWith(".")) nm = px + ".";
+                            nm += fi.Name;
                         }
                         DataColumn col = new DataColumn(nm, ft1);
                         dt.Columns.Add(col);
@@ -471,8 +472,8 @@ namespace WinLohnBrowser
                         if (fi.Name != "value")
                             q = fi.Name + ".";
                         // Fields of a nested struct are added with the field name as a prefix,
-                        // except for fields named "value".
-                        return CreateDT(dt, ft1, px + q);
+                        // except for fields named "value"; the fields after it follow.
+                        CreateDT(dt, ft1, px + q);
                     }
                 }
             }

@@ -163,6 +163,19 @@ namespace WinLohnBrowser.Tests
             Assert.False(File.Exists(idx));
         }
 
+        struct Inner { public int key; public int b; }
+        struct Outer { public int key; public Inner inner; public int after; }
+
+        [Fact]
+        public void NestedStructGetsPrefixedColumnsAndTheFieldsAfterIt()
+        {
+            DataForm frm = new DataForm();
+            DataTable dt = frm.CreateDT(typeof(Outer));
+            Assert.Equal(new[] { "Record", "key", "inner.key", "inner.b", "after" }, dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            frm.AddToTable(dt, typeof(Outer), new Outer { key = 1, inner = new Inner { key = 2, b = 3 }, after = 4 }, 0);
+            Assert.Equal(new object[] { 0L, 1, 2, 3, 4 }, dt.Rows[0].ItemArray);
+        }
+
         [Fact]
         public void LinkedListIsShownPerEmployee()
         {
