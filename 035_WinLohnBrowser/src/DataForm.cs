@@ -1127,8 +1127,6 @@ namespace WinLohnBrowser
 
         public void AddDoDa(Type type, IntPtr DoDaHandle, string prefix, int[] idx, StreamWriter file, bool WriteSQLFile)
         {
-            bool cs = true;
-
             FieldInfo[] finfo = type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
             foreach (FieldInfo fi in finfo)
             {
@@ -1183,17 +1181,18 @@ namespace WinLohnBrowser
                         string nm = px;
                         if (!bFieldIsArray)
                         {
-                            // Need to keep the prefix and change the FieldInfo[i]
-                            if (px.Length > 0) nm = px + ".";
-                            nm = fi.Name;
+                            // Need to keep the prefix and change the FieldInfo[i]; a nested
+                            // field's prefix already ends with "."
+                            if (px.Length > 0 && !px.EndsWith(".")) nm = px + ".";
+                            nm += fi.Name;
                         }
 
                         if (WriteSQLFile)
                         {
-                            if (!cs)
+                            // idx[0] counts the fields declared so far, nested ones too, so
+                            // every field but the table's first is preceded by a comma.
+                            if (idx[0] > 0)
                                 file.WriteLine(",");
-                            else
-                                cs = false;
 
                             file.Write("    \"" + nm + "\" ");
                             // The type is matched by a substring of the declared field type name,
@@ -1243,8 +1242,11 @@ namespace WinLohnBrowser
                     }
                     else
                     {
-                        AddDoDa(ft1, DoDaHandle, prefix, idx, file, WriteSQLFile);
-                        return;
+                        string q = "";
+                        if (fi.Name != "value")
+                            q = fi.Name + ".";
+                        // As in CreateDT: the nested fields, then the fields after it.
+                        AddDoDa(ft1, DoDaHandle, px + q, idx, file, WriteSQLFile);
                     }
                 }
             }

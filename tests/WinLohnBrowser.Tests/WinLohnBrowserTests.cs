@@ -177,6 +177,25 @@ namespace WinLohnBrowser.Tests
         }
 
         [Fact]
+        public void NestedStructIsDeclaredForSqlWithTheFieldsAfterIt()
+        {
+            int[] idx = new int[1];
+            int values = 0;
+            string sql;
+            DataForm frm = new DataForm();
+            using (MemoryStream ms = new MemoryStream())
+            using (StreamWriter file = new StreamWriter(ms))
+            {
+                frm.AddDoDa(typeof(Outer), IntPtr.Zero, "", idx, file, true);
+                file.Flush();
+                sql = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+            }
+            frm.AddToSQL(StreamWriter.Null, ref values, typeof(Outer), new Outer());
+            Assert.Equal("    \"key\" integer,\n    \"inner.key\" integer,\n    \"inner.b\" integer,\n    \"after\" integer", sql.Replace("\r", ""));
+            Assert.Equal(values, idx[0]);
+        }
+
+        [Fact]
         public void LinkedListIsShownPerEmployee()
         {
             DataForm ll = new DataForm();
