@@ -748,7 +748,10 @@ namespace WinLohnBrowser
                                 string VariableData = "???";
                                 if (fd.m2_bIsVar == LinkListDesc.EVarRecType.String)
                                 {
-                                    VariableData = Marshal.PtrToStringAnsi(new IntPtr(pS.ToInt64() + len), recLen - len - 1);    // -1 trailing 0
+                                    // As in SetData: a record without a variable part gives "".
+                                    if ((recLen - len) > 0)
+                                        VariableData = Marshal.PtrToStringAnsi(new IntPtr(pS.ToInt64() + len), recLen - len - 1);    // -1 trailing 0
+                                    else VariableData = "";
                                 }
                                 row[colVariableData] = VariableData;
                             }

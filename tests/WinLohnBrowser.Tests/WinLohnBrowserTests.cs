@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -205,6 +206,29 @@ namespace WinLohnBrowser.Tests
             DataTable dt = (DataTable)frm.m_CGrid.DataSource;
             Assert.Equal(new[] { "100:Buchhalter", "100:Teamleiter", "101:Teamleiter", "102:" },
                 dt.Rows.Cast<DataRow>().Select(r => r["Pers_Nr"] + ":" + r["_Variable Data_"]));
+        }
+
+        /// <summary>Appends a record of the fixed length alone, without a variable part.</summary>
+        static void AddFixedRecord(string file, object rec)
+        {
+            IntPtr p = Marshal.AllocCoTaskMem(Marshal.SizeOf(rec));
+            IntPtr h = ctree.WL_CreateHandle(Path.Combine(Program.m_MandantDir, file), true, 1);
+            Marshal.StructureToPtr(rec, p, false);
+            ctree.WL_AddRecord(h, p);
+            ctree.WL_ReleaseHandle(h);
+            Marshal.FreeCoTaskMem(p);
+        }
+
+        [Fact]
+        public void LinkedListTargetWithoutVariablePartIsRead()
+        {
+            AddFixedRecord("pl_00006.dat", new CTStruct.tagMINRECSTRU { key = 4 });
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Record", typeof(long));
+            DataForm frm = new DataForm();
+            frm.CreateDT(dt, typeof(CTStruct.tagMINRECSTRU), "");
+            frm.FillTable(LinkListDesc.MA_HAUPT[0], dt);     // l_funktion: pl_00006.dat
+            Assert.Equal(new[] { "Buchhalter", "Buchhalter", "Teamleiter", "" }, Column(dt, "_Variable Data_"));
         }
 
         [Fact]
