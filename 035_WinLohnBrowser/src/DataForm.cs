@@ -1495,9 +1495,12 @@ namespace WinLohnBrowser
                                     string VariableData = "???";
                                     if (fd.m_bIsVariable == FileDesc.EVariableRecType.String)
                                     {
-                                        // Reads up to the first zero byte; recLen is not used
-                                        // here.
-                                        VariableData = Marshal.PtrToStringAnsi(new IntPtr(pS.ToInt64() + len));
+                                        // Reads up to the first zero byte. A record without a
+                                        // variable part gives "": the buffer behind the fixed
+                                        // part still holds the previous record's text.
+                                        if ((recLen - len) > 0)
+                                            VariableData = Marshal.PtrToStringAnsi(new IntPtr(pS.ToInt64() + len));
+                                        else VariableData = "";
                                     }
                                     if (fd.m_bIsVariable == FileDesc.EVariableRecType.Byte)
                                     {

@@ -232,6 +232,21 @@ namespace WinLohnBrowser.Tests
         }
 
         [Fact]
+        public void RecordWithoutVariablePartIsExportedEmpty()
+        {
+            AddFixedRecord("pl_00006.dat", new CTStruct.tagMINRECSTRU { key = 4 });
+            string s;
+            using (MemoryStream ms = new MemoryStream())
+            using (StreamWriter sql = new StreamWriter(ms))
+            {
+                new DataForm().WriteDataToSQLFile(Desc("pl_00006.dat"), null, sql);
+                sql.Flush();
+                s = System.Text.Encoding.UTF8.GetString(ms.ToArray());
+            }
+            Assert.Contains("INSERT INTO \"PersFun\" VALUES('0','4','0','');", s);
+        }
+
+        [Fact]
         public void SqlScriptHoldsSchemaDataAndLinks()
         {
             string s;
