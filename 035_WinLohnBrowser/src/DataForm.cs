@@ -93,7 +93,8 @@ namespace WinLohnBrowser
         {
             do
             {
-                if (m_CGrid.Rows[row].Cells[col].Value.ToString().Equals(m_CGrid.Rows[row + 1].Cells[col].Value.ToString()))
+                // The last row has no row below it to compare with.
+                if (row + 1 < m_CGrid.Rows.Count && m_CGrid.Rows[row].Cells[col].Value.ToString().Equals(m_CGrid.Rows[row + 1].Cells[col].Value.ToString()))
                 {
                     m_CGrid.CurrentCell = m_CGrid[col, row];
                     return row;
@@ -184,7 +185,8 @@ namespace WinLohnBrowser
             int row = 0;
             do
             {
-                if (m_CGrid.Rows[row].Cells[col].Value.ToString().Equals(m_CGrid.Rows[row + 1].Cells[col].Value.ToString()))
+                // The last row has no row below it to compare with.
+                if (row + 1 < m_CGrid.Rows.Count && m_CGrid.Rows[row].Cells[col].Value.ToString().Equals(m_CGrid.Rows[row + 1].Cells[col].Value.ToString()))
                 {
                     SetMarkRec(row, 1);
                 }

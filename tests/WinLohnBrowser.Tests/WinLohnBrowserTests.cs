@@ -126,6 +126,23 @@ namespace WinLohnBrowser.Tests
         }
 
         [Fact]
+        public void DoubleSearchStopsAtTheLastRow()
+        {
+            using (DataForm frm = Open("pl_00006.dat"))
+            {
+                frm.m_CGrid.CurrentCell = frm.m_CGrid[frm.m_dt.Columns["_Variable Data_"].Ordinal, 2];
+                frm.m_ComboBox1.SelectedIndex = 1;  // Next double
+                Assert.Equal(2, frm.m_CGrid.CurrentCell.RowIndex);
+            }
+            using (DataForm frm = Open("pl_00014.dat"))   // one record
+            {
+                frm.m_CGrid.CurrentCell = frm.m_CGrid[1, 0];
+                frm.m_ComboBox1.SelectedIndex = 5;  // Mark all double
+                Assert.Equal(new[] { "0" }, Column(frm.m_dt, "delete_flag"));
+            }
+        }
+
+        [Fact]
         public void MarksAreClearedToTheLastRow()
         {
             using (DataForm frm = Open("pl_00000.dat"))
