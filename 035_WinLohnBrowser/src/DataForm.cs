@@ -106,8 +106,9 @@ namespace WinLohnBrowser
 
         /// <summary>
         /// The key is the trimmed text of the row's selected cells, joined, over at most 15
-        /// columns. Every pair of rows is compared, and the first match selects the earlier row and
-        /// colours both Record cells red.
+        /// columns; -1 ends the list of columns, so column 0 (Record) counts too. Every pair of
+        /// rows is compared, and the first match selects the earlier row and colours both Record
+        /// cells red.
         /// </summary>
         bool DuplicatesRecords(int col, int row)
         {
@@ -127,7 +128,7 @@ namespace WinLohnBrowser
             for (int ii = 0; ii < m_CGrid.Rows.Count; ii++)
             {
                 string val = "";
-                for (int jj = 0; jj < cols.Length && cols[jj] > 0; jj++)
+                for (int jj = 0; jj < cols.Length && cols[jj] >= 0; jj++)
                 {
                     val += m_CGrid.Rows[ii].Cells[cols[jj]].Value.ToString().Trim();
                 }
@@ -136,7 +137,7 @@ namespace WinLohnBrowser
                     if (jj != ii)
                     {
                         string val1 = "";
-                        for (int k2 = 0; k2 < cols.Length && cols[k2] > 0; k2++)
+                        for (int k2 = 0; k2 < cols.Length && cols[k2] >= 0; k2++)
                         {
                             val1 += m_CGrid.Rows[jj].Cells[cols[k2]].Value.ToString().Trim();
                         }

@@ -111,6 +111,17 @@ namespace WinLohnBrowser.Tests
         }
 
         [Fact]
+        public void RecordNumbersAreNoDuplicates()
+        {
+            using (DataForm frm = Open("pl_00000.dat"))
+            {
+                frm.m_CGrid.CurrentCell = frm.m_CGrid[0, 0];
+                frm.m_ComboBox1.SelectedIndex = 2;  // Dupllicates Records
+                Assert.DoesNotContain(frm.m_CGrid.Rows.Cast<DataGridViewRow>(), r => r.Cells[0].Style.BackColor == Color.Red);
+            }
+        }
+
+        [Fact]
         public void DoublesAreMarkedAndDeleted()
         {
             using (DataForm frm = Open("pl_00006.dat"))
