@@ -472,10 +472,11 @@ namespace WinLohnBrowser
                     else
                     {
                         string q = "";
-                        if (fi.Name != "value")
+                        if (fi.Name != "value" && !bFieldIsArray)
                             q = fi.Name + ".";
                         // Fields of a nested struct are added with the field name as a prefix,
-                        // except for fields named "value"; the fields after it follow.
+                        // except for fields named "value"; an array element's prefix already
+                        // holds it ("field[2]"). The fields after it follow.
                         CreateDT(dt, ft1, px + q);
                     }
                 }
@@ -1249,7 +1250,7 @@ namespace WinLohnBrowser
                     else
                     {
                         string q = "";
-                        if (fi.Name != "value")
+                        if (fi.Name != "value" && !bFieldIsArray)
                             q = fi.Name + ".";
                         // As in CreateDT: the nested fields, then the fields after it.
                         AddDoDa(ft1, DoDaHandle, px + q, idx, file, WriteSQLFile);

@@ -203,6 +203,10 @@ namespace WinLohnBrowser.Tests
             Assert.Equal(new[] { "Record", "key", "inner.key", "inner.b", "after" }, dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             frm.AddToTable(dt, typeof(Outer), new Outer { key = 1, inner = new Inner { key = 2, b = 3 }, after = 4 }, 0);
             Assert.Equal(new object[] { 0L, 1, 2, 3, 4 }, dt.Rows[0].ItemArray);
+            // arrays of nested structs: reservef holds 20 of tagReservef { resf }
+            string[] cols = frm.CreateDT(typeof(CTStruct.FIRMARECSTRU_WL20)).Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+            Assert.Contains("reservef[19].resf", cols);
+            Assert.Equal("alvmaxjahr2", cols.Last());
         }
 
         [Fact]
