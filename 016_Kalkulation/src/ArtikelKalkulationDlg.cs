@@ -20,6 +20,7 @@ namespace Kalkulation
 		private System.Windows.Forms.CurrencyManager _cm1;
 		private System.Windows.Forms.TextBox m_CDebugTxt;
 		private int                         m_iSchemaID;
+		private int                         m_iPreislisteID;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
 		private TorroVel.Tools.UI.IGDataGrid m_CGrid_Artikel;
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
@@ -134,6 +135,7 @@ namespace Kalkulation
 			Cursor.Current = Cursors.WaitCursor;
 
 			m_iSchemaID = Tools.ToInt32(((ComboBox)dlg.Controls.Find("m_CSchema", true)[0]).SelectedValue);
+			m_iPreislisteID = Tools.ToInt32(((ComboBox)dlg.Controls.Find("m_CPreislisten", true)[0]).SelectedValue);
 			using (OleDbConnection conn = Program.g_SesamAMandant.GetConnection())
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
@@ -656,17 +658,21 @@ namespace Kalkulation
 					}
 					if(SchemaRec.Preislisten  == 1)
 					{
-						cmd.CommandText = "UPDATE Preisliste_Artikel SET PL_VP1=? WHERE Autom_ArtikelNr=?";
+						cmd.CommandText = "UPDATE Preisliste_Artikel SET PL_VP1=? WHERE Autom_ArtikelNr=? AND PL_ID=?";
 						oKey = rec.ArtikelID;
 					}
 					if(SchemaRec.Preislisten  == 2)
 					{
-						cmd.CommandText = "UPDATE Preisliste_Artikel SET PL_VP2=? WHERE Autom_ArtikelNr=?";
+						cmd.CommandText = "UPDATE Preisliste_Artikel SET PL_VP2=? WHERE Autom_ArtikelNr=? AND PL_ID=?";
 						oKey = rec.ArtikelID;
 					}
-					// Parameter order must match SET ? then WHERE ?.
+					// Parameter order must match SET ? then WHERE ?, then the chosen price list.
 					cmd.Parameters.AddWithValue("?", rec.NeuerVP);
 					cmd.Parameters.AddWithValue("?", oKey);
+					if(SchemaRec.Preislisten > 0)
+					{
+						cmd.Parameters.AddWithValue("?", m_iPreislisteID);
+					}
 
 					try
 					{
