@@ -204,7 +204,8 @@ namespace Kalkulation
 					
 					if(!string.IsNullOrEmpty(((ComboBox)dlg.Controls.Find("m_CPreislisten", true)[0]).Text))
 					{
-						strCommand += "join Preisliste_Artikel pa on pa.Autom_ArtikelNr=a.Autom_ArtikelNr \r\n";
+						strCommand += "join Preisliste_Artikel pa on (pa.Autom_ArtikelNr=a.Autom_ArtikelNr and pa.PL_ID=?) \r\n";
+						cmd.Parameters.AddWithValue("?", m_iPreislisteID);
 					}
 
 					if(SchemaRec.IndivPreise > 0)
