@@ -891,8 +891,8 @@ namespace Kalkulation
 		}
 
 		/// <summary>
-		/// Code 1 reads PL_VP1, and any other code reads PL_VP2. With several price-list rows for
-		/// the article, the last one read wins.
+		/// Code 1 reads PL_VP1, and any other code reads PL_VP2, from the price list chosen in the
+		/// selection.
 		/// </summary>
 		private decimal GetPreislistenPreis(int iPreislisten, int ArtikelID) 
 		{
@@ -901,7 +901,8 @@ namespace Kalkulation
 			{
 				using (OleDbCommand cmd = conn.CreateCommand())
 				{
-					cmd.CommandText = "select PL_VP1, PL_VP2 from Preisliste_Artikel where Autom_ArtikelNr = "+ ArtikelID.ToString();
+					cmd.CommandText = "select PL_VP1, PL_VP2 from Preisliste_Artikel where Autom_ArtikelNr = "+ ArtikelID.ToString() +" and PL_ID = ?";
+					cmd.Parameters.AddWithValue("?", m_iPreislisteID);
 
 					using (OleDbDataReader rd = cmd.ExecuteReader())
 					{
