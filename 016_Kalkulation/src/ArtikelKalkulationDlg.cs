@@ -654,7 +654,7 @@ namespace Kalkulation
 					}
 					if(SchemaRec.VPTypen > 0)
 					{
-						cmd.CommandText = "UPDATE ArtikelVPs SET VP=? WHERE ArtNr=?";
+						cmd.CommandText = "UPDATE ArtikelVPs SET VP=? WHERE ArtNr=? AND VPTyp=?";
 						oKey = rec.ArtikelNr;
 					}
 					if(SchemaRec.Preislisten  == 1)
@@ -667,12 +667,16 @@ namespace Kalkulation
 						cmd.CommandText = "UPDATE Preisliste_Artikel SET PL_VP2=? WHERE Autom_ArtikelNr=? AND PL_ID=?";
 						oKey = rec.ArtikelID;
 					}
-					// Parameter order must match SET ? then WHERE ?, then the chosen price list.
+					// Parameter order must match SET ? then WHERE ?, then the chosen price list or VP type.
 					cmd.Parameters.AddWithValue("?", rec.NeuerVP);
 					cmd.Parameters.AddWithValue("?", oKey);
 					if(SchemaRec.Preislisten > 0)
 					{
 						cmd.Parameters.AddWithValue("?", m_iPreislisteID);
+					}
+					else if(SchemaRec.VPTypen > 0)
+					{
+						cmd.Parameters.AddWithValue("?", Tools.GetVPTypen()[SchemaRec.VPTypen].Bez);
 					}
 
 					try
