@@ -234,9 +234,8 @@ namespace zenlaVio.Connector.PelbeNix.RD.PelbeNix
         /// </summary>
         internal IDataSet GetDataDirect(List<string> pFillFields)
         {
-            // This aliases the caller's list, so the Add helpers below grow mFillFields itself
-            // across calls.
-            List<string> FillFields = pFillFields;
+            // A copy, so the Add helpers below do not grow mFillFields itself across calls.
+            List<string> FillFields = new List<string>(pFillFields);
 
             if (FillFields.Count > 0)
             {

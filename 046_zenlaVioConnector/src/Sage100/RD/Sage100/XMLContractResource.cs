@@ -187,11 +187,11 @@ namespace zenlaVio.Connector.Sage100.RD.Sage100
         /// </summary>
         internal IDataSet GetDataDirect(List<string> pFillFields)
         {
-            var tFillFields = pFillFields;
+            var tFillFields = new List<string>(pFillFields);
 
             if (tFillFields.Count > 0)
             {
-                // The caller's list is extended in place; key fields are appended without a
+                // A copy of the caller's list is extended; key fields are appended without a
                 // duplicate check.
                 tFillFields = AddKeyFieldsToList(tFillFields);
                 tFillFields = AddFilterFieldsToList(tFillFields);
